@@ -1,0 +1,329 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Net;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+namespace MimeTec
+{
+	/// <summary>
+	/// A Label that draws its own progress; the Description texts on its properties show in the
+	/// designer's property grid.
+	/// </summary>
+	public class ProgressLabel : Label
+	{
+		private IContainer components;
+		private long maxValue;
+		private long value;
+		private long startValue;
+		private Color bgColor;
+		private Color valueColor;
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ProgressLabel()
+		{
+		}
+		[Description("进度最大值")]
+		public long MaxValue
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return default(long);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+		[Description("当前进度值")]
+		public long Value
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return default(long);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+		[Description("阶段开始值")]
+		public long StartValue
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return default(long);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+		[Description("进度背景色")]
+		public Color BgColor
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return default(Color);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+		[Description("进度前景色")]
+		public Color ValueColor
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return default(Color);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void OnPaint(PaintEventArgs e)
+		{
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void Dispose(bool disposing)
+		{
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitializeComponent()
+		{
+		}
+	}
+}
+namespace MimeTec
+{
+	internal static class Program
+	{
+		public static string Info;
+		public static HttpHelper Http;
+		public static bool Flag;
+		public static Random Rnd;
+		private static CookieContainer cookie;
+		public static CookieContainer Cookie
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return default(CookieContainer);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+		/// <summary>
+		/// Windows Forms needs a single-threaded apartment on the UI thread for dialogs, the
+		/// clipboard and drag and drop.
+		/// </summary>
+		[STAThread]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void Main(string[] args)
+		{
+			// Both calls must come before any window is created; SetCompatibleTextRenderingDefault
+			// throws once one exists.
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Rnd = new Random();
+			// A true result ends start-up here, before the expiry check, the login or any window.
+			if (checkUpdate())
+			{
+				return;
+			}
+			try
+			{
+				// The date comes from the time server's response headers, not the local clock, so
+				// the cutoff is judged by the server's time.
+				WebClient client = new WebClient();
+				client.DownloadString("http://time.example/");
+				WebHeaderCollection headers = client.ResponseHeaders;
+				// Only a server time strictly later than the fixed cutoff stops start-up; a time
+				// exactly at the cutoff's midnight still runs.
+				if (Convert.ToDateTime(headers[""]) > new DateTime(2013, 10, 31))
+				{
+					Alert("");
+					return;
+				}
+			}
+			catch (Exception)
+			{
+				// A failure to fetch or parse the server date also stops start-up, so without a
+				// reachable time server the tool does not run.
+				Alert("");
+				return;
+			}
+			GetAgent();
+			// Any command-line argument ends start-up after GetAgent, with no login and no main
+			// window.
+			if (args.Length != 0)
+			{
+				return;
+			}
+			frmLogin login = new frmLogin();
+			// Only an OK result from the login dialog opens the main window; cancelling or closing
+			// it exits.
+			if (login.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			Application.Run(new Dragon.frmMain());
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void GetAgent()
+		{
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void Alert(string Str)
+		{
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void Err(string Str)
+		{
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static bool Question(string Str)
+		{
+			return true;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static bool OKCancel(string Str)
+		{
+			return true;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string GetTimeSpan(TimeSpan ts)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void SetHome(string Url)
+		{
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static DateTime ConvertTimestamp(double timestamp)
+		{
+			return default(DateTime);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static double getTimer(DateTime dt)
+		{
+			return default(double);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static double getTimer()
+		{
+			return default(double);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static double getTimerUTC(DateTime dt)
+		{
+			return default(double);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static double getTimerUTC()
+		{
+			return default(double);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static int getTimer2()
+		{
+			return default(int);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string HexToUnicode(string hexCode)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string UnicodeToHex(string str)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string UTF8ToWord(string StrUTF8)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string WordToUTF8(string StrWord)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static int GetWeekIndex()
+		{
+			return default(int);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string GetSecendString(int sec)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string getElement(int index, int divider, int left = 0)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string getElement(int h)
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static int getElement(string h)
+		{
+			return default(int);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string GetFarmTime()
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static DateTime ReVTime(long vt)
+		{
+			return default(DateTime);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string GetHash()
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static string GetXml()
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static string GetUpPath()
+		{
+			return default(string);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static bool checkUpdate()
+		{
+			return true;
+		}
+		/// <summary>
+		/// Runs before Main, so Info, Http and Flag are set before start-up uses them; Rnd is set
+		/// in Main instead.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		static Program()
+		{
+			Info = "";
+			Http = new HttpHelper();
+			Flag = false;
+		}
+	}
+}

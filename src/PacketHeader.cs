@@ -1,0 +1,110 @@
+using System.Runtime.CompilerServices;
+
+namespace MimeTec.Dragon
+{
+	/// <summary>
+	/// Carries a length, an id and a type code. It reads from IDataInput and writes to IDataOutput.
+	/// </summary>
+	internal class PacketHeader
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public uint GetId()
+		{
+			return 0u;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public void SetId(uint value)
+		{
+		}
+
+		public uint type
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return 0u;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// length has only this getter, so outside code cannot set it directly.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public int GetLength()
+		{
+			return 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public PacketHeader()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Read(IDataInput d)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Write(IDataOutput d)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool IsAvailable()
+		{
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static bool IsSupported()
+		{
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void Forward(object target)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static int ForwardInt32(object target)
+		{
+			return 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static ushort ForwardUInt16(object target)
+		{
+			return 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void Forward(object target, short value)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void Forward(object target, int value)
+		{
+		}
+
+		/// <summary>
+		/// All three fields start at 0 because the constructor assigns nothing.
+		/// </summary>
+		private int length;
+
+		private uint id;
+
+		private uint typeCode;
+	}
+}

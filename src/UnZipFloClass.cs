@@ -1,0 +1,99 @@
+using MimeTec.Flood.DragonFly.FunctionMethod;
+using System;
+using System.IO;
+using System.Threading;
+using ICSharpCode.SharpZipLib.Zip;
+namespace MimeTec.Dragon
+{
+    public class UnZipFloClass
+    {
+        public static string unZipFile(string file, string path)
+        {
+            string messagebox = "";
+            try
+            {
+                Log.WriteLog(@"UnZipFloClass", @"unZipFile", @"解压文件解族 File:" + file + ",path:" + path);
+                ZipInputStream zip = new ZipInputStream(File.OpenRead(file));
+                ZipEntry entry;
+                int count = 0;
+                while ((entry = zip.GetNextEntry()) != null)
+                {
+                    if (entry.IsFile)
+                    {
+                        string filename = Path.Combine(path, entry.Name);
+                        if (!IsInsideFolder(path, filename))
+                        {
+                            Log.WriteLog(@"UnZipFloClass", @"unZipFile", @"skip entry:" + entry.Name);
+                            continue;
+                        }
+                        FileInfo fi = new FileInfo(filename);
+                        DirectoryInfo di = new DirectoryInfo(fi.Directory.FullName);
+                        di.Create();
+                        int Files_buffer = (int)entry.Size;
+                        byte[] data = new byte[Files_buffer];
+                        Files_buffer = zip.Read(data, 0, Files_buffer);
+                        string tempSteam = System.Text.Encoding.Default.GetString(data);
+                        if (tempSteam.Contains("fair") && tempSteam.Contains("b2"))
+                        {
+                            string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
+                            byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
+                            FileStream steam = File.Create(filename);
+                            steam.Write(newSteam, 0, (int)newSteam.Length);
+                            steam.Close();
+                        }
+                        else
+                        {
+                            if (!File.Exists(filename))
+                            {   
+                                FileStream steam = File.Create(filename);
+                                steam.Write(data, 0, Files_buffer);
+                                steam.Close();
+                            }
+                            else
+                            {
+                                FileStream fileStream = new System.IO.FileStream(filename, System.IO.FileMode.Open);
+                                byte[] src = new byte[fileStream.Length];
+                                fileStream.Read(src, 0, (int)fileStream.Length);
+                                fileStream.Close();
+                                String userInfo = new String(System.Text.Encoding.UTF8.GetChars(src));
+                                FileStream steam = new FileStream(filename, FileMode.Create);
+                                if (userInfo.Contains("code_version"))
+                                {
+                                    string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
+                                    byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
+                                    steam.Write(newSteam, 0, (int)newSteam.Length);
+                                }
+                                else
+                                {
+                                    steam.Write(data, 0, Files_buffer);
+                                }                               
+                                steam.Close();
+                            }
+                        }
+
+                        count = count + 1;
+                        Thread.Sleep(10);
+                    }
+                }
+                zip.Close();
+                return (count.ToString());
+            }
+            catch (Exception ex)
+            {
+                Log.WriteLog(@"UnZipFloClass", @"unZipFile", ex.StackTrace);
+                return (ex.StackTrace);
+            }
+        }
+
+        private static bool IsInsideFolder(string basePath, string target)
+        {
+            string root = Path.GetFullPath(string.IsNullOrEmpty(basePath) ? "." : basePath);
+            if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
+            {
+                root += Path.DirectorySeparatorChar;
+            }
+            string full = Path.GetFullPath(target);
+            return full.StartsWith(root, StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}

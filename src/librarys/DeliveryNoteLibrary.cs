@@ -1,0 +1,41 @@
+namespace MimeTec.Dragon.librarys
+{
+    using MimeTec.Dragon.protocol;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+
+    public class DeliveryNoteLibrary
+    {
+        private List<DeliveryNoteInfo> infos = new List<DeliveryNoteInfo>();
+
+        /// <summary>
+        /// Builds one entry per row, in row order. A row that is not an Array reaches the
+        /// constructor as null.
+        /// </summary>
+        public DeliveryNoteLibrary(IList rows)
+        {
+            for (int i = 0; i < rows.Count; i++)
+            {
+                DeliveryNoteInfo item = new DeliveryNoteInfo(rows[i] as Array);
+                this.infos.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// Bounds are inclusive: with min 10 and max 20, both 10 and 20 match. Overlapping ranges
+        /// resolve by row order. Returns a new DeliveryNoteInfo from the match, or null.
+        /// </summary>
+        public DeliveryNoteInfo getInfoByFuncID(int funcType, int value)
+        {
+            foreach (DeliveryNoteInfo info2 in this.infos)
+            {
+                if (((funcType == info2.funcType) && (value >= info2.valueMin)) && (value <= info2.valueMax))
+                {
+                    return new DeliveryNoteInfo(info2);
+                }
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Collections;
+
+namespace MimeTec.Dragon.librarys
+{
+public class EnhancedStoneInfoLibrary
+{
+private List<EnhancedStoneInfo> EquipInfos;
+public EnhancedStoneInfoLibrary(IList data)
+{
+}
+/// <summary>
+/// Looks up an enhancement stone entry by its integer id.
+/// </summary>
+public EnhancedStoneInfo getEquipInfoByID(int id)
+{
+return (null);
+}
+}
+}

@@ -1,0 +1,301 @@
+    #region Usings
+    using System;
+    using System.Diagnostics;
+    using MimeTec.JSON;
+    using MimeTec.Dragon;
+    #endregion
+namespace MimeTec.Dragon.librarys
+{
+    #region 宝石积分加成数值类
+    public class StoneJiFenInfo
+    {
+        public int id, stoneID, value;
+        /// <summary>
+        /// Expects at least three entries in the order id, stoneID, value.
+        /// </summary>
+        public StoneJiFenInfo(System.Collections.IList d)
+        {
+            id = d[0].decodeInt();
+            stoneID = d[1].decodeInt();
+            value = d[2].decodeInt();
+        }
+    }
+    #endregion
+    #region B数据基础类
+    /// <summary>
+    /// 高效的管理类，将服务器传来的lin对象封装为info
+    /// 并存储到JSON对象中
+    /// </summary>
+    public partial class BInfoLib
+    {
+        private JavaScriptObject jsonObject; private int count ;
+       /// <summary>
+        /// 用于构建数值库对象的基础类
+        /// 对大的数据量可以考虑开多线程构建
+        /// </summary>
+        public BInfoLib()
+        {
+
+        }
+
+        protected void decodeToRef(Type type, System.Collections.IList refData, System.Collections.IList lines)
+        {
+
+
+            int colCount = refData.Count;
+
+
+            if (lines.Count <= 0) return;
+
+            // The header row is a comma-separated list of column positions, one per name in
+            // refData. If the counts differ, the whole table is left unloaded rather than partly
+            // filled.
+            string[] attrNameArr = lines[0].decodeStr().Split(',');
+            if (attrNameArr.Length != colCount)
+            {
+                Debug.WriteLine("前后端配置不一致，请检查！");
+                return;
+            }
+
+            int[] indexArr = new int[colCount];
+            for (int k = 0; k < colCount; k++)
+            {
+                // indexArr[k] is the position in each row that feeds the field named refData[k].
+                // For example, a header "2,0" reads the first field from cell 2 and the second
+                // from cell 0.
+                indexArr[k] = attrNameArr[k].decodeInt();
+            }
+
+
+
+            int jsonCount = 0;
+
+            // Row 0 is the header, so data rows start at 1.
+            for (int i = 1; i < lines.Count;i++)
+            {
+                System.Collections.IList args = (System.Collections.IList)lines[i];
+                 
+
+                JavaScriptObject valueObject = JavaScriptObject.Instance.putEmpty(); 
+
+
+                System.Collections.IList data = refData;
+                for (int k = 0; k < colCount; k++)
+                {
+                    int index = indexArr[k];
+                    object line = args[index]; 
+                    if (line == null)
+                    {
+                        // A null cell is still stored, as an explicit null under its field name.
+                        valueObject[data[k]] = null;
+                    }
+                    else
+                    {
+                        System.Collections.IList lln = line.decodeList();
+                      // The type must have a public constructor that takes a single IList, and
+                      // each non-null cell becomes one new instance.
+                      object tv=  Activator.CreateInstance(type, new object[] {lln});
+                      valueObject[data[k]] = tv; 
+                    }
+                } 
+
+                // This pauses 30 ms after every 1001 stored rows, so large tables yield the thread
+                // while they load.
+                if (jsonCount > 1000)
+                {
+                    System.Threading.Thread.Sleep(30);
+                    jsonCount = 0;
+                }
+                // Records are keyed by the string form of their "id" field, and getLine and
+                // getInfoByLineID look them up with that key.
+                jsonObject.put(valueObject.getString("id"), valueObject);
+                jsonCount++;
+
+            }
+               
+
+         
+        }
+    /// <summary>
+    /// 自动解析派生
+    /// </summary>
+    protected void autoDecode(string tag,string stringType="自增ID")
+    {
+        System.Collections.IList lin = DragonDecode.instance.DragonToJson(tag);
+        jsonObject.putEmpty();
+        decode(lin[2].decodeList(), lin);
+    }
+    /// <summary>
+    /// 按行指定分解
+    /// </summary>
+    protected  void decode(System.Collections.IList refData, System.Collections.IList lines)
+    {
+        /* 数据行数 列数 */
+        int colCount = refData.Count;
+
+        if (lines.Count <= 0) return;
+
+        string[] attrNameArr = lines[0].decodeStr().Split(',');
+        if (attrNameArr.Length != colCount)
+        {
+
+            Debug.WriteLine("前后端配置不一致，请检查！");
+            return;
+        }
+
+        int[] indexArr = new int[colCount];
+        for (int k = 0; k < colCount; k++)
+        {
+            indexArr[k] = attrNameArr[k].decodeInt();
+        }
+        int jsonCount = 0;
+
+        for (int j = 1; j < lines.Count;j++)
+        {
+            System.Collections.IList args = (System.Collections.IList)lines[j];
+            System.Collections.IList lln = null;
+            jsonCount++;
+
+            for (int k = 0; k < colCount; k++)
+            {
+                int index = indexArr[k];
+                object line = args[index];
+
+                if (line == null)
+                {
+                    // Null cells are skipped, so ValueToRef is not called for that column.
+                    continue;
+                }
+                lln = line.decodeList();
+                if (!ValueToRef(lln, k))
+                {
+                    Debug.WriteLine("配置解析出错");
+                }
+            }
+
+                // Counting happens before this check, so the pause of 10 ms comes every 21 rows.
+                if (jsonCount > 20)
+                {
+                    System.Threading.Thread.Sleep(10);
+
+                    jsonCount = 0;
+                }
+                // lln holds the last non-null cell of the row. It is null when every cell in the
+                // row was null.
+                RefToJsonValue(lln);
+
+            }
+          
+            
+
+
+    }
+    /// <summary>
+    /// 自动分解对象
+    /// </summary>
+    public System.Collections.ArrayList getInfoByLineID(int value,params string[] _args)
+    {
+        string line = jsonObject.getString(value.ToString());
+        // An unknown ID gives null rather than an empty list.
+        if (line == null) return null;
+        JavaScriptObject lineData = JavaScriptObject.Instance.DecodeJSON(line);
+
+        return lineData.convert(_args);
+    }
+
+    public object getLine(int value) 
+    {
+        string line = jsonObject.getString(value.ToString());
+        return line;
+    }
+    public int length
+    {
+        get { return count; }
+    }
+    }
+    #endregion
+
+    #region 派生实现 
+
+    /// <summary>
+    /// 排位赛奖励相关
+    /// </summary>
+    /// 
+    public class PvpAwardLibrary : BInfoLib
+    {
+
+        public const string ID = "id"
+          , PVP_LEVEL = "pvpLevel", MAX_RANK = "maxRank", MIN_RANK = "minRank"
+             , MAX_RANDOM = "maxRandom", MIN_RANDOM = "minRandom"
+             , AWARD_FOR_RANK = "awardForRank", AWARD_NUM_FOR_RANK = "awardNumForRank"
+             , GOLD_FOR_RANK = "goldForRank", AWARD_NUM_WIN = "awardNumWin"
+             , GOLD_WIN = "goldWin", AWARD_NUM_LOST = "awardNumLost"
+             , GOLD_LOST = "goldLost", BOX_ICON = "boxIcon";
+
+        public PvpAwardLibrary(System.Collections.IList lin)
+        {
+            
+        }
+        public string getAwardString(int id)
+        {
+          
+            return null;
+        }
+       
+    }
+
+    /// <summary>
+    /// dbinfo_battleRobot
+    /// </summary>
+    public class LibBattleRobotInfo
+    {
+        private int _0;
+        private int _1;
+        private int _2;
+
+        /// <summary>
+        /// Entries 0, 1 and 2 are read as id, packId and level.
+        /// </summary>
+        public LibBattleRobotInfo(System.Collections.IList d)
+        {
+            _0 = d[0].decodeInt();
+            _1 = d[1].decodeInt();
+            _2 = d[2].decodeInt();
+        }
+        public int id { get { return _0; } }
+        public int packId { get { return _1; } }
+
+        public int level { get { return _2; } }
+    }
+    public class DeliveryNoteInfo
+    {
+        public const int XX = 9000;
+        public int id, funcID, eventID;
+        public string context;
+        public string args;
+        public int priority;
+        public int inWorld;
+        public int inFunc;
+        /// <summary>
+        /// Expects at least eight entries in the order of the assignments below.
+        /// </summary>
+        public DeliveryNoteInfo(System.Collections.IList d)
+        {
+            id = d[0].decodeInt();
+            funcID = d[1].decodeInt();
+            eventID = d[2].decodeInt();
+            context = d[3].decodeStr();
+            args = d[4].decodeStr();
+            priority = d[5].decodeInt();
+            inWorld = d[6].decodeInt();
+            inFunc = d[7].decodeInt();
+        }
+        /// <summary>
+        /// Only the value 1 counts as true, and any other value reads as false.
+        /// </summary>
+        public bool isInWorld { get { return inWorld == 1; } }
+        public bool isInFunc { get { return inFunc == 1; } }
+    }
+
+    #endregion
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+
+namespace MimeTec.Dragon.librarys
+{
+    public class TopUpLibrary
+    {
+        private List<TopUpInfo> info;
+        public TopUpLibrary(IList param1)
+        {
+            this.info = new List<TopUpInfo>();
+            // Each element must itself be an IList row, or the cast throws InvalidCastException.
+            foreach (Object param2 in param1)
+                this.info.Add(new TopUpInfo((IList)param2));
+        }
+
+        public ArrayList getDataList()
+        {
+            // A new ArrayList each call.
+            return new ArrayList(this.info);
+        }
+    }
+}

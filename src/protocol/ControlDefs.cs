@@ -1,0 +1,178 @@
+namespace MimeTec.Dragon.protocol {
+    /// <summary>
+    /// Request for a random rune draw. Each field has a presence flag, and only present fields are
+    /// written, so an unset field is left out rather than sent as zero.
+    /// </summary>
+    public class DceGetRandRune: Message, IExternalizable {
+        private int _level;
+        private bool _hasLevel;
+        private int _type;
+        private bool _hasType;
+        private bool _buseitem;
+        private bool _hasBuseitem;
+        public bool hasLevel {
+            get {
+                return this._hasLevel;
+            }
+        }
+        public int level {
+            get {
+                return this._level;
+            }
+            set {
+                // Assigning any value, including 0, marks the field present.
+                this._hasLevel = true;
+                this._level = value;
+            }
+        }
+
+        /// <summary>
+        /// Clears presence so writeToBuffer skips the field.
+        /// </summary>
+        public void removeLevel() {
+            this._hasLevel = false;
+            this._level = 0;
+        }
+        public bool hasType {
+            get {
+                return this._hasType;
+            }
+        }
+        public int type {
+            get {
+                return this._type;
+            }
+            set {
+                this._hasType = true;
+                this._type = value;
+            }
+        }
+
+        public void removeType() {
+            this._hasType = false;
+            this._type = 0;
+        }
+        public bool hasBuseitem {
+            get {
+                return this._hasBuseitem;
+            }
+        }
+        public bool buseitem {
+            get {
+                return this._buseitem;
+            }
+            set {
+                this._hasBuseitem = true;
+                this._buseitem = value;
+            }
+        }
+
+        public void removeBuseitem() {
+            this._hasBuseitem = false;
+            this._buseitem = true;
+        }
+        /// <summary>
+        /// Each tag is the field number times 8, so 0x08, 0x10 and 0x18 are fields 1, 2 and 3. They
+        /// are written in that order.
+        /// </summary>
+        public override void writeToBuffer(WritingBuffer d) {
+            if (this.hasLevel) {
+                d.writeUint32(0x08);
+                d.writeSint32(this._level);
+            }
+            if (this.hasType) {
+                d.writeUint32(0x10);
+                d.writeSint32(this._type);
+            }
+            if (this.hasBuseitem) {
+                d.writeUint32(0x18);
+                d.writeBool(this._buseitem);
+            }
+        }
+
+        public void readExternal(IDataInput d) {
+        }
+
+        public DceGetRandRune() {
+        }
+    }
+
+    /// <summary>
+    /// Has no fields, so writeToBuffer writes nothing and the request body is empty.
+    /// </summary>
+    public class DceGetPVPAward: Message, IExternalizable {
+        public override void writeToBuffer(WritingBuffer d) {
+        }
+
+        public void readExternal(IDataInput d) {
+        }
+
+        public DceGetPVPAward() {
+        }
+    }
+
+    /// <summary>
+    /// Egg purchase request. dragonId is field 1 (tag 0x08) and dragonType is field 2 (tag 0x10),
+    /// and each is written only once it has been set.
+    /// </summary>
+    public class DceBuyEgg: Message, IExternalizable {
+        private int _dragonId;
+        private bool _hasDragonId;
+        private int _dragonType;
+        private bool _hasDragonType;
+        public bool hasDragonId {
+            get {
+                return this._hasDragonId;
+            }
+        }
+        public int dragonId {
+            get {
+                return this._dragonId;
+            }
+            set {
+                this._hasDragonId = true;
+                this._dragonId = value;
+            }
+        }
+
+        public void removeDragonId() {
+            this._hasDragonId = false;
+            this._dragonId = 0;
+        }
+        public bool hasDragonType {
+            get {
+                return this._hasDragonType;
+            }
+        }
+        public int dragonType {
+            get {
+                return this._dragonType;
+            }
+            set {
+                this._hasDragonType = true;
+                this._dragonType = value;
+            }
+        }
+
+        public void removeDragonType() {
+            this._hasDragonType = false;
+            this._dragonType = 0;
+        }
+        public override void writeToBuffer(WritingBuffer d) {
+            if (this.hasDragonId) {
+                d.writeUint32(0x08);
+                d.writeSint32(this._dragonId);
+            }
+            if (this.hasDragonType) {
+                d.writeUint32(0x10);
+                d.writeSint32(this._dragonType);
+            }
+        }
+
+        public void readExternal(IDataInput d) {
+        }
+
+        public DceBuyEgg() {
+        }
+    }
+}

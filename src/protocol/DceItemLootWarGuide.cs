@@ -1,0 +1,44 @@
+#pragma warning disable 1591
+
+namespace MimeTec.Dragon.protocol
+{
+  	using System;
+	using MimeTec.Dragon.misc;
+	using MimeTec.Dragon.socket;
+	using MimeTec.Dragon.protocol;
+	
+    /**
+	 * 
+	 * This file has been generated from a .proto file.
+	 */
+	public class DceItemLootWarGuide : Message, IExternalizable
+	{
+		public DceItemLootWarGuide() {}
+		
+		/// <summary>
+		/// The message has no fields, so its written form is empty.
+		/// </summary>
+		public override void writeToBuffer(WritingBuffer d)
+		{
+		}
+		
+		/// <summary>
+		/// Any tag read is ignored unless it marks a group.
+		/// </summary>
+		public void readExternal(IDataInput d)
+		{
+			while(d.hasMoreData()) {
+				uint t = d.readUnsignedInt();
+				
+				switch (t >> 3) {
+					default:
+						if ((t & 7) == 4 || (t & 7) == 3) throw new Exception("Groups are not allowed.");
+						break;
+				}
+			}
+			
+		}
+	}
+}
+
+#pragma warning restore 1591

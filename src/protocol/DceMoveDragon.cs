@@ -1,0 +1,103 @@
+namespace MimeTec.Dragon.protocol
+{
+    /// <summary>
+    /// Both ids are required to send. Each has its own flag, so an unset id can be told apart from
+    /// an id of 0.
+    /// </summary>
+    public class DceMoveDragon : Message, IExternalizable
+    {
+        private int habitatIdField;
+        private bool hasDragonIdField;
+        private int dragonIdField;
+        private bool hasHabitatIdField;
+
+        /// <summary>
+        /// Clears only the flag. writeToBuffer then refuses the message until dragonId is set
+        /// again.
+        /// </summary>
+        public void removeDragonId()
+        {
+            this.hasDragonIdField = false;
+        }
+
+        public bool hasDragonId =>
+            this.hasDragonIdField;
+
+        public int dragonId
+        {
+            get => 
+                this.dragonIdField;
+            set
+            {
+                this.dragonIdField = value;
+                this.hasDragonIdField = true;
+            }
+        }
+        public void removeHabitatId()
+        {
+            this.hasHabitatIdField = false;
+        }
+
+        public bool hasHabitatId =>
+            this.hasHabitatIdField;
+
+        public int habitatId
+        {
+            get => 
+                this.habitatIdField;
+            set
+            {
+                this.habitatIdField = value;
+                this.hasHabitatIdField = true;
+            }
+        }
+
+        /// <summary>
+        /// Throws before writing anything if either id is unset. The dragon id is checked first.
+        /// </summary>
+        public override void writeToBuffer(WritingBuffer buffer)
+        {
+            if (!this.hasDragonIdField)
+            {
+                throw new _.apo("Required field [Dragon_Id] not set");
+            }
+            if (!this.hasHabitatIdField)
+            {
+                throw new _.apo("Required field [Habitat_Id] not set");
+            }
+            buffer.nsDragonId = this.dragonIdField;
+            buffer.nsHabitatId = this.habitatIdField;
+        }
+
+        /// <summary>
+        /// Reads tag/value pairs until tag 0 or the input runs out. Values go through the setters,
+        /// so their flags get set.
+        /// </summary>
+        public void readExternal(IDataInput input)
+        {
+            while (input.bytesAvailable > 0L)
+            {
+                int num = input.readInt();
+                if (num != 0)
+                {
+                    // The habitat tag skips this branch and is read after the if/else below.
+                    if (num != 0x2f9250c)
+                    {
+                        if (num == 0x2f9250f)
+                        {
+                            this.dragonId = input.readInt();
+                            continue;
+                        }
+                        // An unknown tag aborts the read, but ids read before it stay set.
+                        throw new _.apo("Bad tag in MimeTec.Habitat.Dragon.DceMoveDragon: " + num);
+                    }
+                }
+                else
+                {
+                    return;
+                }
+                this.habitatId = input.readInt();
+            }
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+
+namespace MimeTec.Dragon.protocol
+{
+public class DceUserUserData: Message, IExternalizable
+{
+    private String _userid;
+    private String _gid;
+    
+    //--------AMF3-------
+
+	public void removeUserid()
+	{
+        
+		
+	}
+
+    public Boolean hasUserid
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    public String userid
+    {
+        get
+        {
+			
+			return this._userid;
+        }
+        set
+        {
+            
+			this._userid = value;
+
+        }
+    }
+	public void removeGid()
+	{
+        
+		
+	}
+
+    public Boolean hasGid
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    public String gid
+    {
+        get
+        {
+			
+			return this._gid;
+        }
+        set
+        {
+            
+			this._gid = value;
+
+        }
+    }
+
+    public override void writeToBuffer(WritingBuffer d)
+    {
+    }
+	/// <summary>
+	/// Two optional strings in fixed order, userid then gid, each a presence boolean followed by a
+	/// UTF string only when true. An absent field stays null on a new instance.
+	/// </summary>
+	public void readExternal(IDataInput d)
+	{
+		
+		
+		 if(d.readBoolean())
+		 {
+		 	this.userid = d.readUTF();
+		 }
+		
+		 if(d.readBoolean())
+		 {
+		 	this.gid = d.readUTF();
+		 }
+		
+	}
+
+}
+}

@@ -1,0 +1,73 @@
+using System;
+
+namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867314)]
+	public class DseAddRune : Message, IExternalizable
+	{
+		private ExRuneData dqv = null;
+		public void removeRunedata()
+		{
+			this.dqv = null;
+		}
+		public bool hasRunedata
+		{
+			get
+			{
+				return this.dqv != null;
+			}
+		}
+		public ExRuneData runedata
+		{
+			get
+			{
+				return this.dqv;
+			}
+			set
+			{
+				this.dqv = value;
+			}
+		}
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			bool hasRunedata = this.hasRunedata;
+			if (hasRunedata)
+			{
+				d.writeUInt32(10u);
+				// The size is written ahead of the rune body under tag 10 so the reader can bound
+				// it with readBytes.
+				d.writeUInt32(this.runedata.size());
+				this.runedata.writeToBuffer(d);
+			}
+		}
+		public void readExternal(IDataInput d)
+		{
+			bool flag = false;
+			while (!d.eof)
+			{
+				uint num = d.readUInt32();
+				if (num == 0u)
+				{
+					if (flag)
+					{
+						return;
+					}
+				}
+				else if (num == 10u)
+				{
+					// Existing rune data is filled in place. A new ExRuneData is made only when
+					// none is set.
+					bool flag6 = this.runedata == null;
+					if (flag6)
+					{
+						this.runedata = new ExRuneData();
+					}
+					d.readBytes(this.runedata, d.readUInt32());
+				}
+				else
+				{
+					throw new Exception("error read key");
+				}
+				flag = true;
+			}
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace MimeTec.Dragon.protocol
+{
+    public class DseAssistsInfo : Message, IExternalizable
+    {
+		public List<AssistsInfo> assistsinfo;
+		public override void writeToBuffer(WritingBuffer d)
+		{
+		}
+		
+		/// <summary>
+		/// Each tag 10 carries one AssistsInfo, which is appended to the list. assistsinfo stays
+		/// null if none arrive. Tag 0 or an end-group tag ends reading.
+		/// </summary>
+		public void readExternal(IDataInput d)
+		{
+			while(true)
+			{
+				uint num = d.readTag();
+				uint num2 = num;
+				if (num2 == 10u)
+				{
+					if(this.assistsinfo == null)
+					{
+						this.assistsinfo = new List<AssistsInfo>();
+					}
+					AssistsInfo.Builder builder = AssistsInfo.CreateBuilder();
+					d.readMessage(builder, null);
+					this.assistsinfo.Add(builder.buildPartial());
+				}
+				else
+				{
+					if(num2 == 0u || WireFormat.isEndGroupTag(num))
+					{
+						break;
+					}
+					if(!this.parseUnknownField(d, num))
+					{
+						return;
+					}
+				}
+			}
+		}
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+
+namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 53786194)]
+	public class DseInvconNum : Message, IExternalizable
+	{
+		private int dqa = 0;
+		private bool dqb;
+		private bool dqc = false;
+		private bool dqd;
+		public void removeInvconcount()
+		{
+			this.dqb = false;
+			this.invconcount = 0;
+		}
+		public bool hasInvconcount
+		{
+			get
+			{
+				return this.dqb;
+			}
+		}
+		public int invconcount
+		{
+			get
+			{
+				return this.dqa;
+			}
+			set
+			{
+				this.dqa = value;
+				this.dqb = true;
+			}
+		}
+		public void removeBinvconaward()
+		{
+			this.dqd = false;
+			this.binvconaward = false;
+		}
+		public bool hasBinvconaward
+		{
+			get
+			{
+				return this.dqd;
+			}
+		}
+		public bool binvconaward
+		{
+			get
+			{
+				return this.dqc;
+			}
+			set
+			{
+				this.dqc = value;
+				this.dqd = true;
+			}
+		}
+		/// <summary>
+		/// Fields are written in tag order, 8 then 16, and only those that have been assigned. The
+		/// reader accepts them in either order.
+		/// </summary>
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			bool hasInvconcount = this.hasInvconcount;
+			if (hasInvconcount)
+			{
+				d.writeUInt32(8u);
+				d.writeInt32(this.invconcount);
+			}
+			bool hasBinvconaward = this.hasBinvconaward;
+			if (hasBinvconaward)
+			{
+				d.writeUInt32(16u);
+				d.writeBool(this.binvconaward);
+			}
+		}
+		/// <summary>
+		/// Fields missing from the input keep their current values and flags. A repeated key
+		/// overwrites the earlier value.
+		/// </summary>
+		public void readExternal(IDataInput d)
+		{
+			bool flag = false;
+			while (!d.eof)
+			{
+				uint num = d.readUInt32();
+				if (num == 0u)
+				{
+					if (flag)
+					{
+						return;
+					}
+				}
+				else if (num == 8u)
+				{
+					this.invconcount = d.readInt32();
+				}
+				else if (num == 16u)
+				{
+					this.binvconaward = d.readBool();
+				}
+				else
+				{
+					// Any key other than 0, 8 or 16 aborts the read.
+					throw new Exception("error read key");
+				}
+				flag = true;
+			}
+		}
+	}
+}

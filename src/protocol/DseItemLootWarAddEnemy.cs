@@ -1,0 +1,72 @@
+using System;
+
+namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730206)]
+	public class DseItemLootWarAddEnemy : Message, IExternalizable
+	{
+		private ItemLootWarEnemy dpw = null;
+		public void removeEnemy()
+		{
+			this.dpw = null;
+		}
+		public bool hasEnemy
+		{
+			get
+			{
+				return this.dpw != null;
+			}
+		}
+		public ItemLootWarEnemy enemy
+		{
+			get
+			{
+				return this.dpw;
+			}
+			set
+			{
+				this.dpw = value;
+			}
+		}
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			bool hasEnemy = this.hasEnemy;
+			if (hasEnemy)
+			{
+				d.writeUInt32(10u);
+				// The byte size is written before the body so the reader knows how much belongs to
+				// the enemy. Tag 10, not 8, marks this length-prefixed field.
+				d.writeUInt32(this.enemy.size());
+				this.enemy.writeToBuffer(d);
+			}
+		}
+		public void readExternal(IDataInput d)
+		{
+			bool flag = false;
+			while (!d.eof)
+			{
+				uint num = d.readUInt32();
+				if (num == 0u)
+				{
+					if (flag)
+					{
+						return;
+					}
+				}
+				else if (num == 10u)
+				{
+					// An enemy that is already set is reused and filled in place, not replaced.
+					bool flag3 = this.enemy == null;
+					if (flag3)
+					{
+						this.enemy = new ItemLootWarEnemy();
+					}
+					d.readBytes(this.enemy, d.readUInt32());
+				}
+				else
+				{
+					throw new Exception("error read key");
+				}
+				flag = true;
+			}
+		}
+	}
+}

@@ -1,0 +1,144 @@
+using System.Collections.Generic;
+using MimeTec.Dragon.serialization;
+namespace MimeTec.Dragon.protocol
+{
+	/// <summary>
+	/// Server reply decoded by readExternal. The field order there must match the wire layout
+	/// exactly.
+	/// </summary>
+	public class DseItemLootWarGrow : Message , IExternalizable
+	{
+		public List<ItemLootWarGrow> growlist;
+
+
+		private string _uid;
+
+		private string _name;
+
+		private int _level;
+
+		private bool _hasImage;
+
+		private string _image;
+
+
+		public DseItemLootWarGrow() {
+
+		}
+
+
+		public void removeUid() {
+			_uid = null;
+		}
+
+
+		/// <summary>
+		/// Always true: uid has no presence flag of its own.
+		/// </summary>
+		public bool hasUid {
+			get {
+				return true;
+			}
+		}
+
+
+		public string uid {
+			get {
+				return _uid;
+			}
+			
+			set {
+				_uid = value;
+			}
+		}
+
+		public void removeName() {
+			_name = null;
+		}
+
+
+		public bool hasName {
+			get {
+				return true;
+			}
+		}
+
+
+		public string name {
+			get {
+				return _name;
+			}
+			
+			set {
+				_name = value;
+			}
+		}
+
+		public void removeLevel() {
+			_level = 0;
+		}
+
+
+		public bool hasLevel {
+			get {
+				return true;
+			}
+		}
+
+
+		public int level {
+			get {
+				return _level;
+			}
+			
+			set {
+				_level = value;
+			}
+		}
+
+		public void removeImage() {
+			_hasImage = false;
+		}
+
+
+		public bool hasImage {
+			get {
+				return _hasImage;
+			}
+		}
+
+
+		public string image {
+			get {
+				return _image;
+			}
+			
+			set {
+				_hasImage = true;
+				_image = value;
+			}
+		}
+
+		override public void writeToBuffer(WritingBuffer d) {
+		}
+
+		public void readExternal(IDataInput d) {
+			// The count is a 16-bit value, and zero or negative leaves growlist empty. The list is
+			// rebuilt on every read.
+			int length_growlist = d.readShort();
+			growlist = new List<ItemLootWarGrow>();
+			for (int i_growlist = 0; i_growlist < length_growlist; ++i_growlist)
+			{
+				ItemLootWarGrow value_growlist = new ItemLootWarGrow();
+				value_growlist.readExternal(d);
+				growlist.Add(value_growlist);
+			}
+			// Each optional field is preceded by a presence flag. When the flag is false, the
+			// field keeps its previous value.
+			if (d.readBoolean()){_uid = d.readString();}
+			if (d.readBoolean()){_name = d.readString();}
+			if (d.readBoolean()){_level = d.readInt();}
+			if (d.readBoolean()){_image = d.readString();}
+		}
+	}
+}

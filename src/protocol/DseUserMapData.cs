@@ -1,0 +1,67 @@
+namespace MimeTec.Dragon.protocol
+{
+	public class DseUserMapData : Message, IExternalizable
+	{
+		private int _region;
+		private bool _hasRegion;
+		private MapData _mapdata;
+		private bool _hasMapdata;
+		private string _timestamp;
+		private bool _hasTimestamp;
+
+		public void removeRegion()
+		{
+			_hasRegion = false;
+		}
+
+		public bool hasRegion
+		{
+			get { return _hasRegion; }
+		}
+
+		public int region
+		{
+			get { return _region; }
+			set { _region = value; _hasRegion = true; }
+		}
+
+		/// <summary>
+		/// Only the flag is cleared; the MapData reference stays held and is still returned by
+		/// mapdata.
+		/// </summary>
+		public void removeMapdata()
+		{
+			_hasMapdata = false;
+		}
+
+		public bool hasMapdata
+		{
+			get { return _hasMapdata; }
+		}
+
+		public MapData mapdata
+		{
+			get { return _mapdata; }
+			set { _mapdata = value; _hasMapdata = true; }
+		}
+
+		public void removeTimestamp()
+		{
+			_hasTimestamp = false;
+		}
+
+		public bool hasTimestamp
+		{
+			get { return _hasTimestamp; }
+		}
+
+		/// <summary>
+		/// Held as a plain string; nothing here parses or validates it.
+		/// </summary>
+		public string timestamp
+		{
+			get { return _timestamp; }
+			set { _timestamp = value; _hasTimestamp = true; }
+		}
+	}
+}

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using MimeTec.Dragon.protocol;
+using MimeTec.Dragon;
+
+namespace MimeTec.Dragon.protocol
+{
+    /// <summary>
+    /// One action code, 16-bit under tag 0, plus any number of events, each written under its own
+    /// tag 1.
+    /// </summary>
+    public class ExActionData : Message, IExternalizable
+	{
+        private int _action;
+        private bool _hasaction;
+
+        public List<ExEventData> eventlist;
+
+        // action : int
+        public void removeAction() {
+            _hasaction = false;
+            _action = default(int);
+        }
+
+        public bool hasAction {
+            get {
+                return _hasaction;
+            }
+        }
+
+        public int action {
+            get {
+                return _action;
+            }
+            set {
+                _action = value;
+                _hasaction = true;
+            }
+        }
+
+        override public void writeToBuffer(WritingBuffer d) {
+                if (hasAction) {
+                    d.writeByte(0);
+                    d.writeInt16(_action);
+                }
+
+                // A null list and an empty list both write no events. After reading, eventlist
+                // stays null unless at least one event arrived.
+                if (eventlist != null) {
+                    foreach(ExEventData p in eventlist){
+                        d.writeByte(1);
+                        p.writeToBuffer(d);
+                    }
+                }
+
+
+                base.writeToBuffer(d);
+        }
+
+        /// <summary>
+        /// Events are appended in arrival order. Reading into an instance that already has a list
+        /// adds to it rather than replacing it.
+        /// </summary>
+        public void readExternal(IDataInput d) {
+            int flag = d.readShort();
+
+            for (;flag > 0; flag = d.readShort()) {
+                switch (flag)
+                {
+                    case 0 :
+                                _action = d.readShort();
+                                _hasaction = true;
+                                break;
+                    case 1 :
+                                ExEventData eventlist_1 = new ExEventData();
+                                eventlist_1.readExternal(d);
+                                if (eventlist == null) {
+                                    eventlist = new List<ExEventData>();
+                                }
+                                eventlist.Add(eventlist_1);
+                                break;
+                    default :
+                            d.readObject();
+                            break;
+
+                }
+            }
+
+        }
+	}
+}

@@ -1,0 +1,70 @@
+using MimeTec.Dragon.protocol;
+using MimeTec.Dragon;
+
+namespace MimeTec.Dragon.protocol
+{
+    public class ExEquipRandInfo : Message, IExternalizable
+	{
+        private int _traitid;
+        private bool _hastraitid;
+
+        // traitid : int
+        public void removeTraitid() {
+            _hastraitid = false;
+            _traitid = default(int);
+        }
+
+        public bool hasTraitid {
+            get {
+                return _hastraitid;
+            }
+        }
+
+        public int traitid {
+            get {
+                return _traitid;
+            }
+            set {
+                _traitid = value;
+                _hastraitid = true;
+            }
+        }
+
+        /// <summary>
+        /// traitid goes out under tag 0 as a 32-bit value only when it has been set. Assigning 0
+        /// still sends it.
+        /// </summary>
+        override public void writeToBuffer(WritingBuffer d) {
+                if (hasTraitid) {
+                    d.writeByte(0);
+                    d.writeInt32(_traitid);
+                }
+
+
+                base.writeToBuffer(d);
+        }
+
+        /// <summary>
+        /// Reading stops at the first tag that is zero or below. Unknown tags are consumed with
+        /// readObject so the stream stays aligned.
+        /// </summary>
+        public void readExternal(IDataInput d) {
+            int flag = d.readShort();
+
+            for (;flag > 0; flag = d.readShort()) {
+                switch (flag)
+                {
+                    case 0 :
+                                _traitid = d.readInt();
+                                _hastraitid = true;
+                                break;
+                    default :
+                            d.readObject();
+                            break;
+
+                }
+            }
+
+        }
+	}
+}

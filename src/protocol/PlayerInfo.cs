@@ -1,0 +1,460 @@
+using System.Collections.Generic;
+namespace MimeTec.Dragon.protocol{
+  /// <summary>
+  /// Message with two optional strings. Presence is tracked in hasField: bit 1 is userid and bit 2
+  /// is gid.
+  /// </summary>
+  public class PlayerInfo : Message,IExternalizable{
+    private string _userid;
+    public bool hasUserid{
+      get{
+        return (this.hasField & 1u) != 0u;
+      }
+    }
+    public string userid{
+      get{
+        return this._userid;
+      }
+      set{
+        // Setting a value does not set its presence bit, and writeToBuffer skips fields whose bit
+        // is clear. In these classes only readExternal sets the bits.
+        this._userid = value;
+      }
+    }
+    public void removeUserid(){
+      // 4294967294u is 0xFFFFFFFE, which clears only bit 1. The value is reset to an empty string,
+      // but hasUserid is what decides whether it is written.
+      this.hasField &= 4294967294u;
+      this._userid = string.Empty;
+    }
+    private string _gid;
+    public bool hasGid{
+      get{
+        return (this.hasField & 2u) != 0u;
+      }
+    }
+    public string gid{
+      get{
+        return this._gid;
+      }
+      set{
+        this._gid = value;
+      }
+    }
+    public void removeGid(){
+      this.hasField &= 4294967293u;
+      this._gid = string.Empty;
+    }
+    public override void writeToBuffer(MimeTec.WritingBuffer buffer){
+      if (this.hasUserid){
+        // The arguments are wire type then field number. Field 1 with wire type 2
+        // (length-delimited) matches readExternal's split of the tag: (1 << 3) | 2 = 10.
+        this.writeTag(buffer, 2u, 1u);
+        this.writeString(buffer, this._userid);
+      }
+      if (this.hasGid){
+        this.writeTag(buffer, 2u, 2u);
+        this.writeString(buffer, this._gid);
+      }
+    }
+    public void readExternal(MimeTec.IDataInput input){
+      while (true){
+        uint tag = this.readTag(input);
+        // A tag of 0 stops reading. Valid fields never use number 0.
+        if (tag == 0u){
+          break;
+        }
+        uint fieldId = tag >> 3;
+        uint wireType = tag & 7u;
+        switch (fieldId){
+          case 1:
+            this.userid = this.readString(input);
+            this.hasField |= 1u;
+            break;
+          case 2:
+            this.gid = this.readString(input);
+            this.hasField |= 2u;
+            break;
+          default:
+            // Unknown field numbers are skipped according to their wire type, so extra fields in
+            // the input do not break parsing.
+            this.skipField(input, wireType);
+            break;
+        }
+      }
+    }
+  }
+  /// <summary>
+  /// Message with twelve optional singular fields. Each field has its own hasField bit, from 1
+  /// (gifts) up to 2048 (attacksLost).
+  /// </summary>
+  public class StateData : Message,IExternalizable{
+    private GiftData _gifts;
+    public bool hasGifts{
+      get{
+        return (this.hasField & 1u) != 0u;
+      }
+    }
+    public GiftData gifts{
+      get{
+        return this._gifts;
+      }
+      set{
+        this._gifts = value;
+      }
+    }
+    public void removeGifts(){
+      this.hasField &= 4294967294u;
+      // Message fields reset to null and int fields to 0. Check the has* property, not the value,
+      // because 0 can also be a value that was read.
+      this._gifts = null;
+    }
+    public List< int> collections;
+    public List< int> completedCollection;
+    private int _bonusNextId;
+    private bool _bonusNextIdSet;
+    private int _timestampLastBonus;
+    private bool _timestampLastBonusSet;
+    private int _timeStampMondayBonus;
+    private bool _timeStampMondayBonusSet;
+    private int _timestampVipFirstBonus;
+    private bool _timestampVipFirstBonusSet;
+    private int _timestampVipLastBonus;
+    private bool _timestampVipLastBonusSet;
+    private int _beginTournamentTs;
+    private bool _beginTournamentTsSet;
+    private int _endTournamentTs;
+    private bool _endTournamentTsSet;
+    private int _currentTournament;
+    private bool _currentTournamentSet;
+    public bool hasBonusNextId{
+      get{
+        return (this.hasField & 2u) != 0u;
+      }
+    }
+    public int bonusNextId{
+      get{
+        return this._bonusNextId;
+      }
+      set{
+        this._bonusNextId = value;
+      }
+    }
+    public void removeBonusNextId(){
+      this.hasField &= 4294967293u;
+      this._bonusNextId = 0;
+    }
+    public List< GoalData> goals;
+    public List< int> completedGoals;
+    public List< int> rewardedGoals;
+    public List< ExDragonData> teams;
+    public bool hasTimestampLastBonus{
+      get{
+        return (this.hasField & 4u) != 0u;
+      }
+    }
+    public int timestampLastBonus{
+      get{
+        return this._timestampLastBonus;
+      }
+      set{
+        this._timestampLastBonus = value;
+      }
+    }
+    public void removeTimestampLastBonus(){
+      this.hasField &= 4294967291u;
+      this._timestampLastBonus = 0;
+    }
+    public bool hasTimeStampMondayBonus{
+      get{
+        return (this.hasField & 8u) != 0u;
+      }
+    }
+    public int timeStampMondayBonus{
+      get{
+        return this._timeStampMondayBonus;
+      }
+      set{
+        this._timeStampMondayBonus = value;
+      }
+    }
+    public void removeTimeStampMondayBonus(){
+      this.hasField &= 4294967287u;
+      this._timeStampMondayBonus = 0;
+    }
+    public List< SentData> attacksSent;
+    public List< int> universAttackWin;
+    public List< ExDragonData> pvpteams;
+    public bool hasTimestampVipFirstBonus{
+      get{
+        return (this.hasField & 16u) != 0u;
+      }
+    }
+    public int timestampVipFirstBonus{
+      get{
+        return this._timestampVipFirstBonus;
+      }
+      set{
+        this._timestampVipFirstBonus = value;
+      }
+    }
+    public void removeTimestampVipFirstBonus(){
+      this.hasField &= 4294967279u;
+      this._timestampVipFirstBonus = 0;
+    }
+    public bool hasTimestampVipLastBonus{
+      get{
+        return (this.hasField & 32u) != 0u;
+      }
+    }
+    public int timestampVipLastBonus{
+      get{
+        return this._timestampVipLastBonus;
+      }
+      set{
+        this._timestampVipLastBonus = value;
+      }
+    }
+    public void removeTimestampVipLastBonus(){
+      this.hasField &= 4294967263u;
+      this._timestampVipLastBonus = 0;
+    }
+    public bool hasBeginTournamentTs{
+      get{
+        return (this.hasField & 64u) != 0u;
+      }
+    }
+    public int beginTournamentTs{
+      get{
+        return this._beginTournamentTs;
+      }
+      set{
+        this._beginTournamentTs = value;
+      }
+    }
+    public void removeBeginTournamentTs(){
+      this.hasField &= 4294967231u;
+      this._beginTournamentTs = 0;
+    }
+    public bool hasEndTournamentTs{
+      get{
+        return (this.hasField & 128u) != 0u;
+      }
+    }
+    public int endTournamentTs{
+      get{
+        return this._endTournamentTs;
+      }
+      set{
+        this._endTournamentTs = value;
+      }
+    }
+    public void removeEndTournamentTs(){
+      this.hasField &= 4294967167u;
+      this._endTournamentTs = 0;
+    }
+    public bool hasCurrentTournament{
+      get{
+        return (this.hasField & 256u) != 0u;
+      }
+    }
+    public int currentTournament{
+      get{
+        return this._currentTournament;
+      }
+      set{
+        this._currentTournament = value;
+      }
+    }
+    public void removeCurrentTournament(){
+      this.hasField &= 4294967039u;
+      this._currentTournament = 0;
+    }
+    /// <summary>
+    /// Field numbers skip 10, but the presence bits do not: tsLastAttack is field 11 with bit 512,
+    /// attacksWon is 12 with 1024, and attacksLost is 13 with 2048. Keep the bit and field number
+    /// pairs in step in the has*, remove*, writeToBuffer and readExternal code.
+    /// </summary>
+    private int _tsLastAttack;
+    private bool _tsLastAttackSet;
+    private int _attacksWon;
+    private bool _attacksWonSet;
+    private int _attacksLost;
+    private bool _attacksLostSet;
+    public bool hasTsLastAttack{
+      get{
+        return (this.hasField & 512u) != 0u;
+      }
+    }
+    public int tsLastAttack{
+      get{
+        return this._tsLastAttack;
+      }
+      set{
+        this._tsLastAttack = value;
+      }
+    }
+    public void removeTsLastAttack(){
+      // 4294966783u is 0xFFFFFDFF, which is ~512. Every remove* mask is the bitwise complement of
+      // its has* bit.
+      this.hasField &= 4294966783u;
+      this._tsLastAttack = 0;
+    }
+    public bool hasAttacksWon{
+      get{
+        return (this.hasField & 1024u) != 0u;
+      }
+    }
+    public int attacksWon{
+      get{
+        return this._attacksWon;
+      }
+      set{
+        this._attacksWon = value;
+      }
+    }
+    public void removeAttacksWon(){
+      this.hasField &= 4294966271u;
+      this._attacksWon = 0;
+    }
+    public bool hasAttacksLost{
+      get{
+        return (this.hasField & 2048u) != 0u;
+      }
+    }
+    public int attacksLost{
+      get{
+        return this._attacksLost;
+      }
+      set{
+        this._attacksLost = value;
+      }
+    }
+    public void removeAttacksLost(){
+      this.hasField &= 4294965247u;
+      this._attacksLost = 0;
+    }
+    public override void writeToBuffer(MimeTec.WritingBuffer buffer){
+      if (this.hasGifts){
+        this.writeTag(buffer, 2u, 1u);
+        this.writeMessage(buffer, this._gifts);
+      }
+      if (this.hasBonusNextId){
+        // Wire type 0 is the varint encoding used for the int32 fields. Only field 1 is
+        // length-delimited.
+        this.writeTag(buffer, 0u, 2u);
+        this.writeInt32(buffer, this._bonusNextId);
+      }
+      if (this.hasTimestampLastBonus){
+        this.writeTag(buffer, 0u, 3u);
+        this.writeInt32(buffer, this._timestampLastBonus);
+      }
+      if (this.hasTimeStampMondayBonus){
+        this.writeTag(buffer, 0u, 4u);
+        this.writeInt32(buffer, this._timeStampMondayBonus);
+      }
+      if (this.hasTimestampVipFirstBonus){
+        this.writeTag(buffer, 0u, 5u);
+        this.writeInt32(buffer, this._timestampVipFirstBonus);
+      }
+      if (this.hasTimestampVipLastBonus){
+        this.writeTag(buffer, 0u, 6u);
+        this.writeInt32(buffer, this._timestampVipLastBonus);
+      }
+      if (this.hasBeginTournamentTs){
+        this.writeTag(buffer, 0u, 7u);
+        this.writeInt32(buffer, this._beginTournamentTs);
+      }
+      if (this.hasEndTournamentTs){
+        this.writeTag(buffer, 0u, 8u);
+        this.writeInt32(buffer, this._endTournamentTs);
+      }
+      if (this.hasCurrentTournament){
+        this.writeTag(buffer, 0u, 9u);
+        this.writeInt32(buffer, this._currentTournament);
+      }
+      if (this.hasTsLastAttack){
+        this.writeTag(buffer, 0u, 11u);
+        this.writeInt32(buffer, this._tsLastAttack);
+      }
+      if (this.hasAttacksWon){
+        this.writeTag(buffer, 0u, 12u);
+        this.writeInt32(buffer, this._attacksWon);
+      }
+      if (this.hasAttacksLost){
+        this.writeTag(buffer, 0u, 13u);
+        this.writeInt32(buffer, this._attacksLost);
+      }
+    }
+    /// <summary>
+    /// If a scalar field appears more than once, the last value read wins.
+    /// </summary>
+    public void readExternal(MimeTec.IDataInput input){
+      while (true){
+        uint tag = this.readTag(input);
+        if (tag == 0u){
+          break;
+        }
+        uint fieldId = tag >> 3;
+        uint wireType = tag & 7u;
+        switch (fieldId){
+          case 1:
+            // A fresh GiftData is read each time field 1 appears, so a repeated field 1 replaces
+            // the earlier gifts instead of merging with them.
+            GiftData giftData = new GiftData();
+            this.readMessage(input, giftData);
+            this.gifts = giftData;
+            this.hasField |= 1u;
+            break;
+          case 2:
+            this.bonusNextId = this.readInt32(input);
+            this.hasField |= 2u;
+            break;
+          case 3:
+            this.timestampLastBonus = this.readInt32(input);
+            this.hasField |= 4u;
+            break;
+          case 4:
+            this.timeStampMondayBonus = this.readInt32(input);
+            this.hasField |= 8u;
+            break;
+          case 5:
+            this.timestampVipFirstBonus = this.readInt32(input);
+            this.hasField |= 16u;
+            break;
+          case 6:
+            this.timestampVipLastBonus = this.readInt32(input);
+            this.hasField |= 32u;
+            break;
+          case 7:
+            this.beginTournamentTs = this.readInt32(input);
+            this.hasField |= 64u;
+            break;
+          case 8:
+            this.endTournamentTs = this.readInt32(input);
+            this.hasField |= 128u;
+            break;
+          case 9:
+            this.currentTournament = this.readInt32(input);
+            this.hasField |= 256u;
+            break;
+          case 11:
+            this.tsLastAttack = this.readInt32(input);
+            this.hasField |= 512u;
+            break;
+          case 12:
+            this.attacksWon = this.readInt32(input);
+            this.hasField |= 1024u;
+            break;
+          case 13:
+            this.attacksLost = this.readInt32(input);
+            this.hasField |= 2048u;
+            break;
+          default:
+            this.skipField(input, wireType);
+            break;
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using MimeTec.Dragon.protocol;
+using MimeTec.Dragon;
+
+namespace MimeTec.Dragon.protocol
+{
+    /// <summary>
+    /// Holds repeated entries. Every Props element is written with its own tag 0 and every
+    /// ExDragonData element with its own tag 1, in list order.
+    /// </summary>
+    public class Store : Message, IExternalizable
+	{
+
+        public List<Props> proplist;
+
+        public List<ExDragonData> dragonlist;
+
+        override public void writeToBuffer(WritingBuffer d) {
+
+                // A null list and an empty list both write nothing. Reading creates a list only
+                // when the first element arrives, so an empty list comes back as null.
+                if (proplist != null) {
+                    foreach(Props p in proplist){
+                        d.writeByte(0);
+                        p.writeToBuffer(d);
+                    }
+                }
+
+                if (dragonlist != null) {
+                    foreach(ExDragonData p in dragonlist){
+                        d.writeByte(1);
+                        p.writeToBuffer(d);
+                    }
+                }
+
+
+                base.writeToBuffer(d);
+        }
+
+        public void readExternal(IDataInput d) {
+            int flag = d.readShort();
+            for (;flag > 0; flag = d.readShort()) {
+                switch (flag)
+                {
+                    case 0 :
+                                Props props_0 = new Props();
+                                props_0.readExternal(d);
+                                if (proplist == null) {
+                                    proplist = new List<Props>();
+                                }
+                                proplist.Add(props_0);
+                                break;
+                    case 1 :
+                                ExDragonData dragonlist_1 = new ExDragonData();
+                                dragonlist_1.readExternal(d);
+                                if (dragonlist == null) {
+                                    dragonlist = new List<ExDragonData>();
+                                }
+                                dragonlist.Add(dragonlist_1);
+                                break;
+                    default :
+                            d.readObject();
+                            break;
+
+                }
+            }
+
+        }
+	}
+}

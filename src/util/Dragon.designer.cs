@@ -1,0 +1,600 @@
+#pragma warning disable 1591
+
+namespace MimeTec.Dragon.util {
+	using System.Runtime.CompilerServices;
+	internal class Base64 {
+		
+		
+		private const string BASE64_CHARS = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/=";
+		public const string VERSION = "1.0.0";
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string encode(string text) {
+			return null;
+		}
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string encodeByteArray(byte[] data) {
+			return null;
+		}
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string decode(string text) {
+			return null;
+		}
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static MimeTec.Dragon.ByteArray decodeToByteArray(string text) {
+			return null;
+		}
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Base64() {
+		}
+	}
+}
+
+
+
+namespace MimeTec.Dragon.protocol {
+	using System.Runtime.CompilerServices;
+	public class WheelFriendRequest : Message, IExternalizable {
+		
+		private int _index = 0;
+		
+		private bool _hasIndex = false;
+		
+		private int _lvl = 0;
+		
+		private bool _hasLvl = false;
+		
+		private int _needNum = 0;
+		
+		private bool _hasNeedNum = false;
+		
+		private int _num = 0;
+		
+		private bool _hasNum = false;
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WheelFriendRequest() {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void removeIndex() {
+		}
+
+		public bool hasIndex {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			
+		}
+
+		public int index {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void removeLvl() {
+		}
+
+		public bool hasLvl {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			
+		}
+
+		public int lvl {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void removeNeedNum() {
+		}
+
+		public bool hasNeedNum {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			
+		}
+
+		public int needNum {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void removeNum() {
+		}
+
+		public bool hasNum {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			
+		}
+
+		public int num {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void writeToBuffer(WritingBuffer buffer) {
+		}
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void readExternal(IDataInput input) {
+		}
+	}
+}
+
+
+namespace MimeTec.Dragon.scene {
+	using System.Runtime.CompilerServices;
+	public class ProgressData : BuildingData {
+		
+		public int waitTime = 0;
+		
+		public int totalTime = 0;
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ProgressData() {
+		}
+	}
+}
+
+
+namespace MimeTec.Dragon.scene {
+	using System.Runtime.CompilerServices;
+	public class ShelfData : ProgressData {
+		
+		public bool inplant = false;
+		
+		public bool _lock = false;
+		
+		public int goodsId = 0;
+		
+		public int count = 0;
+		
+		public bool isLevelup = false;
+		
+		public int sellSpeed = 0;
+		
+		public int hurt = 0;
+		
+		public int capacity = 0;
+		
+		public System.Collections.ArrayList stones = null;
+		
+		public System.Collections.Generic.List<BuildingEffect> effectList = null;
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ShelfData() {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override string toString() {
+			return null;
+		}
+	}
+}
+
+
+namespace MimeTec.Dragon.scene {
+	using System.Runtime.CompilerServices;
+	public class BuildingEffect {
+		
+		public const int TYPE_HURT_VALUE = 0;
+		
+		public const int TYPE_CAPACITY_VALUE = 1;
+		
+		public const int TYPE_FACE_VALUE = 2;
+		
+		public int value = 0;
+		
+		public int type = 0;
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public BuildingEffect(int value = 0, int type = 0) {
+		}
+	}
+}
+
+
+namespace MimeTec.Dragon.scene {
+	using System.Runtime.CompilerServices;
+	public class Dot {
+		
+		public object x;
+		
+		public object y;
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Dot() {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Dot(object point) {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Dot(object x, object y) {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void toNull() {
+		}
+
+		public bool isEmpty {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public string toString() {
+			return null;
+		}
+	}
+}
+
+
+namespace MimeTec.Dragon {
+	using System.Runtime.CompilerServices;
+	public class Good {
+		
+		private int _id = 0;
+		
+		private int _type = 0;
+		
+		private string _name = null;
+		
+		private int _space = 0;
+		
+		private int _shelf = 0;
+		
+		private int _price = 0;
+		
+		private int _sellprice = 0;
+		
+		private bool _isNew = false;
+		
+		private bool _discount = false;
+		
+		private int _goodstype = 0;
+		
+		private bool _fram = false;
+		
+		private string _unitname = null;
+		
+		private bool _display = false;
+		
+		private int _unlockLvl = 0;
+		
+		private int _unlockTypeLvl = 0;
+		
+		private int _unlockMoney = 0;
+		
+		public int id {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int type {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public string name {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int space {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int shelf {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int price {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int sellprice {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public bool isNew {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public bool discount {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int goodstype {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public bool fram {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public string unitname {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public bool display {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int unlock_lvl {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int unlock_type_lvl {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public int unlock_money {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Good() {
+		}
+	}
+}
+
+
+namespace MimeTec.Dragon {
+	using System.Runtime.CompilerServices;
+	public class Queue<T> {
+		
+		public LinkNode<T> head = null;
+		
+		public LinkNode<T> rear = null;
+
+		public bool IsEmpty {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			
+		}
+
+		public int Count {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return 0;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Append(T t) {
+		}
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public T PickUp() {
+			return default(T);
+		}
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Queue() {
+		}
+	}
+}
+
+
+namespace MimeTec.Dragon {
+	using System.Runtime.CompilerServices;
+	public class LinkNode<T> {
+		
+		private T data;
+		
+		private LinkNode<T> prev;
+		
+		private LinkNode<T> next;
+		
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LinkNode(T value) {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LinkNode(T value, LinkNode<T> prev, LinkNode<T> next) {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LinkNode() {
+		}
+		
+		public LinkNode<T> Prev {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public LinkNode<T> Next {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public T Data {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return default(T);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+	}
+}
