@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using MimeTec.Dragon.protocol;
-using MimeTec.Dragon.utils;
-using MimeTec.Dragon.datacontroller;
-using MimeTec.Dragon.battle;
 
 #pragma warning disable 1591
 

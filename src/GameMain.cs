@@ -1,4 +1,3 @@
-using MimeTec.Game;
 using MimeTec.JSON;
 using MimeTec.Dragon.protocol;
 using System.Collections.Generic;

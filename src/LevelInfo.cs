@@ -1,5 +1,4 @@
 using MimeTec.Dragon;
-using MimeTec.Dragon.loader;
 
 namespace MimeTec.Dragon
 {

@@ -1,4 +1,3 @@
-using sz.plugin;
 using MimeTec.Dragon.librarys;
 
 namespace MimeTec.Dragon

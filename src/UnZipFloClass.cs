@@ -1,4 +1,3 @@
-using MimeTec.Flood.DragonFly.FunctionMethod;
 using System;
 using System.IO;
 using System.Threading;

@@ -2,14 +2,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Media;
 using MimeTec.Dragon.protocol;
-using MimeTec.Dragon.libarys;	//改商店系統用
 using MimeTec.Dragon.librarys;
 using System.Runtime.CompilerServices;
 using System.Resources;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Drawing.Imaging;
 using MimeTec;
-using LitJson;
 using System.Xml.Serialization;
 using System.Net.Sockets;
 

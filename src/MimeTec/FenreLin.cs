@@ -1,9 +1,12 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Net;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using System.Xml;
 namespace MimeTec
 {
 	/// <summary>
@@ -185,20 +188,22 @@ namespace MimeTec
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Alert(string Str)
 		{
+			MessageBox.Show(Str, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Err(string Str)
 		{
+			MessageBox.Show(Str, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool Question(string Str)
 		{
-			return true;
+			return MessageBox.Show(Str, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool OKCancel(string Str)
 		{
-			return true;
+			return MessageBox.Show(Str, Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetTimeSpan(TimeSpan ts)
@@ -302,16 +307,31 @@ namespace MimeTec
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string GetXml()
 		{
-			return default(string);
+			// The update description sits beside the program; without one there is nothing to update.
+			string path = Path.Combine(Application.StartupPath, "update.xml");
+			return File.Exists(path) ? File.ReadAllText(path) : null;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string GetUpPath()
 		{
-			return default(string);
+			return Path.Combine(Application.StartupPath, "update.exe");
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static bool checkUpdate()
 		{
+			string xml = GetXml();
+			if (string.IsNullOrEmpty(xml))
+			{
+				return false;
+			}
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(xml);
+			XmlAttribute version = doc.DocumentElement.Attributes["version"];
+			if (version == null || new Version(version.Value) <= new Version(Application.ProductVersion) || !File.Exists(GetUpPath()))
+			{
+				return false;
+			}
+			Process.Start(GetUpPath());
 			return true;
 		}
 		/// <summary>

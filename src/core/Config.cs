@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
-using Dragon.Properties;
+using MimeTec.Dragon.Properties;
 using MimeTec.Dragon.librarys;
 using System.Xml;
 

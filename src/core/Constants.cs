@@ -1,5 +1,4 @@
 namespace MimeTec.Dragon.core {
-    using helpers;
 
     public class Constants {
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using MimeTec.Dragon.loader;
 
 namespace MimeTec.Dragon.librarys
 {

@@ -1,4 +1,3 @@
-using MimeTec.Dragon.misc;
 
 namespace MimeTec.Dragon.librarys
 {

@@ -1,6 +1,4 @@
 using System.Collections;
-using MimeTec.Dragon.data.library;
-using MimeTec.Dragon.misc;
 
 namespace MimeTec.Dragon.librarys
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using MimeTec.Dragon.data.library;
-using MimeTec.Dragon.misc;
-using MimeTec.Dragon.notifications;
 
 namespace MimeTec.Dragon.librarys
 {

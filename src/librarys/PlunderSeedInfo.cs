@@ -1,4 +1,3 @@
-using MimeTec.Dragon.utils;
 
 namespace MimeTec.Dragon.librarys
 {

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.IO;
 using System;
-using MimeTec.Dragon.loader;
 
 namespace MimeTec.Dragon.librarys {
 	/// <summary>

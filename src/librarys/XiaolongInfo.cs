@@ -1,9 +1,3 @@
-using MimeTec.Dragon.module.nestsystem.dragon;
-using MimeTec.Dragon.data.library;
-using MimeTec.Dragon.misc;
-using MimeTec.Dragon.configs;
-using MimeTec.Dragon.module.nestsystem.award;
-using MimeTec.Dragon.module;
 
 namespace MimeTec.Dragon.librarys
 {

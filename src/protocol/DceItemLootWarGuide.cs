@@ -3,8 +3,6 @@
 namespace MimeTec.Dragon.protocol
 {
   	using System;
-	using MimeTec.Dragon.misc;
-	using MimeTec.Dragon.socket;
 	using MimeTec.Dragon.protocol;
 	
     /**

@@ -4,8 +4,6 @@ namespace MimeTec.Dragon.protocol
 {
   	using System;
 	using System.Collections.Generic;
-	using MimeTec.Dragon.misc;
-	using MimeTec.Dragon.socket;
 	using MimeTec.Dragon.protocol;
 	
     /**

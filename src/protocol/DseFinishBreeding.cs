@@ -1,8 +1,4 @@
-using MimeTec.Dragon.breeding;
 using MimeTec.Dragon;
-using MimeTec.Dragon.role;
-using MimeTec.Dragon.fam;
-using MimeTec.Dragon.user;
 using MimeTec.Dragon.protocol;
 
 namespace MimeTec.Dragon.protocol

@@ -1,4 +1,3 @@
-using MimeTec.Dragon.serialization;
 namespace MimeTec.Dragon.protocol
 {
 	/// <summary>

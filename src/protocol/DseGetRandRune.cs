@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MimeTec.Dragon.serialization;
 namespace MimeTec.Dragon.protocol
 {
 	public class DseGetRandRune : Message , IExternalizable

@@ -1,6 +1,4 @@
-using MimeTec.Dragon.destiny;
 using MimeTec.Dragon;
-using MimeTec.Dragon.role;
 using MimeTec.Dragon.protocol;
 
 namespace MimeTec.Dragon.protocol

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MimeTec.Dragon.message;
 using MimeTec.Dragon.util;
 using MimeTec.Dragon.protocol;
 namespace MimeTec.Dragon.protocol {

@@ -1,5 +1,4 @@
 using MimeTec.Dragon.core;
-using MimeTec.Dragon.socket;
 
 namespace MimeTec.Dragon.protocol {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using MimeTec.Dragon.protocol;
-using MimeTec.Dragon.socket;
 
 namespace MimeTec.Dragon.protocol {
 	public class PkgMap {

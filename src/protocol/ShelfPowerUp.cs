@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MimeTec.Dragon.protocol;
-using MimeTec.Dragon.loader;
 
 namespace MimeTec.Dragon.protocol
 {

@@ -1,5 +1,4 @@
 using MimeTec.Dragon.protocol;
-using MimeTec.Dragon.loader;
 
 namespace MimeTec.Dragon.protocol
 {
