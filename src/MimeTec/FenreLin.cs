@@ -24,6 +24,7 @@ namespace MimeTec
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ProgressLabel()
 		{
+			InitializeComponent();
 		}
 		[Description("进度最大值")]
 		public long MaxValue
@@ -31,11 +32,13 @@ namespace MimeTec
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(long);
+				return maxValue;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				maxValue = value;
+				Invalidate();
 			}
 		}
 		[Description("当前进度值")]
@@ -44,11 +47,13 @@ namespace MimeTec
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(long);
+				return value;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.value = value;
+				Invalidate();
 			}
 		}
 		[Description("阶段开始值")]
@@ -57,11 +62,13 @@ namespace MimeTec
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(long);
+				return startValue;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				startValue = value;
+				Invalidate();
 			}
 		}
 		[Description("进度背景色")]
@@ -70,11 +77,13 @@ namespace MimeTec
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(Color);
+				return bgColor;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				bgColor = value;
+				Invalidate();
 			}
 		}
 		[Description("进度前景色")]
@@ -83,24 +92,41 @@ namespace MimeTec
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(Color);
+				return valueColor;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				valueColor = value;
+				Invalidate();
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void OnPaint(PaintEventArgs e)
 		{
+			// The bar fills the share of the range from StartValue to MaxValue that Value has reached.
+			e.Graphics.Clear(bgColor);
+			long range = maxValue - startValue;
+			if (range > 0)
+			{
+				long done = Math.Max(0, Math.Min(range, value - startValue));
+				e.Graphics.FillRectangle(new SolidBrush(valueColor), 0, 0, (int)(Width * done / range), Height);
+			}
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
+			components = new Container();
 		}
 	}
 }
