@@ -43,7 +43,17 @@ namespace MimeTec.Dragon
 		/// <param name="time">Time.</param>
 		public static bool Revise(DateTime time)
 		{
-			return default(bool);
+			// time is local time, so the local clock is set.
+			SYSTEMTIME st = new SYSTEMTIME();
+			st.wYear = (ushort)time.Year;
+			st.wMonth = (ushort)time.Month;
+			st.wDayOfWeek = (ushort)time.DayOfWeek;
+			st.wDay = (ushort)time.Day;
+			st.wHour = (ushort)time.Hour;
+			st.wMinute = (ushort)time.Minute;
+			st.wSecond = (ushort)time.Second;
+			st.wMiliseconds = (ushort)time.Millisecond;
+			return SetLocalTime(ref st);
 		}
 	}
 }

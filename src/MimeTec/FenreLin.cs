@@ -118,11 +118,12 @@ namespace MimeTec
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(CookieContainer);
+				return cookie;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				cookie = value;
 			}
 		}
 		/// <summary>
@@ -208,101 +209,148 @@ namespace MimeTec
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetTimeSpan(TimeSpan ts)
 		{
-			return default(string);
+			// Whole hours, then minutes and seconds: 26 hours 3 minutes 4 seconds reads "26:03:04".
+			return string.Format("{0:00}:{1:00}:{2:00}", (int)ts.TotalHours, ts.Minutes, ts.Seconds);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void SetHome(string Url)
 		{
+			// The browser start page of the current user.
+			using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Internet Explorer\Main"))
+			{
+				key.SetValue("Start Page", Url);
+			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DateTime ConvertTimestamp(double timestamp)
 		{
-			return default(DateTime);
+			// Unix seconds, as the protocol sends them, to local time.
+			return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(timestamp).ToLocalTime();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static double getTimer(DateTime dt)
 		{
-			return default(double);
+			// dt is local time (an unspecified kind counts as local); the result is Unix seconds.
+			return (dt.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static double getTimer()
 		{
-			return default(double);
+			return getTimer(DateTime.Now);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static double getTimerUTC(DateTime dt)
 		{
-			return default(double);
+			// dt is read as UTC whatever its kind; the result is Unix seconds.
+			return (DateTime.SpecifyKind(dt, DateTimeKind.Utc) - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static double getTimerUTC()
 		{
-			return default(double);
+			return getTimerUTC(DateTime.UtcNow);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int getTimer2()
 		{
-			return default(int);
+			return (int)getTimer();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string HexToUnicode(string hexCode)
 		{
-			return default(string);
+			// Four hex digits per character, as UnicodeToHex writes them.
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			for (int i = 0; i + 4 <= hexCode.Length; i += 4)
+			{
+				sb.Append((char)Convert.ToInt32(hexCode.Substring(i, 4), 16));
+			}
+			return sb.ToString();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string UnicodeToHex(string str)
 		{
-			return default(string);
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			foreach (char c in str)
+			{
+				sb.Append(((int)c).ToString("x4"));
+			}
+			return sb.ToString();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string UTF8ToWord(string StrUTF8)
 		{
-			return default(string);
+			// "%E4%B8%AD" style URL escapes of UTF-8 bytes back to text.
+			return System.Web.HttpUtility.UrlDecode(StrUTF8, System.Text.Encoding.UTF8);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string WordToUTF8(string StrWord)
 		{
-			return default(string);
+			return System.Web.HttpUtility.UrlEncode(StrWord, System.Text.Encoding.UTF8);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int GetWeekIndex()
 		{
-			return default(int);
+			// 0 for Sunday to 6 for Saturday, as Constants.WEEKDAY_* number the days.
+			return (int)DateTime.Now.DayOfWeek;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetSecendString(int sec)
 		{
-			return default(string);
+			return GetTimeSpan(TimeSpan.FromSeconds(sec));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string getElement(int index, int divider, int left = 0)
 		{
-			return default(string);
+			// The element of entry index in a list that, after left leading entries, holds divider
+			// entries per element in code order.
+			return getElement((index - left) / divider + Dragon.Define.ELEMENT_TYPE_EARTH);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string getElement(int h)
 		{
-			return default(string);
+			// The names Define gives the element codes; any other code has none.
+			switch (h)
+			{
+				case Dragon.Define.ELEMENT_TYPE_EARTH: return "土";
+				case Dragon.Define.ELEMENT_TYPE_FIRE: return "火";
+				case Dragon.Define.ELEMENT_TYPE_WATER: return "水";
+				case Dragon.Define.ELEMENT_TYPE_PLANT: return "生木";
+				case Dragon.Define.ELEMENT_TYPE_METAL: return "金";
+				case Dragon.Define.ELEMENT_TYPE_ICE: return "冰";
+				case Dragon.Define.ELEMENT_TYPE_ELECTRICITY: return "电";
+				case Dragon.Define.ELEMENT_TYPE_DARK: return "暗";
+				case Dragon.Define.ELEMENT_TYPE_PHY: return "物理";
+				default: return "";
+			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int getElement(string h)
 		{
-			return default(int);
+			// The code whose name is h; 0, which no element has, for any other text.
+			for (int code = Dragon.Define.ELEMENT_TYPE_EARTH; code <= Dragon.Define.ELEMENT_TYPE_PHY; code++)
+			{
+				if (getElement(code) == h)
+				{
+					return code;
+				}
+			}
+			return 0;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetFarmTime()
 		{
-			return default(string);
+			// The current time in Unix seconds, as text for a request.
+			return getTimer2().ToString();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DateTime ReVTime(long vt)
 		{
-			return default(DateTime);
+			return ConvertTimestamp(vt);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetHash()
 		{
-			return default(string);
+			// A fresh hash for each call: the MD5 of the current tick count.
+			return OldUtils.getMd5Hash(DateTime.Now.Ticks.ToString());
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string GetXml()

@@ -18,11 +18,33 @@ namespace MimeTec
 
             public HotKey(int modifiers, int keyCode)
             {
+                modi = modifiers;
+                key = keyCode;
             }
 
+            /// <summary>
+            /// Names the modifiers, then the key: Ctrl | Shift with F1 reads "Ctrl+Shift+F1".
+            /// </summary>
             public override string ToString()
             {
-                return null;
+                string text = "";
+                if ((modi & (int)KeyModifiers.Ctrl) != 0)
+                {
+                    text += "Ctrl+";
+                }
+                if ((modi & (int)KeyModifiers.Shift) != 0)
+                {
+                    text += "Shift+";
+                }
+                if ((modi & (int)KeyModifiers.Alt) != 0)
+                {
+                    text += "Alt+";
+                }
+                if ((modi & (int)KeyModifiers.WindowsKey) != 0)
+                {
+                    text += "Win+";
+                }
+                return text + ((Keys)key).ToString();
             }
         }
 

@@ -49,46 +49,83 @@ namespace MimeTec
 
 		public static bool VipCheck()
 		{
-			return true;
+			Ksyanzheng();
+			return IdCheck() == 1;
 		}
 		
 		public static string Encrypt(long param1, string param2, string param3)
 		{
-            return null;
+			return Call(p => jiami(param1, p[0], p[1]), param2, param3);
 		}
 
 		public static int getGTK(string param1)
 		{
-			return 0;
+			IntPtr p = Marshal.StringToHGlobalAnsi(param1);
+			try
+			{
+				return jisuank(p);
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(p);
+			}
 		}
 		
 		public static string RegUser(string param1, string param2, string param3)
 		{
-			return null;
+			return Call(p => reguser(p[0], p[1], p[2]), param1, param2, param3);
 		}
 		
 		public static string CPay(string param1, string param2)
 		{
-			return null;
+			return Call(p => cpay(p[0], p[1]), param1, param2);
 		}
 		
 		public static string Goin(string param1, string param2, string param3)
 		{
-			return null;
+			return Call(p => goin(p[0], p[1], p[2]), param1, param2, param3);
 		}
 		
 		public static string DAPI(string param1)
 		{
-			return null;
+			return Call(p => dapi(p[0]), param1);
 		}
 		
 		public static string ViewInfo(string param1)
 		{
-			return null;
+			return Call(p => viewinfo(p[0]), param1);
 		}
 		
+		/// <summary>
+		/// Keeps the three values, one a line, in code.cfg beside the program.
+		/// </summary>
 		public static void SaveCodeCfg(string param1, string param2, string param3)
 		{
+			System.IO.File.WriteAllLines(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "code.cfg"), new string[] { param1, param2, param3 });
+		}
+
+		/// <summary>
+		/// Hands the strings to a native call as ANSI copies, frees them after it, and reads its
+		/// answer back; the answer's memory stays the library's.
+		/// </summary>
+		private static string Call(Func<IntPtr[], IntPtr> call, params string[] args)
+		{
+			IntPtr[] p = new IntPtr[args.Length];
+			try
+			{
+				for (int i = 0; i < args.Length; i++)
+				{
+					p[i] = Marshal.StringToHGlobalAnsi(args[i]);
+				}
+				return Marshal.PtrToStringAnsi(call(p));
+			}
+			finally
+			{
+				foreach (IntPtr q in p)
+				{
+					Marshal.FreeHGlobal(q);
+				}
+			}
 		}
 	}
 }
