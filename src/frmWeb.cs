@@ -53,8 +53,18 @@ namespace MimeTec.Dragon
             this.InitializeComponent();
         }
 
+        /// <summary>
+        /// Opens the start page that Program.SetHome gave.
+        /// </summary>
         private void frmWeb_Load(object sender, EventArgs e)
         {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer\Main"))
+            {
+                if (key != null && key.GetValue("Start Page") != null)
+                {
+                    this.webBrowser1.Navigate((string)key.GetValue("Start Page"));
+                }
+            }
         }
 
     }
