@@ -17,11 +17,14 @@ namespace MimeTec.Dragon
 		{
 			public BloodWarLibrary(IList data)
 			{
+				bloodWarList = new List<LibBloodWarInfo>();
+				foreach (IList row in data)
+					bloodWarList.Add(new LibBloodWarInfo(row));
 			}
 			
 			public LibBloodWarInfo getBloodWarInfoById(int id)
 			{
-				return null;
+				return bloodWarList.Find(info => info.id == id);
 			}
 			
 			/// <summary>
@@ -30,35 +33,46 @@ namespace MimeTec.Dragon
 			/// </summary>
 			public LibBloodWarInfo getFristBloodWarInfoByActId(int actId)
 			{
-				return null;
+				return bloodWarList.Find(info => info.actId == actId && info.isFristMission);
 			}
 			
 			public LibBloodWarInfo getFristBloodWarInfoByMissionId(int missionId)
 			{
-				return null;
+				LibBloodWarInfo info = getBloodWarInfoById(missionId);
+				return info == null ? null : getFristBloodWarInfoByActId(info.actId);
 			}
 			
 			public LibBloodWarInfo getNextBloodWarInfoById(int id)
 			{
-				return null;
+				LibBloodWarInfo info = getBloodWarInfoById(id);
+				return info == null ? null : getBloodWarInfoById(info.nextMissionId);
 			}
 			
 			public int getMissionCountByActId(int actId)
 			{
-				return 0;
+				return bloodWarList.FindAll(info => info.actId == actId).Count;
 			}
 			
 			public int getMissionCountByMissionId(int missionId)
 			{
-				return 0;
+				LibBloodWarInfo info = getBloodWarInfoById(missionId);
+				return info == null ? 0 : getMissionCountByActId(info.actId);
 			}
 			
 			/// <summary>
-			/// Returns an int position, not an entry.
+			/// Returns an int position, not an entry: the mission's place in its act, counted from 0
+			/// along the chain from the act's first mission; -1 when the chain does not reach it.
 			/// </summary>
 			public int getIndexByMissionId(int missionId)
 			{
-				return 0;
+				LibBloodWarInfo info = getFristBloodWarInfoByMissionId(missionId);
+				for (int index = 0; info != null && index < bloodWarList.Count; index++)
+				{
+					if (info.id == missionId)
+						return index;
+					info = getBloodWarInfoById(info.nextMissionId);
+				}
+				return -1;
 			}
 			private List<LibBloodWarInfo> bloodWarList;
 		}

@@ -13,23 +13,33 @@ namespace MimeTec.Dragon
 		{
 			public EquipGiftLibrary(IList data)
 			{
+				giftList = new ArrayList();
+				equipGiftInfos = new List<EquipGiftInfo>();
+				typeList = new List<int>();
+				foreach (IList row in data)
+				{
+					EquipGiftInfo info = new EquipGiftInfo(row);
+					giftList.Add(info);
+					equipGiftInfos.Add(info);
+					typeList.Add(info.type);
+				}
 			}
 			/// <summary>
-			/// Exposed as a non-generic ArrayList, so callers must cast each element.
+			/// Exposed as a non-generic ArrayList of EquipGiftInfo, so callers must cast each element.
 			/// </summary>
-			public ArrayList list		{ get { return null; } }
+			public ArrayList list		{ get { return giftList; } }
 			
 			/// <summary>
 			/// Both index getters take a position in the table, not an id.
 			/// </summary>
 			public EquipGiftInfo getEquipgiftinfoByIndex(int index)
 			{
-				return null;
+				return equipGiftInfos[index];
 			}
 			
 			public int getTypeByIndex(int index)
 			{
-				return 0;
+				return typeList[index];
 			}
 			/// <summary>
 			/// Gift data and types are held in three separate collections rather than in one

@@ -11,8 +11,12 @@ namespace MimeTec.Dragon
             }
         }
 
+        /// <summary>
+        /// The table given last is the one ins answers from.
+        /// </summary>
         public GetText(JavaScriptObject textobj) {
                 this.textObj = textobj;
+                instance = this;
         }
         private JavaScriptObject textObj;
         /// <summary>

@@ -17,11 +17,14 @@ namespace MimeTec.Dragon
 		{
 			public GirdBonusLibrary(IList data)
 			{
+				pointList = new List<GirdBonusPointInfo>();
+				foreach (IList row in data)
+					pointList.Add(new GirdBonusPointInfo(row));
 			}
 			
 			public GirdBonusPointInfo getPointInfoById(int id)
 			{
-				return null;
+				return pointList.Find(info => info.id == id);
 			}
 			
 			/// <summary>
@@ -29,7 +32,7 @@ namespace MimeTec.Dragon
 			/// </summary>
 			public List<GirdBonusPointInfo> getPointsByDay(int day)
 			{
-				return null;
+				return pointList.FindAll(info => info.day == day);
 			}
 			private List<GirdBonusPointInfo> pointList;
 		}

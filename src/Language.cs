@@ -2,6 +2,7 @@ namespace MimeTec.Dragon
 {
     using System.Collections;
     using System.Runtime.CompilerServices;
+    using System.Text;
 
     public static class Language
     {
@@ -21,13 +22,26 @@ namespace MimeTec.Dragon
         public const string LANGUAGE_KLINGON = "kl";
 
         /// <summary>
-        /// The list argument is optional and defaults to null, so callers may pass only the first
-        /// argument.
+        /// The text for key d from GetText.ins, each "#" in it replaced by the next entry of h:
+        /// "got # of #" with [3, "gold"] gives "got 3 of gold". The list argument is optional and
+        /// defaults to null, so callers may pass only the first argument. A key with no text gives
+        /// the key itself.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static string getLiteral(string d, ArrayList h = null) 
         {
-            return default(string);
+            string text = GetText.ins == null ? null : GetText.ins[d];
+            if (text == null)
+                return d;
+            if (h == null)
+                return text;
+            string[] parts = text.Split(new string[] { SPLIT_SEPARATOR }, System.StringSplitOptions.None);
+            StringBuilder literal = new StringBuilder(parts[0]);
+            for (int i = 1; i < parts.Length; i++)
+            {
+                literal.Append(i - 1 < h.Count ? System.Convert.ToString(h[i - 1]) : SPLIT_SEPARATOR);
+                literal.Append(parts[i]);
+            }
+            return literal.ToString();
         }
     }
 }

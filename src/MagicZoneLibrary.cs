@@ -17,18 +17,31 @@ namespace MimeTec.Dragon
 		{
 			public MagicZoneLibrary(IList data)
 			{
+				magicZoneList = new List<LibMagicZoneInfo>();
+				foreach (IList row in data)
+					magicZoneList.Add(new LibMagicZoneInfo(row));
 			}
 			public LibMagicZoneInfo getMagicZoneInfoById(int id)
 			{
-				return null;
+				return magicZoneList.Find(info => info.id == id);
 			}
 			
 			/// <summary>
-			/// Takes an untyped ArrayList, so the element type is not checked at compile time.
+			/// Takes an untyped ArrayList of Define.ELEMENT_TYPE_* ints, so the element type is not
+			/// checked at compile time. Gives the zone whose elements are exactly those, or null.
 			/// </summary>
 			public LibMagicZoneInfo getMagicZoneInfoByElementList(ArrayList elements)
 			{
-				return null;
+				return magicZoneList.Find(info =>
+				{
+					bool[] has = { info.earth, info.fire, info.water, info.plant, info.metal, info.ice, info.electricity, info.dark };
+					for (int i = 0; i < has.Length; i++)
+					{
+						if (has[i] != elements.Contains(Define.ELEMENT_TYPE_EARTH + i))
+							return false;
+					}
+					return true;
+				});
 			}
 			private List<LibMagicZoneInfo> magicZoneList;
 		}

@@ -39,10 +39,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(int);
+				return currentTournament_;
 			}
 			set
 			{
+				currentTournament_ = value;
 			}
 		}
 		/// <summary>
@@ -53,10 +54,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(LibTournamentInfo);
+				return tour_;
 			}
 			set
 			{
+				tour_ = value;
 			}
 		}
 		/// <summary>
@@ -67,10 +69,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(int);
+				return endTournamentTs_;
 			}
 			set
 			{
+				endTournamentTs_ = value;
 			}
 		}
 		/// <summary>
@@ -85,10 +88,11 @@ namespace MimeTec.Dragon
 			// thread that owns that control.
 			get
 			{
-				return default(ListViewItem);
+				return _item;
 			}
 			set
 			{
+				_item = value;
 			}
 		}
 #endregion

@@ -964,11 +964,24 @@ namespace MimeTec.Dragon.core {
          
         }
 
+        /// <summary>
+        /// The static constructor has set every value by the time this runs; it marks them ready.
+        /// </summary>
         public static void initConstants()
         {
+            initialized = true;
         }
 
+        /// <summary>
+        /// The race of a dragon id, from its ID_DRAGON_ name: 1001 gives "firebird", 1004
+        /// "lantern_fish". An id with no ID_DRAGON_ constant gives null.
+        /// </summary>
         public static string getRaceFromId(int d) {
+            foreach (System.Reflection.FieldInfo field in typeof(Constants).GetFields()) {
+                if (field.Name.StartsWith("ID_DRAGON_") && field.GetValue(null) is uint id && id == d) {
+                    return field.Name.Substring("ID_DRAGON_".Length).ToLowerInvariant();
+                }
+            }
             return null;
         }
     }

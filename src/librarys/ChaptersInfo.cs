@@ -14,6 +14,8 @@ namespace MimeTec.Dragon.librarys
                 return;
             int i;
             BossReward v1;
+            index = (int)d[0];
+            this.mystar = mystar;
             id = (int)d[1];
             fullRewardType = (int)d[2];
             rewardID = (int)d[3];
@@ -35,8 +37,20 @@ namespace MimeTec.Dragon.librarys
                 v1.isget = 0;
             }
         }
+        /// <summary>
+        /// Columns from 7 on hold the boss rewards, four to a reward: star, type, id, count.
+        /// </summary>
         private void setReward(System.Collections.IList d, int index)
         {
+            for (int i = 7; i + 3 < d.Count; i += 4)
+            {
+                BossReward reward = new BossReward();
+                reward.star = (int)d[i];
+                reward.rewardType = (int)d[i + 1];
+                reward.rewardID = (int)d[i + 2];
+                reward.rewardNum = (int)d[i + 3];
+                bossrewardList.Add(reward);
+            }
         }
         /// <summary>
         /// This is the inverse of isopen. The constructor never sets isopen, so a new chapter reads

@@ -12,7 +12,8 @@ namespace MimeTec.Dragon.librarys
             _list = new ArrayList(g);
             for (int i = 0; i < g; i++)
             {
-                _list.Add(new ChaptersInfo((IList)(list[i])));
+                // Built from the table alone: no player stars yet, so mystar is 0.
+                _list.Add(new ChaptersInfo((IList)(list[i]), 0));
             }
         }
         /// <summary>

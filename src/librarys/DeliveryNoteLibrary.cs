@@ -10,14 +10,14 @@ namespace MimeTec.Dragon.librarys
         private List<DeliveryNoteInfo> infos = new List<DeliveryNoteInfo>();
 
         /// <summary>
-        /// Builds one entry per row, in row order. A row that is not an Array reaches the
+        /// Builds one entry per row, in row order. A row that is not a list reaches the
         /// constructor as null.
         /// </summary>
         public DeliveryNoteLibrary(IList rows)
         {
             for (int i = 0; i < rows.Count; i++)
             {
-                DeliveryNoteInfo item = new DeliveryNoteInfo(rows[i] as Array);
+                DeliveryNoteInfo item = new DeliveryNoteInfo(rows[i] as IList);
                 this.infos.Add(item);
             }
         }
@@ -30,7 +30,7 @@ namespace MimeTec.Dragon.librarys
         {
             foreach (DeliveryNoteInfo info2 in this.infos)
             {
-                if (((funcType == info2.funcType) && (value >= info2.valueMin)) && (value <= info2.valueMax))
+                if (((funcType == info2.funcID) && (value >= info2.valueMin)) && (value <= info2.valueMax))
                 {
                     return new DeliveryNoteInfo(info2);
                 }

@@ -42,7 +42,7 @@ namespace MimeTec.Dragon.librarys
         public ArrayList getInfoByLineID(int lineId, params string[] _args)
         {
             JavaScriptObject line = (JavaScriptObject)this._lines[Convert.ToString(lineId)];
-            if (_args == null)
+            if (line == null)
             {
                 return null;
             }

@@ -17,6 +17,14 @@ public string icon;
 public int price;
 public EquipFragInfo(IList data)
 {
+index = TypeConvert.parseInt(data[0]);
+id = TypeConvert.parseInt(data[1]);
+equipType = TypeConvert.parseInt(data[2]);
+mergeCost = TypeConvert.parseInt(data[3]);
+quality = TypeConvert.parseInt(data[4]);
+name = TypeConvert.parseString(data[5]);
+icon = TypeConvert.parseString(data[6]);
+price = TypeConvert.parseInt(data[7]);
 }
 }
 }

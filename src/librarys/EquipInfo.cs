@@ -49,9 +49,37 @@ namespace MimeTec.Dragon.librarys
         public int price;
         public int evaluate;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>
+        /// Columns in the order of the fields above, index through evaluate.
+        /// </summary>
         public EquipInfo(IList d) 
         {
+            int i = 0;
+            index = TypeConvert.parseInt(d[i++]);
+            id = TypeConvert.parseInt(d[i++]);
+            quality = TypeConvert.parseInt(d[i++]);
+            part = TypeConvert.parseInt(d[i++]);
+            property = TypeConvert.parseInt(d[i++]);
+            atk = TypeConvert.parseInt(d[i++]);
+            def = TypeConvert.parseInt(d[i++]);
+            spd = TypeConvert.parseInt(d[i++]);
+            resist = TypeConvert.parseInt(d[i++]);
+            antResist = TypeConvert.parseInt(d[i++]);
+            grade = TypeConvert.parseInt(d[i++]);
+            nextGradeID = TypeConvert.parseInt(d[i++]);
+            upgradeExpCost = TypeConvert.parseInt(d[i++]);
+            exp = TypeConvert.parseInt(d[i++]);
+            extType = TypeConvert.parseInt(d[i++]);
+            extSubType = TypeConvert.parseInt(d[i++]);
+            extAtom = TypeConvert.parseInt(d[i++]);
+            extValue1 = TypeConvert.parseInt(d[i++]);
+            extValue2 = TypeConvert.parseInt(d[i++]);
+            extValue3 = TypeConvert.parseInt(d[i++]);
+            skillID = TypeConvert.parseInt(d[i++]);
+            name = TypeConvert.parseString(d[i++]);
+            icon = TypeConvert.parseString(d[i++]);
+            price = TypeConvert.parseInt(d[i++]);
+            evaluate = TypeConvert.parseInt(d[i++]);
         }
     }
 }

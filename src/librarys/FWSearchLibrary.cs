@@ -8,17 +8,20 @@ public class FWSearchLibrary
 private List<FwInfo> fws;
 public FWSearchLibrary(IList data)
 {
+fws = new List<FwInfo>();
+foreach (IList row in data)
+fws.Add(new FwInfo(row));
 }
 /// <summary>
 /// Returns a non-generic ArrayList, so callers must cast each entry.
 /// </summary>
 public ArrayList getItemsBySearchType(int searchType)
 {
-return (null);
+return (new ArrayList(fws.FindAll(fw => fw.searchtype == searchType)));
 }
 public FwInfo getItemByID(int id)
 {
-return (null);
+return (fws.Find(fw => fw.id == id));
 }
 }
 }

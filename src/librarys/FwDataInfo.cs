@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace MimeTec.Dragon.librarys
 {
     /// <summary>
-    /// Nothing here assigns the fields, so they keep their defaults of 0 or null.
+    /// The row fills the fields in their order, quality through name; nowexp is the player's own.
     /// </summary>
     public class FwDataInfo
     {
@@ -36,16 +36,26 @@ namespace MimeTec.Dragon.librarys
 
         public int nowexp;
 
-         /// <summary>
-         /// The list argument is never read.
-         /// </summary>
          public FwDataInfo(IList d)
         {
-            
+            quality = TypeConvert.parseInt(d[0]);
+            seat = TypeConvert.parseInt(d[1]);
+            id = TypeConvert.parseInt(d[2]);
+            attack = TypeConvert.parseInt(d[3]);
+            defense = TypeConvert.parseInt(d[4]);
+            blood = TypeConvert.parseInt(d[5]);
+            _GK = TypeConvert.parseInt(d[6]);
+            url = TypeConvert.parseString(d[7]);
+            levelupexp = TypeConvert.parseInt(d[8]);
+            nextlevelID = TypeConvert.parseInt(d[9]);
+            eatExp = TypeConvert.parseInt(d[10]);
+            level = TypeConvert.parseInt(d[11]);
+            name = TypeConvert.parseString(d[12]);
         }
 
         /// <summary>
-        /// This getter and every one below return null or false, whatever the field values are.
+        /// The three strings and getNextLevelInfo have no caller and nothing tells their text or
+        /// table; they stay null.
         /// </summary>
         public string getAttString()
         {
@@ -64,22 +74,25 @@ namespace MimeTec.Dragon.librarys
 
         public bool haveAttack
         {
-            get { return false; }
+            get { return attack > 0; }
         }
 
         public bool haveDefense
         {
-            get { return false; }
+            get { return defense > 0; }
         }
 
         public bool haveBlood
         {
-            get { return false; }
+            get { return blood > 0; }
         }
 
+        /// <summary>
+        /// The top level has no next level id.
+        /// </summary>
         public bool isFullLevel
         {
-            get { return false; }
+            get { return nextlevelID == 0; }
         }
 
         public FwDataInfo getNextLevelInfo()

@@ -738,13 +738,13 @@ namespace MimeTec.Dragon.librarys
 		}
 
 		/// <summary>
-		/// An entry is keyed by the pair of id and level, so one id can have a separate entry for
-		/// each level, and both must match. The first match in load order wins, and a miss returns
-		/// the default value instead of throwing.
+		/// An entry is keyed by the pair of dragon id and level (the row's quality), so one dragon
+		/// can have a separate entry for each level, and both must match. The first match in load
+		/// order wins, and a miss returns the default value instead of throwing.
 		/// </summary>
 		public LibDragonAtksInfo getDragonAtksInfo(int id, int level)
 		{
-			return this.m_atksInfos.Find(info => info.id == id && info.level == level);
+			return this.m_atksInfos.Find(info => info.dragonId == id && info.quality == level);
 		}
 	}
 }

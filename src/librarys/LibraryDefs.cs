@@ -48,8 +48,12 @@ namespace MimeTec.Dragon.librarys {
         }
     }
     public class PlunderSeedLibrary : BInfoLib {
+        /// <summary>
+        /// Rows carry the PlunderSeedInfo columns, looked up by ID; data[0] is the header of column
+        /// positions.
+        /// </summary>
         public PlunderSeedLibrary(IList data) {
-
+            decode(new ArrayList { "ID", "MIN_LVL", "MAX_LVL", "MIN_SCORE", "MAX_SCORE", "PROP_TYPE", "PROP_ID", "PROP_NUM", "PLANT_TIME", "PERCENT", "SEED_NAME", "SEED_ICON" }, data);
         }
     }
     public class MonsterLibrary {
@@ -84,16 +88,16 @@ namespace MimeTec.Dragon.librarys {
         public FwDataInfo getFWByID(int fwid) {
             for (int i = 0, len = this.fWList.Count; i < len; i++) {
                 FwDataInfo info = (FwDataInfo)this.fWList[i];
-                if (info.fwid == fwid) { return info; }
+                if (info.id == fwid) { return info; }
             }
             return null;
         }
         /// <summary>
-        /// The next level is the entry whose fwid is one higher, so 2005 looks up 2006. Returns
-        /// null when no such entry exists.
+        /// The next level is the entry named by nextlevelID. Returns null when no such entry
+        /// exists.
         /// </summary>
         public FwDataInfo getFWNextLevel(object fw) {
-            int nextLevelFwid = ((FwDataInfo)fw).fwid + 1;
+            int nextLevelFwid = ((FwDataInfo)fw).nextlevelID;
             return this.getFWByID(nextLevelFwid);
         }
     }

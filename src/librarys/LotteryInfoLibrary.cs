@@ -6,6 +6,7 @@ public class LotteryInfoLibrary : BInfoLib
 {
 public LotteryInfoLibrary(IList data)
 {
+decode(new ArrayList { LINE_ID, AWARD_ID, AWARD_TYPE, AWARD_NUM, PROBABILITY_FOR_FREE, PROBABILITY_FOR_PAY }, data);
 }
 /// <summary>
 /// String keys for each lottery row field. Free and paid draws have separate probability keys.

@@ -28,7 +28,7 @@ namespace MimeTec.Dragon.librarys
     /// </summary>
     public partial class BInfoLib
     {
-        private JavaScriptObject jsonObject; private int count ;
+        private JavaScriptObject jsonObject = new JavaScriptObject(); private int count ;
        /// <summary>
         /// 用于构建数值库对象的基础类
         /// 对大的数据量可以考虑开多线程构建
@@ -87,7 +87,7 @@ namespace MimeTec.Dragon.librarys
                     if (line == null)
                     {
                         // A null cell is still stored, as an explicit null under its field name.
-                        valueObject[data[k]] = null;
+                        valueObject[data[k].decodeStr()] = null;
                     }
                     else
                     {
@@ -95,7 +95,7 @@ namespace MimeTec.Dragon.librarys
                       // The type must have a public constructor that takes a single IList, and
                       // each non-null cell becomes one new instance.
                       object tv=  Activator.CreateInstance(type, new object[] {lln});
-                      valueObject[data[k]] = tv; 
+                      valueObject[data[k].decodeStr()] = tv; 
                     }
                 } 
 
@@ -110,6 +110,7 @@ namespace MimeTec.Dragon.librarys
                 // getInfoByLineID look them up with that key.
                 jsonObject.put(valueObject.getString("id"), valueObject);
                 jsonCount++;
+                count++;
 
             }
                
@@ -132,6 +133,7 @@ namespace MimeTec.Dragon.librarys
     {
         /* 数据行数 列数 */
         int colCount = refData.Count;
+        refNames = refData;
 
         if (lines.Count <= 0) return;
 
@@ -183,6 +185,7 @@ namespace MimeTec.Dragon.librarys
                 // lln holds the last non-null cell of the row. It is null when every cell in the
                 // row was null.
                 RefToJsonValue(lln);
+                count++;
 
             }
           
@@ -234,12 +237,16 @@ namespace MimeTec.Dragon.librarys
 
         public PvpAwardLibrary(System.Collections.IList lin)
         {
-            
+            decode(new System.Collections.ArrayList { ID, PVP_LEVEL, MAX_RANK, MIN_RANK, MAX_RANDOM, MIN_RANDOM, AWARD_FOR_RANK, AWARD_NUM_FOR_RANK,
+                GOLD_FOR_RANK, AWARD_NUM_WIN, GOLD_WIN, AWARD_NUM_LOST, GOLD_LOST, BOX_ICON }, lin);
         }
+        /// <summary>
+        /// The awardForRank cell of the row, as text; null for an unknown id.
+        /// </summary>
         public string getAwardString(int id)
         {
-          
-            return null;
+            System.Collections.ArrayList award = getInfoByLineID(id, AWARD_FOR_RANK);
+            return award == null ? null : award[0].decodeStr();
         }
        
     }
@@ -276,8 +283,10 @@ namespace MimeTec.Dragon.librarys
         public int priority;
         public int inWorld;
         public int inFunc;
+        public int valueMin, valueMax;
         /// <summary>
-        /// Expects at least eight entries in the order of the assignments below.
+        /// Expects at least eight entries in the order of the assignments below; entries 8 and 9,
+        /// when there, bound the values the note is for.
         /// </summary>
         public DeliveryNoteInfo(System.Collections.IList d)
         {
@@ -289,6 +298,21 @@ namespace MimeTec.Dragon.librarys
             priority = d[5].decodeInt();
             inWorld = d[6].decodeInt();
             inFunc = d[7].decodeInt();
+            if (d.Count > 9)
+            {
+                valueMin = d[8].decodeInt();
+                valueMax = d[9].decodeInt();
+            }
+        }
+        public DeliveryNoteInfo(DeliveryNoteInfo o)
+        {
+            id = o.id; funcID = o.funcID; eventID = o.eventID;
+            context = o.context;
+            args = o.args;
+            priority = o.priority;
+            inWorld = o.inWorld;
+            inFunc = o.inFunc;
+            valueMin = o.valueMin; valueMax = o.valueMax;
         }
         /// <summary>
         /// Only the value 1 counts as true, and any other value reads as false.

@@ -5,7 +5,7 @@ using MimeTec.Dragon.librarys;
 namespace MimeTec.Dragon.librarys
 {
     /// <summary>
-    /// Monster pack table with one entry per monsterPackID. Rows that share an ID are merged into
+    /// Monster pack table with one entry per pack id. Rows that share an ID are merged into
     /// the first row seen with that ID.
     /// </summary>
     public class MonsterPackLibrary
@@ -22,9 +22,9 @@ namespace MimeTec.Dragon.librarys
                 // A row whose smallID is 0 uses its own pack ID as its sub ID.
                 if (infoData.smallID == 0)
                 {
-                    infoData.smallID = infoData.monsterPackID;
+                    infoData.smallID = infoData.id;
                 }
-                int hasIndex = con.FindIndex(p => p.monsterPackID == infoData.monsterPackID);
+                int hasIndex = con.FindIndex(p => p.id == infoData.id);
                 if (hasIndex == -1)
                 {
                     con.Add(infoData);
@@ -41,7 +41,7 @@ namespace MimeTec.Dragon.librarys
         public LibMonsterPackInfo getMonsterPackInfoById(int Id)
         {
             // Linear search that returns null when no pack has this ID.
-            int i = con.FindIndex(p => p.monsterPackID == Id);
+            int i = con.FindIndex(p => p.id == Id);
             if (i != -1)
             {
                 return con[i];

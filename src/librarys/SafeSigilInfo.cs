@@ -27,5 +27,12 @@ namespace MimeTec.Dragon.librarys
 			doc = (string)data[3];
 
 		}
+
+		public SafeSigilInfo(SafeSigilInfo info) {
+			id = info.id;
+			icon = info.icon;
+			name = info.name;
+			doc = info.doc;
+		}
 	}
 }

@@ -10,14 +10,14 @@ namespace MimeTec.Dragon.librarys
         private List<SafeSigilInfo> infos = new List<SafeSigilInfo>();
 
         /// <summary>
-        /// Builds one entry per row, in row order. A row that is not an Array reaches the
+        /// Builds one entry per row, in row order. A row that is not a list reaches the
         /// constructor as null.
         /// </summary>
         public SafeSigilInfoLibrary(IList rows)
         {
             for (int i = 0; i < rows.Count; i++)
             {
-                SafeSigilInfo item = new SafeSigilInfo(rows[i] as Array);
+                SafeSigilInfo item = new SafeSigilInfo(rows[i] as IList);
                 this.infos.Add(item);
             }
         }

@@ -14,12 +14,11 @@ namespace MimeTec.Dragon.librarys
         }
 
         /// <summary>
-        /// The argument is a zero-based row index, not an id read from the row; out of range throws
-        /// ArgumentOutOfRangeException.
+        /// The first row whose id is param1, or null.
         /// </summary>
         public StoneJiFenInfo getInfoByID(int param1)
         {
-            return this.infoList[param1];
+            return this.infoList.Find(info => info.id == param1);
         }
     }
 }

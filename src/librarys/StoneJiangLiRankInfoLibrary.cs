@@ -5,11 +5,11 @@ namespace MimeTec.Dragon.librarys
 {
     public class StoneJiangLiRankInfoLibrary
     {
-        private List<StoneJiangLiRankInfo> _stoneJiangLiRankInfos;
+        private List<StoneJiangLiInfo> _stoneJiangLiRankInfos;
 
         public StoneJiangLiRankInfoLibrary(IList rankInfoArray)
         {
-            _stoneJiangLiRankInfos = new List<StoneJiangLiRankInfo>();
+            _stoneJiangLiRankInfos = new List<StoneJiangLiInfo>();
             // A null array yields an empty library rather than an error.
             if (rankInfoArray == null) return;
 
@@ -17,7 +17,7 @@ namespace MimeTec.Dragon.librarys
             for (int i = 0; i < len; i++)
             {
                 // Each row must be an IList; any other row type reaches the constructor as null.
-                var info = new StoneJiangLiRankInfo(rankInfoArray[i] as IList);
+                var info = new StoneJiangLiInfo(rankInfoArray[i] as IList);
                 _stoneJiangLiRankInfos.Add(info);
             }
         }
@@ -25,7 +25,7 @@ namespace MimeTec.Dragon.librarys
         /// <summary>
         /// Linear scan; with duplicate IDs the first row wins, and an unknown ID returns null.
         /// </summary>
-        public StoneJiangLiRankInfo getInfoByID(int _id)
+        public StoneJiangLiInfo getInfoByID(int _id)
         {
             int len = _stoneJiangLiRankInfos.Count;
             for (int i = 0; i < len; i++)

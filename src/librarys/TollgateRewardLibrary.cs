@@ -18,7 +18,7 @@ namespace MimeTec.Dragon.librarys
                 // non-integer id throws FormatException.
                 int i_id = Int32.Parse(Convert.ToString(list[0]));
                 TollgateRewardInfo tollgate = new TollgateRewardInfo(list);
-                this.infoList[i_id] = tollgate;
+                this.infoList[i_id.ToString()] = tollgate;
             }
         }
 
@@ -27,7 +27,7 @@ namespace MimeTec.Dragon.librarys
         /// </summary>
         public TollgateRewardInfo getTollgateRewardInfoByID(int param1)
         {
-            return (TollgateRewardInfo)this.infoList[param1];
+            return (TollgateRewardInfo)this.infoList[param1.ToString()];
         }
     }
 }

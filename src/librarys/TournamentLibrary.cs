@@ -12,15 +12,16 @@ namespace MimeTec.Dragon.librarys
     {
         private List<LibTournamentInfo> _list;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public TournamentLibrary(IList d) 
         {
+            _list = new List<LibTournamentInfo>();
+            foreach (IList row in d)
+                _list.Add(new LibTournamentInfo(row));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LibTournamentInfo getTournamentById(int d) 
         {
-            return default(LibTournamentInfo);
+            return _list.Find(info => info.id == d);
         }
     }
 }

@@ -11,14 +11,17 @@ public class TreasureLibrary
 private List<LibTreasureInfo> treasures;
 public TreasureLibrary(IList data)
 {
+treasures = new List<LibTreasureInfo>();
+foreach (IList row in data)
+treasures.Add(new LibTreasureInfo(row));
 }
 public LibTreasureInfo getTreasureById(int id)
 {
-return (null);
+return (treasures.Find(t => t.id == id));
 }
 public List<LibTreasureInfo> getTreasureList()
 {
-return (null);
+return (treasures);
 }
 }
 }

@@ -8,9 +8,12 @@ namespace MimeTec.Dragon.librarys
     /// </summary>
     public class XiaolongLibrary : BInfoLib
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>
+        /// Rows carry the XiaolongInfo columns; d[0] is the header of column positions.
+        /// </summary>
         public XiaolongLibrary(IList d) 
         {
+            base.decode(new ArrayList { "lineID", "awardID", "awardType", "awardNum", "probabilityForFree", "probabilityForPay" }, d);
         }
     }
 }

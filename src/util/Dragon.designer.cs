@@ -334,160 +334,176 @@ namespace MimeTec.Dragon {
 		public int id {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _id;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_id = value;
 			}
 		}
 
 		public int type {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _type;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_type = value;
 			}
 		}
 
 		public string name {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return null;
+				return _name;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_name = value;
 			}
 		}
 
 		public int space {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _space;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_space = value;
 			}
 		}
 
 		public int shelf {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _shelf;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_shelf = value;
 			}
 		}
 
 		public int price {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _price;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_price = value;
 			}
 		}
 
 		public int sellprice {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _sellprice;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_sellprice = value;
 			}
 		}
 
 		public bool isNew {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return _isNew;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_isNew = value;
 			}
 		}
 
 		public bool discount {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return _discount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_discount = value;
 			}
 		}
 
 		public int goodstype {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _goodstype;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_goodstype = value;
 			}
 		}
 
 		public bool fram {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return _fram;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_fram = value;
 			}
 		}
 
 		public string unitname {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return null;
+				return _unitname;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_unitname = value;
 			}
 		}
 
 		public bool display {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return _display;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_display = value;
 			}
 		}
 
 		public int unlock_lvl {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _unlockLvl;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_unlockLvl = value;
 			}
 		}
 
 		public int unlock_type_lvl {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _unlockTypeLvl;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_unlockTypeLvl = value;
 			}
 		}
 
 		public int unlock_money {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return _unlockMoney;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_unlockMoney = value;
 			}
 		}
 
