@@ -10,8 +10,25 @@ namespace MimeTec.Dragon
 		}
 		public BigInt(uint low, int high)
 		{
+			this.low = low;
+			this.high = high;
 		}
 		public uint low;
 		public int high;
+
+		/// <summary>
+		/// Eight bytes: high, then low.
+		/// </summary>
+		public void writeTo(IDataOutput d)
+		{
+			d.writeInt(this.high);
+			d.writeUnsignedInt(this.low);
+		}
+
+		public void readFrom(IDataInput d)
+		{
+			this.high = d.readInt();
+			this.low = d.readUnsignedInt();
+		}
 	}
 }

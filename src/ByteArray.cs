@@ -6,7 +6,8 @@ namespace MimeTec.Dragon
 
 	using ICSharpCode.SharpZipLib.Zip;
 	using ICSharpCode.SharpZipLib.Core;
-	using ICSharpCode.SharpZipLib.Checksums;
+	using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
+	using ICSharpCode.SharpZipLib.Checksum;
 
 	using MimeTec.Dragon.librarys;
 
@@ -32,10 +33,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(Endian);
+				return this.en;
 			}
 			set
 			{
+				this.en = value;
 			}
 		}
 		/// <summary>
@@ -46,20 +48,25 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(uint);
+				return this.ver;
 			}
 			set
 			{
+				this.ver = value;
 			}
 		}
 		public byte this[int _index]
 		{
 			get
 			{
-				return default(byte);
+				return this.ms.GetBuffer()[_index];
 			}
 			set
 			{
+				long pos = this.ms.Position;
+				this.ms.Position = _index;
+				this.ms.WriteByte(value);
+				this.ms.Position = pos;
 			}
 		}
 #endregion
@@ -70,7 +77,25 @@ namespace MimeTec.Dragon
 		/// <param name="bytes">Bytes.</param>
 		private static byte[] ReverseBytes(byte[] bytes)
 		{
-			return default(byte[]);
+			Array.Reverse(bytes);
+			return bytes;
+		}
+
+		/// <summary>
+		/// Reads count bytes and puts them in the machine's order, from the order endian names.
+		/// </summary>
+		private byte[] readOrdered(int count)
+		{
+			byte[] bytes = this.readBytes((uint)count);
+			return (this.en == Endian.BIG_ENDIAN) == BitConverter.IsLittleEndian ? ReverseBytes(bytes) : bytes;
+		}
+
+		/// <summary>
+		/// Writes bytes in the machine's order (from BitConverter) in the order endian names.
+		/// </summary>
+		private void writeOrdered(byte[] bytes)
+		{
+			this.bw.Write((this.en == Endian.BIG_ENDIAN) == BitConverter.IsLittleEndian ? ReverseBytes(bytes) : bytes);
 		}
 
 		/// <summary>
@@ -78,6 +103,8 @@ namespace MimeTec.Dragon
 		/// </summary>
 		public ByteArray()
 		{
+			this.ms = new MemoryStream();
+			this.Init();
 		}
 
 		/// <summary>
@@ -86,10 +113,16 @@ namespace MimeTec.Dragon
 		/// <param name="m">M.</param>
 		public ByteArray(MemoryStream m)
 		{
+			this.ms = m;
+			this.Init();
 		}
 
 		public ByteArray(byte[] bytes)
 		{
+			this.ms = new MemoryStream();
+			this.ms.Write(bytes, 0, bytes.Length);
+			this.ms.Position = 0L;
+			this.Init();
 		}
 
 		/// <summary>
@@ -97,6 +130,8 @@ namespace MimeTec.Dragon
 		/// </summary>
 		private void Init()
 		{
+			this.br = new BinaryReader(this.ms, Encoding.UTF8);
+			this.bw = new BinaryWriter(this.ms, Encoding.UTF8);
 		}
 #region Properties
 		/// <summary>
@@ -107,7 +142,7 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(uint);
+				return (uint)this.ms.Length;
 			}
 		}
 		/// <summary>
@@ -118,10 +153,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(uint);
+				return (uint)this.ms.Position;
 			}
 			set
 			{
+				this.ms.Position = value;
 			}
 		}
 		/// <summary>
@@ -132,25 +168,26 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return default(byte[]);
+				return this.ms.ToArray();
 			}
 		}
 		internal MemoryStream m_Stream
 		{
 			get
 			{
-				return default(MemoryStream);
+				return this.ms;
 			}
 		}
 		/// <summary>
-		/// 可用数据长度
+		/// 可用数据长度 (up to the end readSubDataInput or readMessageStart set)
 		/// </summary>
 		/// <value>The bytes available.</value>
 		public uint bytesAvailable
 		{
 			get
 			{
-				return default(uint);
+				uint end = this.limit;
+				return this.position < end ? end - this.position : 0u;
 			}
 		}
 #endregion
@@ -164,7 +201,7 @@ namespace MimeTec.Dragon
 		/// <returns><c>true</c>, if boolean was read, <c>false</c> otherwise.</returns>
 		public bool readBoolean()
 		{
-			return default(bool);
+			return this.br.ReadByte() != 0;
 		}
 		/// <summary>
 		/// Reads the byte.
@@ -172,7 +209,7 @@ namespace MimeTec.Dragon
 		/// <returns>The byte.</returns>
 		public sbyte readByte()
 		{
-			return default(sbyte);
+			return this.br.ReadSByte();
 		}
 		/// <summary>
 		/// 读取多字节文 字串(String)
@@ -181,7 +218,7 @@ namespace MimeTec.Dragon
 		/// <param name="encoding">Encoding.</param>
 		public string readMultiByte(uint length, string encoding)
 		{
-			return default(string);
+			return Encoding.GetEncoding(encoding).GetString(this.readBytes(length));
 		}
 		/// <summary>
 		/// 读取字节
@@ -189,7 +226,12 @@ namespace MimeTec.Dragon
 		/// <param name="length">Length.</param>
 		public byte[] readBytes(uint length)
 		{
-			return default(byte[]);
+			byte[] bytes = this.br.ReadBytes((int)length);
+			if (bytes.Length < length)
+			{
+				throw new EndOfStreamException();
+			}
+			return bytes;
 		}
 		/// <summary>
 		/// 读取字节
@@ -199,11 +241,16 @@ namespace MimeTec.Dragon
 		/// <param name="length">Length.</param>
 		public void readBytes(ByteArray dst, uint offset = 0u, uint length = 0u)
 		{
+			byte[] bytes = this.readBytes(length == 0u ? this.bytesAvailable : length);
+			uint pos = dst.position;
+			dst.position = offset;
+			dst.writeBytes(bytes);
+			dst.position = pos;
 		}
 
 		public byte readUnsignedByte()
 		{
-			return default(byte);
+			return this.br.ReadByte();
 		}
 		/// <summary>
 		/// Reads the double.
@@ -211,7 +258,7 @@ namespace MimeTec.Dragon
 		/// <returns>The double.</returns>
 		public double readDouble()
 		{
-			return default(double);
+			return BitConverter.ToDouble(this.readOrdered(8), 0);
 		}
 		/// <summary>
 		/// Reads the float.
@@ -219,7 +266,7 @@ namespace MimeTec.Dragon
 		/// <returns>The float.</returns>
 		public float readFloat()
 		{
-			return default(float);
+			return BitConverter.ToSingle(this.readOrdered(4), 0);
 		}
 		/// <summary>
 		/// Reads the int.
@@ -227,7 +274,7 @@ namespace MimeTec.Dragon
 		/// <returns>The int.</returns>
 		public int readInt()
 		{
-			return default(int);
+			return BitConverter.ToInt32(this.readOrdered(4), 0);
 		}
 		/// <summary>
 		/// Reads the short.
@@ -235,15 +282,15 @@ namespace MimeTec.Dragon
 		/// <returns>The short.</returns>
 		public short readShort()
 		{
-			return default(short);
+			return BitConverter.ToInt16(this.readOrdered(2), 0);
 		}
 		public uint readUnsignedInt()
 		{
-			return default(uint);
+			return BitConverter.ToUInt32(this.readOrdered(4), 0);
 		}
 		public ushort readUnsignedShort()
 		{
-			return default(ushort);
+			return BitConverter.ToUInt16(this.readOrdered(2), 0);
 		}
 		/// <summary>
 		/// Reads the UTF.
@@ -251,18 +298,14 @@ namespace MimeTec.Dragon
 		/// <returns>The UTF.</returns>
 		public string readUTF()
 		{
-			return default(string);
+			return this.readUTFBytes(this.readUnsignedShort());
 		}
 		/// <summary>
 		/// 读取当前位置指定长度的字符数据(String)
 		/// </summary>
 		public string readUTFBytes(uint length)
 		{
-			return default(string);
-		}
-		public object readObject()
-		{
-			return default(object);
+			return Encoding.UTF8.GetString(this.readBytes(length));
 		}
 #endregion
 
@@ -274,6 +317,7 @@ namespace MimeTec.Dragon
 		/// <param name="value">If set to <c>true</c> value.</param>
 		public void writeBoolean(bool value)
 		{
+			this.bw.Write((byte)(value ? 1 : 0));
 		}
 		/// <summary>
 		/// Writes the byte.
@@ -281,6 +325,7 @@ namespace MimeTec.Dragon
 		/// <param name="value">Value.</param>
 		public void writeByte(int value)
 		{
+			this.bw.Write((byte)value);
 		}
 		/// <summary>
 		/// 写入数据到当前流
@@ -288,6 +333,7 @@ namespace MimeTec.Dragon
 		/// <param name="buffer">Buffer.</param>
 		public void writeBytes(byte[] buffer)
 		{
+			this.bw.Write(buffer);
 		}
 		/// <summary>
 		/// Writes the bytes.
@@ -297,6 +343,8 @@ namespace MimeTec.Dragon
 		/// <param name="length">Length.</param>
 		public void writeBytes(ByteArray src, uint offset = 0u, uint length = 0u)
 		{
+			byte[] bytes = src.Buffer;
+			this.bw.Write(bytes, (int)offset, (int)(length == 0u ? (uint)bytes.Length - offset : length));
 		}
 		/// <summary>
 		/// Writes the double.
@@ -304,6 +352,7 @@ namespace MimeTec.Dragon
 		/// <param name="value">Value.</param>
 		public void writeDouble(double value)
 		{
+			this.writeOrdered(BitConverter.GetBytes(value));
 		}
 		/// <summary>
 		/// Writes the float.
@@ -311,6 +360,7 @@ namespace MimeTec.Dragon
 		/// <param name="value">Value.</param>
 		public void writeFloat(float value)
 		{
+			this.writeOrdered(BitConverter.GetBytes(value));
 		}
 		/// <summary>
 		/// Writes the int.
@@ -318,6 +368,7 @@ namespace MimeTec.Dragon
 		/// <param name="value">Value.</param>
 		public void writeInt(int value)
 		{
+			this.writeOrdered(BitConverter.GetBytes(value));
 		}
 		/// <summary>
 		/// Writes the short.
@@ -325,9 +376,11 @@ namespace MimeTec.Dragon
 		/// <param name="value">Value.</param>
 		public void writeShort(short value)
 		{
+			this.writeOrdered(BitConverter.GetBytes(value));
 		}
 		public void writeUnsignedInt(uint value)
 		{
+			this.writeOrdered(BitConverter.GetBytes(value));
 		}
 		/// <summary>
 		/// Writes the multi byte.
@@ -336,13 +389,7 @@ namespace MimeTec.Dragon
 		/// <param name="encoding">Encoding.</param>
 		public void writeMultiByte(string value, string encoding)
 		{
-		}
-		/// <summary>
-		/// Writes the object.
-		/// </summary>
-		/// <param name="value">Value.</param>
-		public void writeObject(object value)
-		{
+			this.bw.Write(Encoding.GetEncoding(encoding).GetBytes(value));
 		}
 		/// <summary>
 		/// Writes the UTF.
@@ -350,6 +397,9 @@ namespace MimeTec.Dragon
 		/// <param name="value">Value.</param>
 		public void writeUTF(string value)
 		{
+			byte[] bytes = Encoding.UTF8.GetBytes(value);
+			this.writeShort((short)bytes.Length);
+			this.bw.Write(bytes);
 		}
 		/// <summary>
 		/// Writes the UT fbytes.
@@ -357,6 +407,7 @@ namespace MimeTec.Dragon
 		/// <param name="value">Value.</param>
 		public void writeUTFBytes(string value)
 		{
+			this.bw.Write(Encoding.UTF8.GetBytes(value));
 		}
 #endregion
 
@@ -460,6 +511,87 @@ namespace MimeTec.Dragon
 					}
 				}
 			}
+		}
+
+		/// <summary>
+		/// What Compress keeps of the data it writes: the compressed bytes and the checksum of
+		/// the uncompressed ones.
+		/// </summary>
+		private class YCF2Data
+		{
+			public byte[] compressdata;
+			public Crc32 crc32;
+		}
+
+		/// <summary>
+		/// zlib (deflate) streams, the body of the DEFB format.
+		/// </summary>
+		private static class Compression
+		{
+			public static byte[] Compress(byte[] bytes)
+			{
+				MemoryStream output = new MemoryStream();
+				using (DeflaterOutputStream deflater = new DeflaterOutputStream(output))
+				{
+					deflater.Write(bytes, 0, bytes.Length);
+				}
+				return output.ToArray();
+			}
+
+			public static byte[] Uncompress(byte[] bytes)
+			{
+				MemoryStream output = new MemoryStream();
+				using (InflaterInputStream inflater = new InflaterInputStream(new MemoryStream(bytes)))
+				{
+					inflater.CopyTo(output);
+				}
+				return output.ToArray();
+			}
+		}
+
+		/// <summary>
+		/// Reads the rest of the header Compress writes, after the magic (crc32, version,
+		/// uncompressed length, compressed length, each four bytes in BitConverter order), then
+		/// the data, and puts the uncompressed bytes in place of the buffer, at position 0.
+		/// </summary>
+		private void Uncompress_Default()
+		{
+			uint crc = BitConverter.ToUInt32(this.readBytes(4u), 0);
+			this.readBytes(4u);
+			int size = BitConverter.ToInt32(this.readBytes(4u), 0);
+			int packed = BitConverter.ToInt32(this.readBytes(4u), 0);
+			byte[] bytes = Compression.Uncompress(this.readBytes((uint)packed));
+			Crc32 crc32 = new Crc32();
+			crc32.Update(bytes);
+			if (bytes.Length != size || (uint)crc32.Value != crc)
+			{
+				throw new InvalidDataException("compressed data does not match its header");
+			}
+			this.ms = new MemoryStream();
+			this.ms.Write(bytes, 0, bytes.Length);
+			this.Init();
+			this.position = 0u;
+		}
+
+		/// <summary>
+		/// YCF2 is the layout Compress writes (YCF2Data), under the YCF2 magic.
+		/// </summary>
+		private void Uncompress_YCF2()
+		{
+			this.Uncompress_Default();
+		}
+
+		/// <summary>
+		/// No file here shows the YCF1 or YCF6 layout, so these are refused.
+		/// </summary>
+		private void Uncompress_YCF1()
+		{
+			throw new NotSupportedException("YCF1 compressed data is not supported");
+		}
+
+		private void Uncompress_YCF6()
+		{
+			throw new NotSupportedException("YCF6 compressed data is not supported");
 		}
 #endregion
 

@@ -15,12 +15,14 @@ namespace MimeTec.Dragon
 		{
 		}
 		/// <summary>
-		/// Begins the block.
+		/// Begins a block: reserves its four-byte length, which endBlock fills in.
 		/// </summary>
 		/// <returns>The block.</returns>
 		public uint beginBlock()
 		{
-			return default(uint);
+			uint start = this.position;
+			this.writeUnsignedInt(0u);
+			return start;
 		}
 		/// <summary>
 		/// Ends the block.
@@ -28,6 +30,7 @@ namespace MimeTec.Dragon
 		/// <param name="position">Position.</param>
 		public void endBlock(uint position)
 		{
+			this.writeUnsignedInt_At(this.position - position - 4u, (int)position);
 		}
 		/// <summary>
 		/// Fixeds to normal.
@@ -35,6 +38,7 @@ namespace MimeTec.Dragon
 		/// <param name="output">Output.</param>
 		public void toNormal(IDataOutput output)
 		{
+			output.writeBytes(this.Buffer);
 		}
 	}
 }

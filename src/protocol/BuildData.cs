@@ -206,22 +206,22 @@ namespace MimeTec.Dragon.protocol
         d.writeRawByte(58);
         // Serialised into a separate buffer because the varint length has to come before the
         // nested bytes.
-        ByteData outData = new ByteData();
-        info.writeExternal(outData);
-        d.writeRawVarint32((uint) outData.length());
-        d.writeRawBytes(outData.array());
+        WritingBuffer outData = new WritingBuffer();
+        info.writeToBuffer(outData);
+        d.writeRawVarint32(outData.length);
+        d.writeRawBytes(outData.Buffer);
       }
       if (hasRuneinfo) {
         d.writeRawByte(66);
-        ByteData outData = new ByteData();
-        runeinfo.writeExternal(outData);
-        d.writeRawVarint32((uint) outData.length());
-        d.writeRawBytes(outData.array());
+        WritingBuffer outData = new WritingBuffer();
+        runeinfo.writeToBuffer(outData);
+        d.writeRawVarint32(outData.length);
+        d.writeRawBytes(outData.Buffer);
       }
     }
     public void readExternal(IDataInput d) {
       while (true) {
-        int tag = d.ReadTag();
+        int tag = (int)d.readTag();
         switch (tag) {
           case 0:
             return;

@@ -44,7 +44,7 @@ namespace MimeTec.Dragon.protocol
 			foreach (DataItem x in this.moneyRecord)
 			{
 				d.writeUInt32 (10);
-				d.writeComplexType(x);
+				d.writeObject(x);
 
 			}
 			if (this._hasPraiseRecord)

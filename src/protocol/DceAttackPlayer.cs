@@ -1,7 +1,6 @@
 namespace MimeTec.Dragon.protocol
 {
     using System.Runtime.CompilerServices;
-    using flash.utils;
 
     /// <summary>
     /// Attack request carrying two string fields, id and gid. Each has its own remove and has

@@ -1,7 +1,6 @@
 namespace MimeTec.Dragon.protocol
 {
     using System.Runtime.CompilerServices;
-    using flash.utils;
 
     /// <summary>
     /// Request to clear neighbour assists, keyed by a string uid.

@@ -42,5 +42,9 @@ namespace MimeTec.Dragon.protocol
 			get { return _rate; }
 			set { _rate = value; _hasRate = true; }
 		}
+
+		public void readExternal(IDataInput d)
+		{
+		}
 	}
 }

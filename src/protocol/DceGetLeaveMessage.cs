@@ -21,7 +21,7 @@ namespace MimeTec.Dragon.protocol
                 {
                     break;
                 }
-                throw new _.apo("Bad tag in MimeTec.IntoTheWild.DceGetLeaveMessage: " + key);
+                throw new ParsingProtocolException("Bad tag in MimeTec.IntoTheWild.DceGetLeaveMessage: " + key);
             }
         }
     }

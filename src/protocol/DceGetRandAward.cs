@@ -1,7 +1,6 @@
 namespace MimeTec.Dragon.protocol
 {
     using System.Runtime.CompilerServices;
-    using flash.utils;
 
     /// <summary>
     /// Request for a random reward, chosen by an optional int type.

@@ -84,33 +84,33 @@ namespace MimeTec.Dragon.protocol
 			{
 				// The tag is the field number shifted left by three, with wire type 0 in the low
 				// bits: field 1 gives 8, field 2 gives 16, field 3 gives 24.
-				d.WriteInt32(1 << 3 | 0);
-				d.WriteInt32(this.type);
+				d.writeInt32(1 << 3 | 0);
+				d.writeInt32(this.type);
 			}
 			if(_hasRanktype)
 			{
-				d.WriteInt32(2 << 3 | 0);
-				d.WriteInt32(this.ranktype);
+				d.writeInt32(2 << 3 | 0);
+				d.writeInt32(this.ranktype);
 			}
 			if(_hasPagenum)
 			{
-				d.WriteInt32(3 << 3 | 0);
-				d.WriteInt32(this.pagenum);
+				d.writeInt32(3 << 3 | 0);
+				d.writeInt32(this.pagenum);
 			}
 			// Fields that were read but not recognized are written back after the known ones, so
 			// they survive a round trip.
 			if(this.unknownFields != null)
 			{
-				this.unknownFields.printToBuffer(d);
+				this.unknownFields.writeTo(d);
 			}
 		}
 		
 		public void readExternal(IDataInput d)
 		{
 			int j;
-			while(d.IsReadable())
+			while(d.bytesAvailable > 0u)
 			{
-				long l2 = d.ReadInt32();
+				long l2 = d.readInt32();
 				// Only the field number picks the case. The low three bits hold the wire type, and
 				// they are kept in l2 for the fallback parser.
 				j = (int) (l2 >> 3);
@@ -121,17 +121,17 @@ namespace MimeTec.Dragon.protocol
 						break;
 					case 1:
 						// Going through the setter also marks the field present.
-						this.type = d.ReadInt32();
+						this.type = d.readInt32();
 						break;
 					case 2:
-						this.ranktype = d.ReadInt32();
+						this.ranktype = d.readInt32();
 						break;
 					case 3:
-						this.pagenum = d.ReadInt32();
+						this.pagenum = d.readInt32();
 						break;
 					default:
 						// The full tag is passed on so the shared parser can use the wire type.
-						BufferParseByType(this, d, j, l2);
+						this.parseUnknownField(d, (uint)l2);
 						break;
 				}
 			}

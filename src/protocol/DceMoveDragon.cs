@@ -59,14 +59,16 @@ namespace MimeTec.Dragon.protocol
         {
             if (!this.hasDragonIdField)
             {
-                throw new _.apo("Required field [Dragon_Id] not set");
+                throw new ProtocolBufferException("Required field [Dragon_Id] not set");
             }
             if (!this.hasHabitatIdField)
             {
-                throw new _.apo("Required field [Habitat_Id] not set");
+                throw new ProtocolBufferException("Required field [Habitat_Id] not set");
             }
-            buffer.nsDragonId = this.dragonIdField;
-            buffer.nsHabitatId = this.habitatIdField;
+            buffer.writeInt(0x2f9250f);
+            buffer.writeInt(this.dragonIdField);
+            buffer.writeInt(0x2f9250c);
+            buffer.writeInt(this.habitatIdField);
         }
 
         /// <summary>
@@ -89,7 +91,7 @@ namespace MimeTec.Dragon.protocol
                             continue;
                         }
                         // An unknown tag aborts the read, but ids read before it stay set.
-                        throw new _.apo("Bad tag in MimeTec.Habitat.Dragon.DceMoveDragon: " + num);
+                        throw new ParsingProtocolException("Bad tag in MimeTec.Habitat.Dragon.DceMoveDragon: " + num);
                     }
                 }
                 else

@@ -55,7 +55,7 @@ namespace MimeTec.Dragon.protocol
 				// Any tag other than 8 either ends the message or is an unknown field to skip.
 				if (num2 != 8u)
 				{
-					if(WireFormat.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(num))
 					{
 						break;
 					}

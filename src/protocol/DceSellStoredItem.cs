@@ -98,7 +98,7 @@ namespace MimeTec.Dragon.protocol
 					this._hasCount = true;
 					break;
 				default:
-					if(WireFormat.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(num))
 					{
 						return;
 					}

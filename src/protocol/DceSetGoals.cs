@@ -1,7 +1,6 @@
 namespace MimeTec.Dragon.protocol
 {
     using System.Runtime.CompilerServices;
-    using flash.utils;
 
     /// <summary>
     /// Goal request with three optional int fields: id, steps and value. Each has its own presence

@@ -101,7 +101,7 @@ namespace MimeTec.Dragon.protocol
 					this._hasDragonIndex = true;
 					break;
 				default:
-					if(WireFormat.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(num))
 					{
 						return;
 					}

@@ -1,7 +1,6 @@
 namespace MimeTec.Dragon.protocol
 {
     using System.Runtime.CompilerServices;
-    using flash.utils;
 
     /// <summary>
     /// Daily bonus request. The day field is optional and has its own presence flag.

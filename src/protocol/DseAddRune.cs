@@ -34,7 +34,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 				d.writeUInt32(10u);
 				// The size is written ahead of the rune body under tag 10 so the reader can bound
 				// it with readBytes.
-				d.writeUInt32(this.runedata.size());
+				d.writeUInt32(this.runedata.getSerializedSize());
 				this.runedata.writeToBuffer(d);
 			}
 		}
@@ -60,7 +60,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 					{
 						this.runedata = new ExRuneData();
 					}
-					d.readBytes(this.runedata, d.readUInt32());
+					d.readMessage(this.runedata);
 				}
 				else
 				{

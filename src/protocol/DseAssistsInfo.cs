@@ -25,13 +25,13 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.assistsinfo = new List<AssistsInfo>();
 					}
-					AssistsInfo.Builder builder = AssistsInfo.CreateBuilder();
-					d.readMessage(builder, null);
-					this.assistsinfo.Add(builder.buildPartial());
+					AssistsInfo builder = new AssistsInfo();
+					d.readMessage(builder);
+					this.assistsinfo.Add(builder);
 				}
 				else
 				{
-					if(num2 == 0u || WireFormat.isEndGroupTag(num))
+					if(num2 == 0u || WireType.isEndGroupTag(num))
 					{
 						break;
 					}

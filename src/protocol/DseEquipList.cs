@@ -13,7 +13,7 @@ namespace MimeTec.Dragon.protocol
 			foreach (ExEquipData x in this.equiplist)
 			{
 				d.writeUInt32 (10);
-				d.writeComplexType(x);
+				d.writeObject(x);
 
 			}			
 		}

@@ -63,7 +63,7 @@ namespace MimeTec.Dragon.protocol
     }
     public void readExternal(IDataInput d) {
       while (true) {
-        int tag = d.ReadTag();
+        int tag = (int)d.readTag();
         switch (tag) {
           // A 0 tag marks the end of the message.
           case 0:

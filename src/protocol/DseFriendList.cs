@@ -17,7 +17,7 @@ namespace MimeTec.Dragon.protocol
 			foreach (FriendInfoLite x in this.friendList)
 			{
 				d.writeUInt32 (18);
-				d.writeComplexType(x);
+				d.writeObject(x);
 
 			}			
 		}

@@ -104,5 +104,9 @@ namespace MimeTec.Dragon.protocol
 			get { return _passboss; }
 			set { _passboss = value; _hasPassboss = true; }
 		}
+
+		public void readExternal(IDataInput d)
+		{
+		}
 	}
 }

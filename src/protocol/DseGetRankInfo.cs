@@ -346,15 +346,15 @@ namespace MimeTec.Dragon.protocol
 				}
 				case 18u:
 				{
-					ExUserRankData.Builder builder = ExUserRankData.CreateBuilder();
+					ExUserRankData builder = new ExUserRankData();
 					// Repeated occurrences of tag 18 merge into one userself rather than the last
 					// one winning.
 					if(this.hasUserself)
 					{
-						builder.mergeFrom(this.userself);
+						builder = this.userself;
 					}
-					d.readMessage(builder, null);
-					this.userself = builder.buildPartial();
+					d.readMessage(builder);
+					this.userself = builder;
 					break;
 				}
 				case 24u:
@@ -407,9 +407,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.pvprecordlist = new List<ExPVPRecordData>();
 					}
-					ExPVPRecordData.Builder builder2 = ExPVPRecordData.CreateBuilder();
-					d.readMessage(builder2, null);
-					this.pvprecordlist.Add(builder2.buildPartial());
+					ExPVPRecordData builder2 = new ExPVPRecordData();
+					d.readMessage(builder2);
+					this.pvprecordlist.Add(builder2);
 					break;
 				}
 				// 90 = (11 << 3) | 2. userrank stays null when no entries are received, so readers
@@ -420,14 +420,14 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.userrank = new List<ExUserRankData>();
 					}
-					ExUserRankData.Builder rankBuilder = ExUserRankData.CreateBuilder();
-					d.readMessage(rankBuilder, null);
-					this.userrank.Add(rankBuilder.buildPartial());
+					ExUserRankData rankBuilder = new ExUserRankData();
+					d.readMessage(rankBuilder);
+					this.userrank.Add(rankBuilder);
 					break;
 				}
 				default:
 				{
-					if(WireFormat.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(num))
 					{
 						return;
 					}

@@ -32,7 +32,7 @@ namespace MimeTec.Dragon.protocol{
 		public void readExternal(IDataInput d){
 			while(true){
 				uint field;
-				if(!d.bytesAvailable()){
+				if(d.bytesAvailable == 0u){
 					return;
 				}
 				uint tag=(uint)d.readUByte();

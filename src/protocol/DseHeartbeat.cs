@@ -33,7 +33,7 @@ namespace MimeTec.Dragon.protocol{
 		public void readExternal(IDataInput d){
 			while(true){
 				uint field;
-				if(!d.bytesAvailable()){
+				if(d.bytesAvailable == 0u){
 					return;
 				}
 				uint tag=(uint)d.readUByte();
@@ -44,7 +44,7 @@ namespace MimeTec.Dragon.protocol{
 					}
 					case 1u:{
 						uint len=d.readUInt();
-						this.time=d.readUTFBytes((int)len);
+						this.time=d.readUTFBytes(len);
 						continue;
 					}
 				}

@@ -34,7 +34,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 				d.writeUInt32(10u);
 				// The byte size is written before the body so the reader knows how much belongs to
 				// the enemy. Tag 10, not 8, marks this length-prefixed field.
-				d.writeUInt32(this.enemy.size());
+				d.writeUInt32(this.enemy.getSerializedSize());
 				this.enemy.writeToBuffer(d);
 			}
 		}
@@ -59,7 +59,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 					{
 						this.enemy = new ItemLootWarEnemy();
 					}
-					d.readBytes(this.enemy, d.readUInt32());
+					d.readMessage(this.enemy);
 				}
 				else
 				{

@@ -279,15 +279,15 @@ namespace MimeTec.Dragon.protocol
 					return;
 				case 10u:
 				{
-					ItemLootWar.Builder builder = ItemLootWar.CreateBuilder();
+					ItemLootWar builder = new ItemLootWar();
 					// A second occurrence of tag 10 merges into the message read so far instead of
 					// replacing it.
 					if(this.hasData)
 					{
-						builder.mergeFrom(this.data);
+						builder = this.data;
 					}
-					d.readMessage(builder, null);
-					this.data = builder.buildPartial();
+					d.readMessage(builder);
+					this.data = builder;
 					break;
 				}
 				case 16u:
@@ -342,9 +342,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.warlog = new List<ItemLootWarLog>();
 					}
-					ItemLootWarLog.Builder builder3 = ItemLootWarLog.CreateBuilder();
-					d.readMessage(builder3, null);
-					this.warlog.Add(builder3.buildPartial());
+					ItemLootWarLog builder3 = new ItemLootWarLog();
+					d.readMessage(builder3);
+					this.warlog.Add(builder3);
 					break;
 				}
 				case 106u:
@@ -353,9 +353,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.nominate = new List<ItemLootWarEnemy>();
 					}
-					ItemLootWarEnemy.Builder builder2 = ItemLootWarEnemy.CreateBuilder();
-					d.readMessage(builder2, null);
-					this.nominate.Add(builder2.buildPartial());
+					ItemLootWarEnemy builder2 = new ItemLootWarEnemy();
+					d.readMessage(builder2);
+					this.nominate.Add(builder2);
 					break;
 				}
 				case 114u:
@@ -364,14 +364,14 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.lootdata = new List<ItemLootWarLootData>();
 					}
-					ItemLootWarLootData.Builder lootBuilder = ItemLootWarLootData.CreateBuilder();
-					d.readMessage(lootBuilder, null);
-					this.lootdata.Add(lootBuilder.buildPartial());
+					ItemLootWarLootData lootBuilder = new ItemLootWarLootData();
+					d.readMessage(lootBuilder);
+					this.lootdata.Add(lootBuilder);
 					break;
 				}
 				default:
 				{
-					if(WireFormat.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(num))
 					{
 						return;
 					}

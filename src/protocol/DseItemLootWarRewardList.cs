@@ -7,13 +7,13 @@ namespace MimeTec.Dragon.protocol{
 				// Each reward is nested under tag 10 (1<<3|2) with its own length prefix.
 				WritingBuffer sub=this.reward[i].makeSubBuffer();
 				d.writeUInt(10,(uint)sub.length);
-				d.writeBytes(sub.buffer);
+				d.writeBytes(sub.Buffer);
 			}
 		}
 		public void readExternal(IDataInput d){
 			while(true){
 				uint field;
-				if(!d.bytesAvailable()){
+				if(d.bytesAvailable == 0u){
 					return;
 				}
 				uint tag=(uint)d.readUByte();

@@ -97,5 +97,9 @@ namespace MimeTec.Dragon.protocol
 			get { return _gmcontent; }
 			set { _gmcontent = value; _hasGmcontent = true; }
 		}
+
+		public void readExternal(IDataInput d)
+		{
+		}
 	}
 }

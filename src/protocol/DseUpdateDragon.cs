@@ -26,13 +26,13 @@ namespace MimeTec.Dragon.protocol{
 			if(this.hasDragondata){
 				WritingBuffer sub=this._dragondata.makeSubBuffer();
 				d.writeUInt(10,(uint)sub.length);
-				d.writeBytes(sub.buffer);
+				d.writeBytes(sub.Buffer);
 			}
 		}
 		public void readExternal(IDataInput d){
 			while(true){
 				uint field;
-				if(!d.bytesAvailable()){
+				if(d.bytesAvailable == 0u){
 					return;
 				}
 				uint tag=(uint)d.readUByte();

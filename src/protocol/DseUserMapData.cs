@@ -63,5 +63,9 @@ namespace MimeTec.Dragon.protocol
 			get { return _timestamp; }
 			set { _timestamp = value; _hasTimestamp = true; }
 		}
+
+		public void readExternal(IDataInput d)
+		{
+		}
 	}
 }

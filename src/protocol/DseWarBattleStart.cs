@@ -265,10 +265,10 @@ namespace MimeTec.Dragon.protocol {
 		{
 			// The packet id comes before the field block, so the receiver can pick the message
 			// type before it decodes any fields.
-			output.writeUint(pid());
+			output.writeUint((uint)pid());
 			// Each field is written as tag, size code, value. The size code is 4 for an int, 1 for
 			// a boolean and 8 for a nested object, and the reader checks the same code.
-			int field_start = output.beginWriteField();
+			uint field_start = output.beginBlock();
 			// The flag, not the value, decides whether a field is written, so a result set to zero
 			// is still sent.
 			if(hasResult_)
@@ -359,7 +359,7 @@ namespace MimeTec.Dragon.protocol {
 			}
 			// Closes the block opened at field_start, so every field write must stay between the
 			// two calls.
-			output.endWriteField(field_start);
+			output.endBlock(field_start);
 		}
 		
 		/// <summary>

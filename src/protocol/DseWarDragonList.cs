@@ -9,5 +9,9 @@ namespace MimeTec.Dragon.protocol
 		/// iterating.
 		/// </summary>
 		public List<ExWarDragonData> wardragonlist;
+
+		public void readExternal(IDataInput d)
+		{
+		}
 	}
 }

@@ -96,7 +96,7 @@ namespace MimeTec.Dragon.protocol
     /// </summary>
     public void readExternal(IDataInput d) {
       while (true) {
-        int tag = d.ReadTag();
+        int tag = (int)d.readTag();
         switch (tag) {
           // A 0 tag ends the message.
           case 0:
@@ -372,15 +372,15 @@ namespace MimeTec.Dragon.protocol
         d.writeRawByte(82);
         // The sub-message is serialised into its own buffer first because its byte length must be
         // written as a varint before its bytes.
-        ByteData outData = new ByteData();
-        battledragondata.writeExternal(outData);
-        d.writeRawVarint32((uint) outData.length());
-        d.writeRawBytes(outData.array());
+        WritingBuffer outData = new WritingBuffer();
+        battledragondata.writeToBuffer(outData);
+        d.writeRawVarint32(outData.length);
+        d.writeRawBytes(outData.Buffer);
       }
     }
     public void readExternal(IDataInput d) {
       while (true) {
-        int tag = d.ReadTag();
+        int tag = (int)d.readTag();
         switch (tag) {
           case 0:
             return;

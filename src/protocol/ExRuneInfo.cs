@@ -59,7 +59,7 @@ namespace MimeTec.Dragon.protocol{
 		public void readExternal(IDataInput d){
 			while(true){
 				uint field;
-				if(!d.bytesAvailable()){
+				if(d.bytesAvailable == 0u){
 					return;
 				}
 				uint tag=(uint)d.readUByte();
@@ -70,42 +70,42 @@ namespace MimeTec.Dragon.protocol{
 					}
 					case 1u:{
 						uint len=d.readUInt();
-						this.earthrune.Add(d.readUTFBytes((int)len));
+						this.earthrune.Add(d.readUTFBytes(len));
 						continue;
 					}
 					case 2u:{
 						uint len=d.readUInt();
-						this.plantrune.Add(d.readUTFBytes((int)len));
+						this.plantrune.Add(d.readUTFBytes(len));
 						continue;
 					}
 					case 3u:{
 						uint len=d.readUInt();
-						this.waterrune.Add(d.readUTFBytes((int)len));
+						this.waterrune.Add(d.readUTFBytes(len));
 						continue;
 					}
 					case 4u:{
 						uint len=d.readUInt();
-						this.firerune.Add(d.readUTFBytes((int)len));
+						this.firerune.Add(d.readUTFBytes(len));
 						continue;
 					}
 					case 5u:{
 						uint len=d.readUInt();
-						this.icerune.Add(d.readUTFBytes((int)len));
+						this.icerune.Add(d.readUTFBytes(len));
 						continue;
 					}
 					case 6u:{
 						uint len=d.readUInt();
-						this.electricityrune.Add(d.readUTFBytes((int)len));
+						this.electricityrune.Add(d.readUTFBytes(len));
 						continue;
 					}
 					case 7u:{
 						uint len=d.readUInt();
-						this.goldrune.Add(d.readUTFBytes((int)len));
+						this.goldrune.Add(d.readUTFBytes(len));
 						continue;
 					}
 					case 8u:{
 						uint len=d.readUInt();
-						this.darkrune.Add(d.readUTFBytes((int)len));
+						this.darkrune.Add(d.readUTFBytes(len));
 						continue;
 					}
 				}

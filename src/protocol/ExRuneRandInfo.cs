@@ -55,7 +55,7 @@ namespace MimeTec.Dragon.protocol{
 		public void readExternal(IDataInput d){
 			while(true){
 				uint field;
-				if(!d.bytesAvailable()){
+				if(d.bytesAvailable == 0u){
 					return;
 				}
 				// Dispatch uses only tag>>3, so the low three bits are not checked. Field 0 or
@@ -72,7 +72,7 @@ namespace MimeTec.Dragon.protocol{
 					}
 					case 2u:{
 						uint len=d.readUInt();
-						this.username=d.readUTFBytes((int)len);
+						this.username=d.readUTFBytes(len);
 						continue;
 					}
 				}

@@ -60,5 +60,9 @@ namespace MimeTec.Dragon.protocol
 			get { return _traitnum; }
 			set { _traitnum = value; _hasTraitnum = true; }
 		}
+
+		public void readExternal(IDataInput d)
+		{
+		}
 	}
 }

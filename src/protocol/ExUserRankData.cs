@@ -547,7 +547,7 @@ namespace MimeTec.Dragon.protocol
 			{
 				// 130 = 16<<3 | 2, the same type code 2 as the strings.
 				d.writeUInt32 (130);
-				d.writeComplexType(this._userrankinfo);
+				d.writeObject(this._userrankinfo);
 
 			}
 			if (this._hasType1)

@@ -7,7 +7,7 @@ namespace MimeTec.Dragon.protocol
     /// </summary>
     public class GuestUnlockList : Message, IExternalizable
     {
-        public List<GuestUnLockInfo> guestInfo;
+        public List<GuestInfo> guestInfo;
         private int _mapId;
         private bool _parserHasError;
 

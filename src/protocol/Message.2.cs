@@ -1,8 +1,5 @@
 using System;
-using SharpProtoExt.System.IO;
 using Object=System.Object;
-using SharpProtoExt.System.Collections;
-using SharpProtoExt;
 using System.Collections.Generic;
 
 namespace MimeTec.Dragon.protocol {
@@ -11,7 +8,7 @@ namespace MimeTec.Dragon.protocol {
 	/// remove method clears. Only flagged fields are written, so a field left at its default is
 	/// omitted, while one set to 0 is written as "0".
 	/// </summary>
-	public class BossFriendInfo : Message,SharpProtoExt.IExternalizable {
+	public class BossFriendInfo : Message,IExternalizable {
 		public BossFriendInfo() {
 		}
 		
@@ -147,56 +144,56 @@ namespace MimeTec.Dragon.protocol {
 		/// Integers go out as decimal text, so 42 is sent as the characters "42". readExternal
 		/// parses them back with int.Parse, so both sides must keep this text form.
 		/// </summary>
-		public override void writeToBuffer(SharpProtoExt.System.IO.WritingBuffer d) {
+		public override void writeToBuffer(WritingBuffer d) {
 			if(hasGuestId)
 			{
-				d.WriteUInt32(1u,8);
-				d.WriteUTFBytes(guestId.ToString());
+				writeTag(d, 0u, 1u);
+				d.writeString(guestId.ToString());
 			}
 			if(hasCurValue)
 			{
-				d.WriteUInt32(2u,8);
-				d.WriteUTFBytes(curValue.ToString());
+				writeTag(d, 0u, 2u);
+				d.writeString(curValue.ToString());
 			}
 			if(hasMaxValue)
 			{
-				d.WriteUInt32(3u,8);
-				d.WriteUTFBytes(maxValue.ToString());
+				writeTag(d, 0u, 3u);
+				d.writeString(maxValue.ToString());
 			}
 			if(hasCurLvl)
 			{
-				d.WriteUInt32(4u,8);
-				d.WriteUTFBytes(curLvl.ToString());
+				writeTag(d, 0u, 4u);
+				d.writeString(curLvl.ToString());
 			}
 			if(hasMaxLvl)
 			{
-				d.WriteUInt32(5u,8);
-				d.WriteUTFBytes(maxLvl.ToString());
+				writeTag(d, 0u, 5u);
+				d.writeString(maxLvl.ToString());
 			}
 			if(hasLevelUp)
 			{
-				// levelUp is the one field here written with WriteBoolean rather than as text, and
-				// readExternal reads it back with ReadBoolean.
-				d.WriteUInt32(6u,8);
-				d.WriteBoolean(levelUp);
+				// levelUp is the one field here written with writeBoolean rather than as text, and
+				// readExternal reads it back with readBoolean.
+				writeTag(d, 0u, 6u);
+				d.writeBoolean(levelUp);
 			}
 			if(hasLastTime)
 			{
-				d.WriteUInt32(7u,8);
-				d.WriteUTFBytes(lastTime.ToString());
+				writeTag(d, 0u, 7u);
+				d.writeString(lastTime.ToString());
 			}
-			// Each award entry is written under its own tag 8, with 10 where the scalar fields use
-			// 8. An empty list writes nothing.
+			// Each award entry is written under its own field 8, as wire type 2 where the scalar
+			// fields use 0. An empty list writes nothing.
 			for (int i = 0; i < award.Count; ++i) 
 			{
 				BossRank val = (BossRank)award[i];
-				d.WriteUInt32(8u,10);
-				d.WriteUTFBytes(val.ToByteStringNamePosContainsBaseMessage().ToStringUtf8());
+				writeTag(d, 2u, 8u);
+				d.writeMessage(val);
 			}
 			if(hasAwardTimes)
 			{
-				d.WriteUInt32(9u,8);
-				d.WriteUTFBytes(awardTimes.ToString());
+				writeTag(d, 0u, 9u);
+				d.writeString(awardTimes.ToString());
 			}
 		}
 		
@@ -205,59 +202,59 @@ namespace MimeTec.Dragon.protocol {
 		/// overwrites the earlier value, while each tag 8 appends. award is not cleared first, so
 		/// reading into a used object keeps its old entries.
 		/// </summary>
-		public void readExternal(SharpProtoExt.System.IO.IDataInput d) {
-			while (d.Position < d.Length) 
+		public void readExternal(IDataInput d) {
+			while (d.position < d.length) 
 			{
 				int tag;
-				switch(d.ReadUInt32(out tag))
+				switch(d.readTag() >> 3)
 				{
 					case 1u :
 					{
 						// int.Parse throws FormatException on non-numeric text and
 						// OverflowException outside the int range, and either ends the whole read.
-						this.guestId = int.Parse(d.ReadUTFBytes());
+						this.guestId = int.Parse(d.readString());
 						break;
 					}
 					case 2u :
 					{
-						this.curValue = int.Parse(d.ReadUTFBytes());
+						this.curValue = int.Parse(d.readString());
 						break;
 					}
 					case 3u :
 					{
-						this.maxValue = int.Parse(d.ReadUTFBytes());
+						this.maxValue = int.Parse(d.readString());
 						break;
 					}
 					case 4u :
 					{
-						this.curLvl = int.Parse(d.ReadUTFBytes());
+						this.curLvl = int.Parse(d.readString());
 						break;
 					}
 					case 5u :
 					{
-						this.maxLvl = int.Parse(d.ReadUTFBytes());
+						this.maxLvl = int.Parse(d.readString());
 						break;
 					}
 					case 6u :
 					{
-						this.levelUp = d.ReadBoolean();
+						this.levelUp = d.readBoolean();
 						break;
 					}
 					case 7u :
 					{
-						this.lastTime = int.Parse(d.ReadUTFBytes());
+						this.lastTime = int.Parse(d.readString());
 						break;
 					}
 					case 8u :
 					{
 						BossRank val = new BossRank();
-						val.readParent(d);
+						d.readMessage(val);
 						award.Add(val);
 						break;
 					}
 					case 9u :
 					{
-						this.awardTimes = int.Parse(d.ReadUTFBytes());
+						this.awardTimes = int.Parse(d.readString());
 						break;
 					}
 					// An unknown tag ends the read at once, so any fields after it stay unset
@@ -276,7 +273,7 @@ namespace MimeTec.Dragon.protocol {
 	/// <summary>
 	/// An item id with its count, under tags 1 and 2.
 	/// </summary>
-	public class Props : Message,SharpProtoExt.IExternalizable {
+	public class Props : Message,IExternalizable {
 		public Props() {
 		}
 		
@@ -310,33 +307,33 @@ namespace MimeTec.Dragon.protocol {
 				hasCount_ = true;
 			}
 		}
-		public override void writeToBuffer(SharpProtoExt.System.IO.WritingBuffer d) {
+		public override void writeToBuffer(WritingBuffer d) {
 			if(hasId)
 			{
-				d.WriteUInt32(1u,8);
-				d.WriteUTFBytes(id.ToString());
+				writeTag(d, 0u, 1u);
+				d.writeString(id.ToString());
 			}
 			if(hasCount)
 			{
-				d.WriteUInt32(2u,8);
-				d.WriteUTFBytes(count.ToString());
+				writeTag(d, 0u, 2u);
+				d.writeString(count.ToString());
 			}
 		}
 		
-		public void readExternal(SharpProtoExt.System.IO.IDataInput d) {
-			while (d.Position < d.Length) 
+		public void readExternal(IDataInput d) {
+			while (d.position < d.length) 
 			{
 				int tag;
-				switch(d.ReadUInt32(out tag))
+				switch(d.readTag() >> 3)
 				{
 					case 1u :
 					{
-						this.id = int.Parse(d.ReadUTFBytes());
+						this.id = int.Parse(d.readString());
 						break;
 					}
 					case 2u :
 					{
-						this.count = int.Parse(d.ReadUTFBytes());
+						this.count = int.Parse(d.readString());
 						break;
 					}
 					default:
@@ -353,7 +350,7 @@ namespace MimeTec.Dragon.protocol {
 	/// <summary>
 	/// A needId and a num, under tags 1 and 2, with the same text encoding as Props.
 	/// </summary>
-	public class DataItem : Message,SharpProtoExt.IExternalizable {
+	public class DataItem : Message,IExternalizable {
 		public DataItem() {
 		}
 		
@@ -387,33 +384,33 @@ namespace MimeTec.Dragon.protocol {
 				hasNum_ = true;
 			}
 		}
-		public override void writeToBuffer(SharpProtoExt.System.IO.WritingBuffer d) {
+		public override void writeToBuffer(WritingBuffer d) {
 			if(hasNeedId)
 			{
-				d.WriteUInt32(1u,8);
-				d.WriteUTFBytes(needId.ToString());
+				writeTag(d, 0u, 1u);
+				d.writeString(needId.ToString());
 			}
 			if(hasNum)
 			{
-				d.WriteUInt32(2u,8);
-				d.WriteUTFBytes(num.ToString());
+				writeTag(d, 0u, 2u);
+				d.writeString(num.ToString());
 			}
 		}
 		
-		public void readExternal(SharpProtoExt.System.IO.IDataInput d) {
-			while (d.Position < d.Length) 
+		public void readExternal(IDataInput d) {
+			while (d.position < d.length) 
 			{
 				int tag;
-				switch(d.ReadUInt32(out tag))
+				switch(d.readTag() >> 3)
 				{
 					case 1u :
 					{
-						this.needId = int.Parse(d.ReadUTFBytes());
+						this.needId = int.Parse(d.readString());
 						break;
 					}
 					case 2u :
 					{
-						this.num = int.Parse(d.ReadUTFBytes());
+						this.num = int.Parse(d.readString());
 						break;
 					}
 					default:
@@ -429,7 +426,7 @@ namespace MimeTec.Dragon.protocol {
 	/// <summary>
 	/// Ties a dragonid and a warpos to an id, each as an int under tags 1 to 3.
 	/// </summary>
-	public class ExWarDragonData : Message,SharpProtoExt.IExternalizable {
+	public class ExWarDragonData : Message,IExternalizable {
 		public ExWarDragonData() {
 		}
 		
@@ -478,43 +475,43 @@ namespace MimeTec.Dragon.protocol {
 				hasWarpos_ = true;
 			}
 		}
-		public override void writeToBuffer(SharpProtoExt.System.IO.WritingBuffer d) {
+		public override void writeToBuffer(WritingBuffer d) {
 			if(hasId)
 			{
-				d.WriteUInt32(1u,8);
-				d.WriteUTFBytes(id.ToString());
+				writeTag(d, 0u, 1u);
+				d.writeString(id.ToString());
 			}
 			if(hasDragonid)
 			{
-				d.WriteUInt32(2u,8);
-				d.WriteUTFBytes(dragonid.ToString());
+				writeTag(d, 0u, 2u);
+				d.writeString(dragonid.ToString());
 			}
 			if(hasWarpos)
 			{
-				d.WriteUInt32(3u,8);
-				d.WriteUTFBytes(warpos.ToString());
+				writeTag(d, 0u, 3u);
+				d.writeString(warpos.ToString());
 			}
 		}
 		
-		public void readExternal(SharpProtoExt.System.IO.IDataInput d) {
-			while (d.Position < d.Length) 
+		public void readExternal(IDataInput d) {
+			while (d.position < d.length) 
 			{
 				int tag;
-				switch(d.ReadUInt32(out tag))
+				switch(d.readTag() >> 3)
 				{
 					case 1u :
 					{
-						this.id = int.Parse(d.ReadUTFBytes());
+						this.id = int.Parse(d.readString());
 						break;
 					}
 					case 2u :
 					{
-						this.dragonid = int.Parse(d.ReadUTFBytes());
+						this.dragonid = int.Parse(d.readString());
 						break;
 					}
 					case 3u :
 					{
-						this.warpos = int.Parse(d.ReadUTFBytes());
+						this.warpos = int.Parse(d.readString());
 						break;
 					}
 					default:
@@ -533,7 +530,7 @@ namespace MimeTec.Dragon.protocol {
 	/// assigning null is the same as calling remove. An empty timestamp string counts as set and is
 	/// written.
 	/// </summary>
-	public class DseUserUserData : Message,SharpProtoExt.IExternalizable {
+	public class DseUserUserData : Message,IExternalizable {
 		public DseUserUserData() {
 		}
 		
@@ -578,41 +575,41 @@ namespace MimeTec.Dragon.protocol {
 				timestamp_ = value;
 			}
 		}
-		public override void writeToBuffer(SharpProtoExt.System.IO.WritingBuffer d) {
+		public override void writeToBuffer(WritingBuffer d) {
 			if(hasRegion)
 			{
-				d.WriteUInt32(1u,8);
-				d.WriteUTFBytes(region.ToString());
+				writeTag(d, 0u, 1u);
+				d.writeString(region.ToString());
 			}
 			if(hasUserdata)
 			{
-				// The nested UserData is sent as the UTF-8 text of its serialized form, under 10
-				// rather than 8.
-				d.WriteUInt32(2u,10);
-				d.WriteUTFBytes(userdata.ToByteStringNamePosContainsBaseMessage().ToStringUtf8());
+				// The nested UserData is sent as its serialized form after its length, as wire type 2
+				// rather than 0.
+				writeTag(d, 2u, 2u);
+				d.writeMessage(userdata);
 			}
 			if(hasTimestamp)
 			{
-				d.WriteUInt32(3u,8);
-				d.WriteUTFBytes(timestamp);
+				writeTag(d, 0u, 3u);
+				d.writeString(timestamp);
 			}
 		}
 		
-		public void readExternal(SharpProtoExt.System.IO.IDataInput d) {
-			while (d.Position < d.Length) 
+		public void readExternal(IDataInput d) {
+			while (d.position < d.length) 
 			{
 				int tag;
-				switch(d.ReadUInt32(out tag))
+				switch(d.readTag() >> 3)
 				{
 					case 1u :
 					{
-						this.region = int.Parse(d.ReadUTFBytes());
+						this.region = int.Parse(d.readString());
 						break;
 					}
 					case 2u :
 					{
 						UserData val = new UserData();
-						val.readParent(d);
+						d.readMessage(val);
 						// A repeated tag 2 replaces the earlier UserData; the two are not merged.
 						userdata = val;
 						break;
@@ -620,7 +617,7 @@ namespace MimeTec.Dragon.protocol {
 					case 3u :
 					{
 						// timestamp is kept as the received text and is never parsed.
-						this.timestamp = d.ReadUTFBytes();
+						this.timestamp = d.readString();
 						break;
 					}
 					default:
@@ -637,7 +634,7 @@ namespace MimeTec.Dragon.protocol {
 	/// Tags here start at 5. A buffer that begins with any tag other than 5 or 6 ends the read
 	/// immediately and yields an empty message.
 	/// </summary>
-	public class DseRuneList : Message,SharpProtoExt.IExternalizable {
+	public class DseRuneList : Message,IExternalizable {
 		public DseRuneList() {
 		}
 		
@@ -665,36 +662,36 @@ namespace MimeTec.Dragon.protocol {
 		/// Runes are written before bself, in list order. The reader accepts the two tags in any
 		/// order.
 		/// </summary>
-		public override void writeToBuffer(SharpProtoExt.System.IO.WritingBuffer d) {
+		public override void writeToBuffer(WritingBuffer d) {
 			for (int i = 0; i < runelist.Count; ++i) 
 			{
 				ExRuneData val = runelist[i];
-				d.WriteUInt32(5u,10);
-				d.WriteUTFBytes(val.ToByteStringNamePosContainsBaseMessage().ToStringUtf8());
+				writeTag(d, 2u, 5u);
+				d.writeMessage(val);
 			}
 			if(hasBself)
 			{
-				d.WriteUInt32(6u,8);
-				d.WriteBoolean(bself);
+				writeTag(d, 0u, 6u);
+				d.writeBoolean(bself);
 			}
 		}
 		
-		public void readExternal(SharpProtoExt.System.IO.IDataInput d) {
-			while (d.Position < d.Length) 
+		public void readExternal(IDataInput d) {
+			while (d.position < d.length) 
 			{
 				int tag;
-				switch(d.ReadUInt32(out tag))
+				switch(d.readTag() >> 3)
 				{
 					case 5u :
 					{
 						ExRuneData val = new ExRuneData();
-						val.readParent(d);
+						d.readMessage(val);
 						runelist.Add(val);
 						break;
 					}
 					case 6u :
 					{
-						this.bself = d.ReadBoolean();
+						this.bself = d.readBoolean();
 						break;
 					}
 					default:
@@ -710,7 +707,7 @@ namespace MimeTec.Dragon.protocol {
 	/// <summary>
 	/// A single count under tag 1. An empty buffer leaves hasCount false and count at 0.
 	/// </summary>
-	public class DseItemLootWarNominateCount : Message,SharpProtoExt.IExternalizable {
+	public class DseItemLootWarNominateCount : Message,IExternalizable {
 		public DseItemLootWarNominateCount() {
 		}
 		
@@ -729,23 +726,23 @@ namespace MimeTec.Dragon.protocol {
 				hasCount_ = true;
 			}
 		}
-		public override void writeToBuffer(SharpProtoExt.System.IO.WritingBuffer d) {
+		public override void writeToBuffer(WritingBuffer d) {
 			if(hasCount)
 			{
-				d.WriteUInt32(1u,8);
-				d.WriteUTFBytes(count.ToString());
+				writeTag(d, 0u, 1u);
+				d.writeString(count.ToString());
 			}
 		}
 		
-		public void readExternal(SharpProtoExt.System.IO.IDataInput d) {
-			while (d.Position < d.Length) 
+		public void readExternal(IDataInput d) {
+			while (d.position < d.length) 
 			{
 				int tag;
-				switch(d.ReadUInt32(out tag))
+				switch(d.readTag() >> 3)
 				{
 					case 1u :
 					{
-						this.count = int.Parse(d.ReadUTFBytes());
+						this.count = int.Parse(d.readString());
 						break;
 					}
 					default:

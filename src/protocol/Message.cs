@@ -203,7 +203,7 @@ namespace MimeTec.Dragon.protocol {
 		/// </summary>
 		public void readExternal(IDataInput d) {
 			while(true) {
-				int tag = d.readTag();
+				int tag = (int)d.readTag();
 				switch(tag) {
 					case 0:
 					return;
@@ -296,7 +296,7 @@ namespace MimeTec.Dragon.protocol {
 
 		public void readExternal(IDataInput d) {
 			while(true) {
-				int tag = d.readTag();
+				int tag = (int)d.readTag();
 				switch(tag) {
 					case 0:
 					return;
@@ -361,7 +361,7 @@ namespace MimeTec.Dragon.protocol {
 
 		public void readExternal(IDataInput d) {
 			while(true) {
-				int tag = d.readTag();
+				int tag = (int)d.readTag();
 				switch(tag) {
 					case 0:
 					return;
@@ -672,7 +672,7 @@ namespace MimeTec.Dragon.protocol {
 
 		public void readExternal(IDataInput d) {
 			while(true) {
-				int tag = d.readTag();
+				int tag = (int)d.readTag();
 				switch(tag) {
 					case 0:
 					return;
@@ -781,7 +781,7 @@ namespace MimeTec.Dragon.protocol {
 
 		public void readExternal(IDataInput d) {
 			while(true) {
-				int tag = d.readTag();
+				int tag = (int)d.readTag();
 				switch(tag) {
 					case 0:
 					return;
@@ -828,7 +828,7 @@ namespace MimeTec.Dragon.protocol {
 		}
 		public void readExternal(IDataInput d) {
 			while(true) {
-				int tag = d.readTag();
+				int tag = (int)d.readTag();
 				switch(tag) {
 					case 0:
 					return;

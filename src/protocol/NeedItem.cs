@@ -76,8 +76,8 @@ namespace MimeTec.Dragon.protocol {
 		{
 			// Same layout as the other messages: the packet id, then a bracketed block of tag,
 			// size code 4 and int value.
-			output.writeUint(pid());
-			int field_start = output.beginWriteField();
+			output.writeUint((uint)pid());
+			uint field_start = output.beginBlock();
 			if(hasGoodsType_)
 			{
 				output.writeInt(1);
@@ -96,7 +96,7 @@ namespace MimeTec.Dragon.protocol {
 				output.writeUint(4);
 				output.writeInt(goodsNum_);
 			}
-			output.endWriteField(field_start);
+			output.endBlock(field_start);
 		}
 		
 		/// <summary>

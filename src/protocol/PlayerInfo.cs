@@ -45,7 +45,7 @@ namespace MimeTec.Dragon.protocol{
       this.hasField &= 4294967293u;
       this._gid = string.Empty;
     }
-    public override void writeToBuffer(MimeTec.WritingBuffer buffer){
+    public override void writeToBuffer(WritingBuffer buffer){
       if (this.hasUserid){
         // The arguments are wire type then field number. Field 1 with wire type 2
         // (length-delimited) matches readExternal's split of the tag: (1 << 3) | 2 = 10.
@@ -334,7 +334,7 @@ namespace MimeTec.Dragon.protocol{
       this.hasField &= 4294965247u;
       this._attacksLost = 0;
     }
-    public override void writeToBuffer(MimeTec.WritingBuffer buffer){
+    public override void writeToBuffer(WritingBuffer buffer){
       if (this.hasGifts){
         this.writeTag(buffer, 2u, 1u);
         this.writeMessage(buffer, this._gifts);

@@ -6,7 +6,7 @@ namespace MimeTec.Dragon.protocol
     /// <summary>
     /// Class <c>ExSkillData</c> is a data field used in protocols.
     /// </summary>
-    public class ExSkillData : global::Google.ProtocolBuffers.Message, global::Google.ProtocolBuffers.IExternalizable
+    public class ExSkillData : Message, IExternalizable
     {
         /// <summary>
         /// Every field starts absent, so a new instance writes nothing until a property is set.
@@ -139,7 +139,7 @@ namespace MimeTec.Dragon.protocol
         /// repeated scalar keeps its last value. Fields not read are not reset, so reading into a
         /// used instance keeps its earlier values.
         /// </summary>
-        public void readExternal(global::Google.ProtocolBuffers.IDataInput d)
+        public void readExternal(IDataInput d)
         {
             while (true) {
                 uint field = d.readTag();
@@ -152,10 +152,10 @@ namespace MimeTec.Dragon.protocol
                 // IOException.
                 default:
                     if (field < 16) {
-                        global::Google.ProtocolBuffers.ExternalizeMessage.externalizeUnknownField(this, d, field);
+                        parseUnknownField(d, field);
                     }
                     else {
-                        throw new global::Google.ProtocolBuffers.IOException("No protocols for this remote message: "+field);
+                        throw new global::System.IO.IOException("No protocols for this remote message: "+field);
                     }
                     break;
                 case 10:
@@ -181,7 +181,7 @@ namespace MimeTec.Dragon.protocol
     /// <summary>
     /// Class <c>ExBuffData</c> is a data field used in protocols.
     /// </summary>
-    public class ExBuffData : global::Google.ProtocolBuffers.Message, global::Google.ProtocolBuffers.IExternalizable
+    public class ExBuffData : Message, IExternalizable
     {
         /// <summary>
         /// One buff entry, carried in ExBattleDragon.bufflist; presence rules match ExSkillData.
@@ -258,7 +258,7 @@ namespace MimeTec.Dragon.protocol
         /// <summary>
         /// Tags 8, 16 and 24 are fields 1 to 3 as varints; tag 0 ends the read.
         /// </summary>
-        public void readExternal(global::Google.ProtocolBuffers.IDataInput d)
+        public void readExternal(IDataInput d)
         {
             while (true) {
                 uint field = d.readTag();
@@ -268,10 +268,10 @@ namespace MimeTec.Dragon.protocol
                 // Only unmatched tags 1 to 7 are skipped, so every unmatched tag above 8 throws.
                 default:
                     if (field < 8) {
-                        global::Google.ProtocolBuffers.ExternalizeMessage.externalizeUnknownField(this, d, field);
+                        parseUnknownField(d, field);
                     }
                     else {
-                        throw new global::Google.ProtocolBuffers.IOException("No protocols for this remote message: "+field);
+                        throw new global::System.IO.IOException("No protocols for this remote message: "+field);
                     }
                     break;
                 case 8:
@@ -291,7 +291,7 @@ namespace MimeTec.Dragon.protocol
     /// <summary>
     /// Class <c>ExBattleDragon</c> is a data field used in protocols.
     /// </summary>
-    public class ExBattleDragon : global::Google.ProtocolBuffers.Message, global::Google.ProtocolBuffers.IExternalizable
+    public class ExBattleDragon : Message, IExternalizable
     {
         /// <summary>
         /// The list starts empty rather than null, so callers can add buffs without a null check.
@@ -445,7 +445,7 @@ namespace MimeTec.Dragon.protocol
         /// appends one buff. The list is never cleared, so reading into an instance that already
         /// has buffs adds to them.
         /// </summary>
-        public void readExternal(global::Google.ProtocolBuffers.IDataInput d)
+        public void readExternal(IDataInput d)
         {
             while (true) {
                 uint field = d.readTag();
@@ -456,10 +456,10 @@ namespace MimeTec.Dragon.protocol
                 // throw.
                 default:
                     if (field < 56) {
-                        global::Google.ProtocolBuffers.ExternalizeMessage.externalizeUnknownField(this, d, field);
+                        parseUnknownField(d, field);
                     }
                     else {
-                        throw new global::Google.ProtocolBuffers.IOException("No protocols for this remote message: "+field);
+                        throw new global::System.IO.IOException("No protocols for this remote message: "+field);
                     }
                     break;
                 case 8:
@@ -492,7 +492,7 @@ namespace MimeTec.Dragon.protocol
     /// <summary>
     /// Class <c>DseDragonStar</c> is a data field used in protocols.
     /// </summary>
-    public class DseDragonStar : global::Google.ProtocolBuffers.Message, global::Google.ProtocolBuffers.IExternalizable
+    public class DseDragonStar : Message, IExternalizable
     {
         /// <summary>
         /// olddragonlist starts empty, with the same null handling as ExBattleDragon.bufflist.
@@ -541,7 +541,7 @@ namespace MimeTec.Dragon.protocol
         /// Every tag 18 appends one id and existing entries stay, so a reused instance accumulates
         /// ids across reads.
         /// </summary>
-        public void readExternal(global::Google.ProtocolBuffers.IDataInput d)
+        public void readExternal(IDataInput d)
         {
             while (true) {
                 uint field = d.readTag();
@@ -551,10 +551,10 @@ namespace MimeTec.Dragon.protocol
                 // Unmatched tags below 24 are skipped, and any other unmatched tag throws.
                 default:
                     if (field < 24) {
-                        global::Google.ProtocolBuffers.ExternalizeMessage.externalizeUnknownField(this, d, field);
+                        parseUnknownField(d, field);
                     }
                     else {
-                        throw new global::Google.ProtocolBuffers.IOException("No protocols for this remote message: "+field);
+                        throw new global::System.IO.IOException("No protocols for this remote message: "+field);
                     }
                     break;
                 case 8:
@@ -572,7 +572,7 @@ namespace MimeTec.Dragon.protocol
     /// <summary>
     /// Class <c>DseBreedDragonData</c> is a data field used in protocols.
     /// </summary>
-    public class DseBreedDragonData : global::Google.ProtocolBuffers.Message, global::Google.ProtocolBuffers.IExternalizable
+    public class DseBreedDragonData : Message, IExternalizable
     {
         /// <summary>
         /// Holds two dragon ids, each optional and written only when set, so a message with just
@@ -627,7 +627,7 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        public void readExternal(global::Google.ProtocolBuffers.IDataInput d)
+        public void readExternal(IDataInput d)
         {
             while (true) {
                 uint field = d.readTag();
@@ -638,10 +638,10 @@ namespace MimeTec.Dragon.protocol
                 // ones throw.
                 default:
                     if (field < 16) {
-                        global::Google.ProtocolBuffers.ExternalizeMessage.externalizeUnknownField(this, d, field);
+                        parseUnknownField(d, field);
                     }
                     else {
-                        throw new global::Google.ProtocolBuffers.IOException("No protocols for this remote message: "+field);
+                        throw new global::System.IO.IOException("No protocols for this remote message: "+field);
                     }
                     break;
                 case 8:
@@ -658,7 +658,7 @@ namespace MimeTec.Dragon.protocol
     /// <summary>
     /// Class <c>DceItemLootWarRefurbish</c> is a data field used in protocols.
     /// </summary>
-    public class DceItemLootWarRefurbish : global::Google.ProtocolBuffers.Message, global::Google.ProtocolBuffers.IExternalizable
+    public class DceItemLootWarRefurbish : Message, IExternalizable
     {
         /// <summary>
         /// Has no fields: writing emits nothing, and reading accepts only the end tag.
@@ -672,7 +672,7 @@ namespace MimeTec.Dragon.protocol
         {
         }
 
-        public void readExternal(global::Google.ProtocolBuffers.IDataInput d)
+        public void readExternal(IDataInput d)
         {
             while (true) {
                 uint field = d.readTag();
@@ -683,10 +683,10 @@ namespace MimeTec.Dragon.protocol
                 // tag 0 returns normally.
                 default:
                     if (field < 0) {
-                        global::Google.ProtocolBuffers.ExternalizeMessage.externalizeUnknownField(this, d, field);
+                        parseUnknownField(d, field);
                     }
                     else {
-                        throw new global::Google.ProtocolBuffers.IOException("No protocols for this remote message: "+field);
+                        throw new global::System.IO.IOException("No protocols for this remote message: "+field);
                     }
                     break;
                 }
@@ -697,7 +697,7 @@ namespace MimeTec.Dragon.protocol
     /// <summary>
     /// Class <c>DceItemLootWarData</c> is a data field used in protocols.
     /// </summary>
-    public class DceItemLootWarData : global::Google.ProtocolBuffers.Message, global::Google.ProtocolBuffers.IExternalizable
+    public class DceItemLootWarData : Message, IExternalizable
     {
         /// <summary>
         /// Same empty layout as DceItemLootWarRefurbish: nothing is written, and only tag 0 is
@@ -712,7 +712,7 @@ namespace MimeTec.Dragon.protocol
         {
         }
 
-        public void readExternal(global::Google.ProtocolBuffers.IDataInput d)
+        public void readExternal(IDataInput d)
         {
             while (true) {
                 uint field = d.readTag();
@@ -723,10 +723,10 @@ namespace MimeTec.Dragon.protocol
                 // tag throws.
                 default:
                     if (field < 0) {
-                        global::Google.ProtocolBuffers.ExternalizeMessage.externalizeUnknownField(this, d, field);
+                        parseUnknownField(d, field);
                     }
                     else {
-                        throw new global::Google.ProtocolBuffers.IOException("No protocols for this remote message: "+field);
+                        throw new global::System.IO.IOException("No protocols for this remote message: "+field);
                     }
                     break;
                 }

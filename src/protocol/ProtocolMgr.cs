@@ -2,7 +2,6 @@ namespace MimeTec.Dragon.protocol
 {
     using System;
     using System.Runtime.CompilerServices;
-    using MimeTec.Dragon.protocol.pkgs;
     using Type = System.Type;
 
     /// <summary>
