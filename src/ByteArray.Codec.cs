@@ -477,14 +477,6 @@ namespace MimeTec.Dragon
 		}
 
 		/// <summary>
-		/// The rest of the input as text.
-		/// </summary>
-		public string readUTFBytes()
-		{
-			return this.readUTFBytes(this.bytesAvailable);
-		}
-
-		/// <summary>
 		/// A varint count of bytes, then varint values up to their end, each added to values.
 		/// </summary>
 		public void readIntArray(List<int> values)

@@ -59,7 +59,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				return this.ms.GetBuffer()[_index];
+				long pos = this.ms.Position;
+				this.ms.Position = _index;
+				int value = this.ms.ReadByte();
+				this.ms.Position = pos;
+				return (byte)value;
 			}
 			set
 			{

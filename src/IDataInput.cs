@@ -31,7 +31,6 @@ namespace MimeTec
 		string readMultiByte(uint length, string encoding);
 		string readUTF();
 		string readUTFBytes(uint length);
-		string readUTFBytes();
 		byte[] readBytes(uint length);
 		void readBytes(ByteArray dst, uint offset = 0u, uint length = 0u);
 		object readObject(IExternalizable target = null);

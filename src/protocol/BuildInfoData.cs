@@ -121,7 +121,8 @@ namespace MimeTec.Dragon.protocol{
 			}
 			// The bool goes out as 1 or 0 and comes back through readBoolean.
 			if(this.hasFinishsi){
-				d.writeUInt(40,(this.finishsi ? 1u : 0u));
+				d.writeByte(40);
+				d.writeBoolean(this.finishsi);
 			}
 		}
 		public void readExternal(IDataInput d){

@@ -37,7 +37,7 @@ namespace MimeTec.Dragon.protocol
                             break;
 
                         case 2:
-                            this._dragonName = d.readUTFBytes();
+                            this._dragonName = d.readString();
                             break;
 
                         // Any number other than 4 or 2 is handed to skip, and reading goes on with
@@ -81,7 +81,7 @@ namespace MimeTec.Dragon.protocol
             if (this._dragonName != null)
             {
                 d.writeFieldId(2);
-                d.writeUTFBytes(this._dragonName);
+                d.writeString(this._dragonName);
             }
         }
 

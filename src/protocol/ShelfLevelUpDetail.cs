@@ -55,7 +55,7 @@ namespace MimeTec.Dragon.protocol
                             return;
 
                         case 2:
-                            this._id = d.readUTFBytes();
+                            this._id = d.readString();
                             break;
 
                         case 4:
@@ -260,7 +260,7 @@ namespace MimeTec.Dragon.protocol
             if (this._id != null)
             {
                 d.writeFieldId(2);
-                d.writeUTFBytes(this._id);
+                d.writeString(this._id);
             }
             if (this._typeId != 0)
             {
