@@ -33,7 +33,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 			{
 				d.writeUInt32(10u);
 				// The size is written ahead of the rune body under tag 10 so the reader can bound
-				// it with readBytes.
+				// it with readMessage.
 				d.writeUInt32(this.runedata.getSerializedSize());
 				this.runedata.writeToBuffer(d);
 			}
