@@ -11,13 +11,14 @@ namespace MimeTec.Dragon
 		[SpecialName]
 		public uint GetId()
 		{
-			return 0u;
+			return this.id;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
 		public void SetId(uint value)
 		{
+			this.id = value;
 		}
 
 		public uint type
@@ -25,23 +26,25 @@ namespace MimeTec.Dragon
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0u;
+				return this.typeCode;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.typeCode = value;
 			}
 		}
 
 		/// <summary>
-		/// length has only this getter, so outside code cannot set it directly.
+		/// length has only this getter, so outside code cannot set it directly: Read sets it, and a
+		/// writer fills the four bytes Write leaves at the header's start once the body is written.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
 		public int GetLength()
 		{
-			return 0;
+			return this.length;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -52,11 +55,17 @@ namespace MimeTec.Dragon
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Read(IDataInput d)
 		{
+			this.length = d.readInt();
+			this.id = d.readUnsignedInt();
+			this.typeCode = d.readUnsignedInt();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Write(IDataOutput d)
 		{
+			d.writeInt(this.length);
+			d.writeUnsignedInt(this.id);
+			d.writeUnsignedInt(this.typeCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -19,7 +19,17 @@ namespace MimeTec
 		private Dictionary< string, string> cookies;
 		private string acceptType;
 		private string referer;
-		public string accept;
+		public string accept
+		{
+			get
+			{
+				return this.acceptType;
+			}
+			set
+			{
+				this.acceptType = value;
+			}
+		}
 		public HttpHelper()
 		{
 			this.encoding = Encoding.UTF8;
@@ -45,6 +55,17 @@ namespace MimeTec
 			set
 			{
 				this.networkDelay = value;
+			}
+		}
+		public string Referer
+		{
+			get
+			{
+				return this.referer;
+			}
+			set
+			{
+				this.referer = value;
 			}
 		}
 		public int MaxTry
@@ -309,6 +330,51 @@ namespace MimeTec
 				return null;
 			}
 			return text;
+		}
+		/// <summary>
+		/// Posts the bytes as they are and gives back the reply's bytes, or null when the request
+		/// fails (an error status too). An empty reply gives an empty array.
+		/// </summary>
+		public byte[] PostBytes(string url, byte[] postData)
+		{
+			if (this.cookies == null)
+			{
+				return null;
+			}
+			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
+			this.PublishCookies(httpWebRequest);
+			httpWebRequest.Method = "POST";
+			if (this.referer != null)
+			{
+				httpWebRequest.Referer = this.referer;
+			}
+			if (this.acceptType != null)
+			{
+				httpWebRequest.Accept = this.acceptType;
+			}
+			byte[] array = null;
+			try
+			{
+				httpWebRequest.ContentType = "application/octet-stream";
+				httpWebRequest.ContentLength = (long)postData.Length;
+				Stream stream = httpWebRequest.GetRequestStream();
+				stream.Write(postData, 0, postData.Length);
+				stream.Close();
+				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+				using (Stream stream2 = httpWebResponse.GetResponseStream())
+				{
+					array = ReadAllBytes(stream2, 1024);
+				}
+				httpWebResponse.Close();
+				this.StoreCookies(httpWebResponse);
+			}
+			catch (WebException)
+			{
+			}
+			catch (SystemException)
+			{
+			}
+			return array;
 		}
 		public string GetHtml1(string url)
 		{

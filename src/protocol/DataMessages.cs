@@ -84,8 +84,52 @@ namespace MimeTec.Dragon.protocol
 	{
 	}
 
-	public class FriendInfoLite : OpaqueMessage
+	/// <summary>
+	/// A friend as the chooser lists it: uid under field 1, name under field 2, each a string;
+	/// other fields are kept as unknownFields.
+	/// </summary>
+	public class FriendInfoLite : Message, IExternalizable
 	{
+		public string uid;
+		public string name;
+
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			if (this.uid != null)
+			{
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
+				this.writeString(d, this.uid);
+			}
+			if (this.name != null)
+			{
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 2u);
+				this.writeString(d, this.name);
+			}
+			base.writeToBuffer(d);
+		}
+
+		public void readExternal(IDataInput d)
+		{
+			while (true)
+			{
+				uint tag = d.readTag();
+				switch (tag >> 3)
+				{
+				case 1u:
+					this.uid = d.readString();
+					break;
+				case 2u:
+					this.name = d.readString();
+					break;
+				default:
+					if (!this.parseUnknownField(d, tag))
+					{
+						return;
+					}
+					break;
+				}
+			}
+		}
 	}
 
 	public class AssistsInfo : OpaqueMessage

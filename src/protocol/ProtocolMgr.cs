@@ -15,17 +15,27 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ProtocolMgr() 
         {
+            this.InitPkgMap();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PkgMap GetPkgMap() 
         {
-            return default(PkgMap);
+            return this.pmap;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitPkgMap() 
         {
+            this.pmap = new PkgMap();
+            foreach (Type type in typeof(ProtocolMgr).Assembly.GetTypes())
+            {
+                MessageHandlerAttribute attr = (MessageHandlerAttribute)Attribute.GetCustomAttribute(type, typeof(MessageHandlerAttribute));
+                if (attr != null)
+                {
+                    this.pmap.AddPkg((uint)attr.id, type);
+                }
+            }
         }
     }
 }
