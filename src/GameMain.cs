@@ -2,6 +2,7 @@ using MimeTec.JSON;
 using MimeTec.Dragon.protocol;
 using System.Collections.Generic;
 using MimeTec;
+using MimeTec.Dragon.core;
 
 namespace MimeTec.Dragon
 {
@@ -126,8 +127,15 @@ namespace MimeTec.Dragon
 
         }
 
+		/// <summary>
+		/// Sets each food's value to its price per minute.
+		/// </summary>
 		public static void InitFoods()
 		{
+			foreach (Food food in GameMain.Foods)
+			{
+				food.value = food.price / food.minute;
+			}
 		}
 		
 		public static int GetMultiCollectable(int param1)
@@ -156,9 +164,17 @@ namespace MimeTec.Dragon
 			return result;
 		}
 		
+		/// <summary>
+		/// Reads the item table from the game server's config (JSON, under "items"). When the
+		/// server does not answer, _items stays null.
+		/// </summary>
 		public static void InitItems()
-        {      
-
+        {
+			string text = Program.Http.GetHtml_DoGet(Config.SERVICE_GET_GAME_CONFIG);
+			if (text != null)
+			{
+				GameMain._items = JavaScriptObject.Instance.DecodeJSON(text)["items"] as JavaScriptArray;
+			}
         }
 		
 		public GameMain()
@@ -167,6 +183,9 @@ namespace MimeTec.Dragon
 		
 		public static void Load()
         {
+			GameMain.InitItems();
+			GameMain.InitLevels();
+			GameMain.InitFoods();
         }
 		
 		public static List<ExDragonData> GetDragons()

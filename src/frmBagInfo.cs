@@ -37,12 +37,52 @@ namespace MimeTec.Dragon
             this.InitializeComponent();
         }
 
+        /// <summary>
+        /// Lists the items, one row each: the name from the game's item table (the id where the
+        /// table has none), then the count.
+        /// </summary>
+        public void ShowItems(System.Collections.Generic.List<Props> items)
+        {
+            this.lvItems.Items.Clear();
+            foreach (Props item in items)
+            {
+                MimeTec.JSON.JavaScriptObject info = GameMain.GetItem(item.id);
+                string name = info == null ? item.id.ToString() : info.getString("name");
+                this.lvItems.Items.Add(new ListViewItem(new string[] { name, item.count.ToString() }));
+            }
+        }
+
         protected override void Dispose(bool d)
         {
+            if (d && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(d);
         }
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.lvItems = new System.Windows.Forms.ListView();
+            this.colName = new System.Windows.Forms.ColumnHeader();
+            this.colCount = new System.Windows.Forms.ColumnHeader();
+            this.SuspendLayout();
+            this.colName.Text = "Name";
+            this.colName.Width = 180;
+            this.colCount.Text = "Count";
+            this.colCount.Width = 80;
+            this.lvItems.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.colName, this.colCount });
+            this.lvItems.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lvItems.FullRowSelect = true;
+            this.lvItems.Name = "lvItems";
+            this.lvItems.View = System.Windows.Forms.View.Details;
+            this.ClientSize = new System.Drawing.Size(284, 262);
+            this.Controls.Add(this.lvItems);
+            this.Name = "frmBagInfo";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Bag";
+            this.ResumeLayout(false);
         }
     }
 }
