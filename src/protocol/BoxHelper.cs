@@ -17,67 +17,77 @@ namespace MimeTec.Dragon.protocol
         /// </summary>
         public void removeHelperNames()
         {
+            this._helperNames = null;
         }
 
-        public bool hasHelperNames => default(bool);
+        public bool hasHelperNames => this._helperNames != null;
 
         public string helperNames
         {
             get
             {
-                return null;
+                return this._helperNames;
             }
             set
             {
+                this._helperNames = value;
             }
         }
 
         public void removeHelperUrls()
         {
+            this._helperUrls = null;
         }
 
-        public bool hasHelperUrls => default(bool);
+        public bool hasHelperUrls => this._helperUrls != null;
 
         public string helperUrls
         {
             get
             {
-                return null;
+                return this._helperUrls;
             }
             set
             {
+                this._helperUrls = value;
             }
         }
 
         public void removeHelperUids()
         {
+            this._helperUids = null;
         }
 
-        public bool hasHelperUids => default(bool);
+        public bool hasHelperUids => this._helperUids != null;
         public string helperUids
         {
             get
             {
-                return null;
+                return this._helperUids;
             }
             set
             {
+                this._helperUids = value;
             }
         }
 
         public void removeHelperCnts()
         {
+            this.hasField &= ~1u;
+            this._helperCnts = 0;
         }
 
-        public bool hasHelperCnts => default(bool);
+        public bool hasHelperCnts => (this.hasField & 1u) != 0u;
         public int helperCnts
         {
             get
             {
-                return default(int);
+                return this._helperCnts;
             }
             set
             {
+                this._helperCnts = value;
+                this.hasField |= 1u;
             }
         }
 
@@ -87,10 +97,56 @@ namespace MimeTec.Dragon.protocol
         /// </summary>
         public override void writeToBuffer(WritingBuffer d)
         {
+            if (this._helperNames != null)
+            {
+                this.writeTag(d, 2u, 1u);
+                d.writeString(this._helperNames);
+            }
+            if (this._helperUrls != null)
+            {
+                this.writeTag(d, 2u, 2u);
+                d.writeString(this._helperUrls);
+            }
+            if (this._helperUids != null)
+            {
+                this.writeTag(d, 2u, 3u);
+                d.writeString(this._helperUids);
+            }
+            if ((this.hasField & 1u) != 0u)
+            {
+                this.writeTag(d, 0u, 4u);
+                d.writeInt32(this._helperCnts);
+            }
         }
 
         public void readExternal(IDataInput d)
         {
+            while (true)
+            {
+                uint tag = this.readTag(d);
+                if (tag == 0u)
+                {
+                    break;
+                }
+                switch (tag >> 3)
+                {
+                    case 1:
+                        this.helperNames = this.readString(d);
+                        break;
+                    case 2:
+                        this.helperUrls = this.readString(d);
+                        break;
+                    case 3:
+                        this.helperUids = this.readString(d);
+                        break;
+                    case 4:
+                        this.helperCnts = d.readInt32();
+                        break;
+                    default:
+                        this.skipField(d, tag & 7u);
+                        break;
+                }
+            }
         }
     }
 }

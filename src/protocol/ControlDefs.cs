@@ -90,7 +90,27 @@ namespace MimeTec.Dragon.protocol {
             }
         }
 
+        /// <summary>
+        /// Reads the tags writeToBuffer writes, through the setters so each field read is present.
+        /// </summary>
         public void readExternal(IDataInput d) {
+            uint tag;
+            while ((tag = d.readTag()) != 0u) {
+                switch (tag) {
+                    case 0x08:
+                        this.level = d.readSint32();
+                        break;
+                    case 0x10:
+                        this.type = d.readSint32();
+                        break;
+                    case 0x18:
+                        this.buseitem = d.readBool();
+                        break;
+                    default:
+                        d.skipField((int)tag);
+                        break;
+                }
+            }
         }
 
         public DceGetRandRune() {
@@ -170,6 +190,20 @@ namespace MimeTec.Dragon.protocol {
         }
 
         public void readExternal(IDataInput d) {
+            uint tag;
+            while ((tag = d.readTag()) != 0u) {
+                switch (tag) {
+                    case 0x08:
+                        this.dragonId = d.readSint32();
+                        break;
+                    case 0x10:
+                        this.dragonType = d.readSint32();
+                        break;
+                    default:
+                        d.skipField((int)tag);
+                        break;
+                }
+            }
         }
 
         public DceBuyEgg() {

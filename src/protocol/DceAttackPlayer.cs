@@ -14,6 +14,7 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeId()
         {
+            this._id = null;
         }
 
         public bool hasId
@@ -21,7 +22,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return this._id != null;
             }
         }
 
@@ -30,7 +31,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return null;
+                return this._id;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -44,6 +45,7 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeGid()
         {
+            this._gid = null;
         }
 
         public bool hasGid
@@ -51,7 +53,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return this._gid != null;
             }
         }
 
@@ -60,7 +62,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return null;
+                return this._gid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -73,11 +75,46 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void writeToBuffer(WritingBuffer d)
         {
+            if (this._id != null)
+            {
+                d.writeFieldId(2);
+                d.writeString(this._id);
+            }
+            if (this._gid != null)
+            {
+                d.writeFieldId(4);
+                d.writeString(this._gid);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void readExternal(IDataInput d)
         {
+            while (true)
+            {
+                if (d.readFieldId(out int num))
+                {
+                    switch (num)
+                    {
+                        case 0:
+                            return;
+
+                        case 2:
+                            this.id = d.readString();
+                            break;
+
+                        case 4:
+                            this.gid = d.readString();
+                            break;
+
+                        default:
+                            d.skip(num);
+                            break;
+                    }
+                    continue;
+                }
+                return;
+            }
         }
     }
 }

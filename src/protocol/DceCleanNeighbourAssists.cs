@@ -12,6 +12,7 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeUid()
         {
+            this._uid = null;
         }
 
         public bool hasUid
@@ -19,7 +20,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return this._uid != null;
             }
         }
 
@@ -28,7 +29,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return null;
+                return this._uid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -42,11 +43,37 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void writeToBuffer(WritingBuffer d)
         {
+            if (this._uid != null)
+            {
+                d.writeFieldId(2);
+                d.writeString(this._uid);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void readExternal(IDataInput d)
         {
+            while (true)
+            {
+                if (d.readFieldId(out int num))
+                {
+                    switch (num)
+                    {
+                        case 0:
+                            return;
+
+                        case 2:
+                            this.uid = d.readString();
+                            break;
+
+                        default:
+                            d.skip(num);
+                            break;
+                    }
+                    continue;
+                }
+                return;
+            }
         }
     }
 }

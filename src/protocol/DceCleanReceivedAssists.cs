@@ -5,11 +5,12 @@ public class DceCleanReceivedAssists : Message, IExternalizable
 private string _uid;
 public void removeUid()
 {
+	this._uid = null;
 }
 public bool hasUid
 {
-	// Always true, even while uid is still null.
-	get { return true; }
+	// True while uid is not null.
+	get { return this._uid != null; }
 }
 public string uid
 {
@@ -19,10 +20,32 @@ public string uid
 
 public override void writeToBuffer(WritingBuffer output)
 {
+	if (this._uid != null)
+	{
+		this.writeTag(output, 2u, 1u);
+		output.writeString(this._uid);
+	}
 }
 
 public void readExternal(IDataInput input)
 {
+	while (true)
+	{
+		uint tag = this.readTag(input);
+		if (tag == 0u)
+		{
+			break;
+		}
+		switch (tag >> 3)
+		{
+			case 1:
+				this.uid = this.readString(input);
+				break;
+			default:
+				this.skipField(input, tag & 7u);
+				break;
+		}
+	}
 }
 
 }

@@ -13,6 +13,8 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeType()
         {
+            this._hasType = false;
+            this._type = 0;
         }
 
         public bool hasType
@@ -20,7 +22,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return this._hasType;
             }
         }
 
@@ -29,7 +31,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return 0;
+                return this._type;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -44,11 +46,37 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void writeToBuffer(WritingBuffer d)
         {
+            if (this._hasType)
+            {
+                d.writeFieldId(2);
+                d.writeInt32(this._type);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void readExternal(IDataInput d)
         {
+            while (true)
+            {
+                if (d.readFieldId(out int num))
+                {
+                    switch (num)
+                    {
+                        case 0:
+                            return;
+
+                        case 2:
+                            this.type = d.readInt32();
+                            break;
+
+                        default:
+                            d.skip(num);
+                            break;
+                    }
+                    continue;
+                }
+                return;
+            }
         }
     }
 }

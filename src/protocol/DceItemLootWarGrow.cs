@@ -31,7 +31,7 @@ namespace MimeTec.Dragon.protocol
                             return;
 
                         case 2:
-                            this._seedid = d.readInt32();
+                            this.seedid = d.readInt32();
                             break;
 
                         default:
@@ -82,7 +82,7 @@ namespace MimeTec.Dragon.protocol
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasSeedid;
         }
     }
 }

@@ -33,11 +33,11 @@ namespace MimeTec.Dragon.protocol
                             return;
 
                         case 4:
-                            this._dragonId = d.readInt32();
+                            this.dragonId = d.readInt32();
                             break;
 
                         case 2:
-                            this._dragonName = d.readString();
+                            this.dragonName = d.readString();
                             break;
 
                         // Any number other than 4 or 2 is handed to skip, and reading goes on with
@@ -114,7 +114,7 @@ namespace MimeTec.Dragon.protocol
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasDragonId;
         }
 
         public bool hasDragonName

@@ -13,6 +13,8 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeDay()
         {
+            this._hasDay = false;
+            this._day = 0;
         }
 
         public bool hasDay
@@ -20,7 +22,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return this._hasDay;
             }
         }
 
@@ -29,7 +31,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return 0;
+                return this._day;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -44,11 +46,37 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void writeToBuffer(WritingBuffer d)
         {
+            if (this._hasDay)
+            {
+                d.writeFieldId(2);
+                d.writeInt32(this._day);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void readExternal(IDataInput d)
         {
+            while (true)
+            {
+                if (d.readFieldId(out int num))
+                {
+                    switch (num)
+                    {
+                        case 0:
+                            return;
+
+                        case 2:
+                            this.day = d.readInt32();
+                            break;
+
+                        default:
+                            d.skip(num);
+                            break;
+                    }
+                    continue;
+                }
+                return;
+            }
         }
     }
 }

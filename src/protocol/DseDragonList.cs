@@ -17,12 +17,41 @@ namespace MimeTec.Dragon.protocol
 
         public override void writeToBuffer(WritingBuffer d)
         {
-            return;
+            if (this.dragons != null)
+            {
+                foreach (ExDragonData item in this.dragons)
+                {
+                    this.writeTag(d, 2u, 1u);
+                    this.writeMessage(d, item);
+                }
+            }
         }
 
         public void readExternal(IDataInput d)
         {
-            return;
+            while (true)
+            {
+                uint tag = this.readTag(d);
+                if (tag == 0u)
+                {
+                    break;
+                }
+                switch (tag >> 3)
+                {
+                    case 1:
+                        if (this.dragons == null)
+                        {
+                            this.dragons = new List<ExDragonData>();
+                        }
+                        ExDragonData item1 = new ExDragonData();
+                        this.readMessage(d, item1);
+                        this.dragons.Add(item1);
+                        break;
+                    default:
+                        this.skipField(d, tag & 7u);
+                        break;
+                }
+            }
         }
     }
 }

@@ -14,15 +14,14 @@ namespace MimeTec.Dragon.protocol
 
         public void removeUid()
         {
-            return;
+            this.uidField = null;
         }
 
         public System.Boolean hasUid
         {
             get
             {
-                return true;
-
+                return this.uidField != null;
             }
         }
 
@@ -30,27 +29,26 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return null;
-
+                return this.uidField;
             }
 
             set
             {
-                return;
+                this.uidField = value;
             }
         }
 
         public void removeTime()
         {
-            return;
+            this.hasTimeField = false;
+            this.timeField = 0;
         }
 
         public System.Boolean hasTime
         {
             get
             {
-                return true;
-
+                return this.hasTimeField;
             }
         }
 
@@ -58,13 +56,13 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
-
+                return this.timeField;
             }
 
             set
             {
-                return;
+                this.timeField = value;
+                this.hasTimeField = true;
             }
         }
 
@@ -73,12 +71,40 @@ namespace MimeTec.Dragon.protocol
         /// </summary>
         public override void writeToBuffer(WritingBuffer d)
         {
-            return;
+            if (this.uidField != null)
+            {
+                this.writeTag(d, 2u, 1u);
+                d.writeString(this.uidField);
+            }
+            if (this.hasTimeField)
+            {
+                this.writeTag(d, 0u, 2u);
+                d.writeInt32(this.timeField);
+            }
         }
 
         public void readExternal(IDataInput d)
         {
-            return;
+            while (true)
+            {
+                uint tag = this.readTag(d);
+                if (tag == 0u)
+                {
+                    break;
+                }
+                switch (tag >> 3)
+                {
+                    case 1:
+                        this.uid = this.readString(d);
+                        break;
+                    case 2:
+                        this.time = d.readInt32();
+                        break;
+                    default:
+                        this.skipField(d, tag & 7u);
+                        break;
+                }
+            }
         }
 
         public DseMarketInviteArgee()

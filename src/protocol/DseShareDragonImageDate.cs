@@ -12,15 +12,15 @@ namespace MimeTec.Dragon.protocol
 
         public void removeSharedragonimagedate()
         {
-            return;
+            this.hasSharedragonimagedateField = false;
+            this.sharedragonimagedateField = 0;
         }
 
         public System.Boolean hasSharedragonimagedate
         {
             get
             {
-                return true;
-
+                return this.hasSharedragonimagedateField;
             }
         }
 
@@ -28,24 +28,44 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
-
+                return this.sharedragonimagedateField;
             }
 
             set
             {
-                return;
+                this.sharedragonimagedateField = value;
+                this.hasSharedragonimagedateField = true;
             }
         }
 
         public override void writeToBuffer(WritingBuffer d)
         {
-            return;
+            if (this.hasSharedragonimagedateField)
+            {
+                this.writeTag(d, 0u, 1u);
+                d.writeInt32(this.sharedragonimagedateField);
+            }
         }
 
         public void readExternal(IDataInput d)
         {
-            return;
+            while (true)
+            {
+                uint tag = this.readTag(d);
+                if (tag == 0u)
+                {
+                    break;
+                }
+                switch (tag >> 3)
+                {
+                    case 1:
+                        this.sharedragonimagedate = d.readInt32();
+                        break;
+                    default:
+                        this.skipField(d, tag & 7u);
+                        break;
+                }
+            }
         }
 
         public DseShareDragonImageDate()

@@ -17,6 +17,7 @@ namespace MimeTec.Dragon.protocol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeId()
 		{
+			this.idValue = null;
 		}
 
 		public bool hasId
@@ -24,7 +25,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.idValue != null;
 			}
 		}
 
@@ -33,18 +34,21 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.idValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.idValue = value;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeLevel()
 		{
+			this.levelSet = false;
+			this.levelValue = 0;
 		}
 
 		public bool hasLevel
@@ -52,7 +56,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.levelSet;
 			}
 		}
 
@@ -61,18 +65,21 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.levelValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.levelValue = value;
+				this.levelSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeName()
 		{
+			this.nameValue = null;
 		}
 
 		public bool hasName
@@ -80,7 +87,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.nameValue != null;
 			}
 		}
 
@@ -89,18 +96,21 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.nameValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.nameValue = value;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeFriend()
 		{
+			this.friendSet = false;
+			this.friendValue = false;
 		}
 
 		public bool hasFriend
@@ -108,7 +118,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.friendSet;
 			}
 		}
 
@@ -117,18 +127,21 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.friendValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.friendValue = value;
+				this.friendSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeUid()
 		{
+			this.uidValue = null;
 		}
 
 		public bool hasUid
@@ -136,7 +149,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.uidValue != null;
 			}
 		}
 
@@ -145,18 +158,20 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.uidValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.uidValue = value;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeHeadUrl()
 		{
+			this.headUrlValue = null;
 		}
 
 		public bool hasHeadUrl
@@ -164,7 +179,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.headUrlValue != null;
 			}
 		}
 
@@ -173,18 +188,21 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.headUrlValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.headUrlValue = value;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeRemainTime()
 		{
+			this.remainTimeSet = false;
+			this.remainTimeValue = 0;
 		}
 
 		public bool hasRemainTime
@@ -192,7 +210,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.remainTimeSet;
 			}
 		}
 
@@ -201,18 +219,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.remainTimeValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.remainTimeValue = value;
+				this.remainTimeSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeActionTime()
 		{
+			this.actionTimeSet = false;
+			this.actionTimeValue = 0;
 		}
 
 		public bool hasActionTime
@@ -220,7 +242,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.actionTimeSet;
 			}
 		}
 
@@ -229,18 +251,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.actionTimeValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.actionTimeValue = value;
+				this.actionTimeSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeJob()
 		{
+			this.jobSet = false;
+			this.jobValue = 0;
 		}
 
 		public bool hasJob
@@ -248,7 +274,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.jobSet;
 			}
 		}
 
@@ -257,18 +283,21 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.jobValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.jobValue = value;
+				this.jobSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeStartTime()
 		{
+			this.startTimeValue = null;
 		}
 
 		public bool hasStartTime
@@ -276,7 +305,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.startTimeValue != null;
 			}
 		}
 
@@ -289,18 +318,21 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.startTimeValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.startTimeValue = value;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeIndex()
 		{
+			this.indexSet = false;
+			this.indexValue = 0;
 		}
 
 		public bool hasIndex
@@ -308,7 +340,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.indexSet;
 			}
 		}
 
@@ -321,18 +353,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.indexValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.indexValue = value;
+				this.indexSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeGender()
 		{
+			this.genderSet = false;
+			this.genderValue = 0;
 		}
 
 		public bool hasGender
@@ -340,7 +376,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.genderSet;
 			}
 		}
 
@@ -349,18 +385,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.genderValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.genderValue = value;
+				this.genderSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeState()
 		{
+			this.stateSet = false;
+			this.stateValue = 0;
 		}
 
 		public bool hasState
@@ -368,7 +408,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.stateSet;
 			}
 		}
 
@@ -377,12 +417,14 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.stateValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.stateValue = value;
+				this.stateSet = true;
 			}
 		}
 
@@ -393,11 +435,129 @@ namespace MimeTec.Dragon.protocol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void writeToBuffer(WritingBuffer d)
 		{
+			if (this.idValue != null)
+			{
+				this.writeTag(d, 2u, 1u);
+				d.writeString(this.idValue);
+			}
+			if (this.levelSet)
+			{
+				this.writeTag(d, 0u, 2u);
+				d.writeInt32(this.levelValue);
+			}
+			if (this.nameValue != null)
+			{
+				this.writeTag(d, 2u, 3u);
+				d.writeString(this.nameValue);
+			}
+			if (this.friendSet)
+			{
+				this.writeTag(d, 0u, 4u);
+				d.writeBool(this.friendValue);
+			}
+			if (this.uidValue != null)
+			{
+				this.writeTag(d, 2u, 5u);
+				d.writeString(this.uidValue);
+			}
+			if (this.headUrlValue != null)
+			{
+				this.writeTag(d, 2u, 6u);
+				d.writeString(this.headUrlValue);
+			}
+			if (this.remainTimeSet)
+			{
+				this.writeTag(d, 0u, 7u);
+				d.writeInt32(this.remainTimeValue);
+			}
+			if (this.actionTimeSet)
+			{
+				this.writeTag(d, 0u, 8u);
+				d.writeInt32(this.actionTimeValue);
+			}
+			if (this.jobSet)
+			{
+				this.writeTag(d, 0u, 9u);
+				d.writeInt32(this.jobValue);
+			}
+			if (this.startTimeValue != null)
+			{
+				this.writeTag(d, 2u, 10u);
+				d.writeString(this.startTimeValue);
+			}
+			if (this.indexSet)
+			{
+				this.writeTag(d, 0u, 11u);
+				d.writeInt32(this.indexValue);
+			}
+			if (this.genderSet)
+			{
+				this.writeTag(d, 0u, 12u);
+				d.writeInt32(this.genderValue);
+			}
+			if (this.stateSet)
+			{
+				this.writeTag(d, 0u, 13u);
+				d.writeInt32(this.stateValue);
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void readExternal(IDataInput d)
 		{
+			while (true)
+			{
+				uint tag = this.readTag(d);
+				if (tag == 0u)
+				{
+					break;
+				}
+				switch (tag >> 3)
+				{
+					case 1:
+						this.id = this.readString(d);
+						break;
+					case 2:
+						this.level = d.readInt32();
+						break;
+					case 3:
+						this.name = this.readString(d);
+						break;
+					case 4:
+						this.friend = d.readBool();
+						break;
+					case 5:
+						this.uid = this.readString(d);
+						break;
+					case 6:
+						this.headUrl = this.readString(d);
+						break;
+					case 7:
+						this.remainTime = d.readInt32();
+						break;
+					case 8:
+						this.actionTime = d.readInt32();
+						break;
+					case 9:
+						this.job = d.readInt32();
+						break;
+					case 10:
+						this.startTime = this.readString(d);
+						break;
+					case 11:
+						this.index = d.readInt32();
+						break;
+					case 12:
+						this.gender = d.readInt32();
+						break;
+					case 13:
+						this.state = d.readInt32();
+						break;
+					default:
+						this.skipField(d, tag & 7u);
+						break;
+				}
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -23,15 +23,15 @@ namespace MimeTec.Dragon.protocol
 
         public void removeId()
         {
-            return;
+            this.hasIdField = false;
+            this.idField = 0;
         }
 
         public System.Boolean hasId
         {
             get
             {
-                return true;
-
+                return this.hasIdField;
             }
         }
 
@@ -39,27 +39,27 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
-
+                return this.idField;
             }
 
             set
             {
-                return;
+                this.idField = value;
+                this.hasIdField = true;
             }
         }
 
         public void removeBossid()
         {
-            return;
+            this.hasBossidField = false;
+            this.bossidField = 0;
         }
 
         public System.Boolean hasBossid
         {
             get
             {
-                return true;
-
+                return this.hasBossidField;
             }
         }
 
@@ -67,27 +67,27 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
-
+                return this.bossidField;
             }
 
             set
             {
-                return;
+                this.bossidField = value;
+                this.hasBossidField = true;
             }
         }
 
         public void removeMonsterid()
         {
-            return;
+            this.hasMonsteridField = false;
+            this.monsteridField = 0;
         }
 
         public System.Boolean hasMonsterid
         {
             get
             {
-                return true;
-
+                return this.hasMonsteridField;
             }
         }
 
@@ -95,13 +95,13 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
-
+                return this.monsteridField;
             }
 
             set
             {
-                return;
+                this.monsteridField = value;
+                this.hasMonsteridField = true;
             }
         }
 
@@ -110,12 +110,48 @@ namespace MimeTec.Dragon.protocol
         /// </summary>
         public override void writeToBuffer(WritingBuffer d)
         {
-            return;
+            if (this.hasIdField)
+            {
+                this.writeTag(d, 0u, 1u);
+                d.writeInt32(this.idField);
+            }
+            if (this.hasBossidField)
+            {
+                this.writeTag(d, 0u, 2u);
+                d.writeInt32(this.bossidField);
+            }
+            if (this.hasMonsteridField)
+            {
+                this.writeTag(d, 0u, 3u);
+                d.writeInt32(this.monsteridField);
+            }
         }
 
         public void readExternal(IDataInput d)
         {
-            return;
+            while (true)
+            {
+                uint tag = this.readTag(d);
+                if (tag == 0u)
+                {
+                    break;
+                }
+                switch (tag >> 3)
+                {
+                    case 1:
+                        this.id = d.readInt32();
+                        break;
+                    case 2:
+                        this.bossid = d.readInt32();
+                        break;
+                    case 3:
+                        this.monsterid = d.readInt32();
+                        break;
+                    default:
+                        this.skipField(d, tag & 7u);
+                        break;
+                }
+            }
         }
 
         public ExBossData()

@@ -23,24 +23,26 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
-
+                return this.waitTimeField;
             }
 
             set
             {
-                return;
+                this.waitTimeField = value;
+                this.hasWaitTimeField = true;
             }
         }
 
         public void removeLevelUpTo()
         {
-            return;
+            this.hasLevelUpToField = false;
+            this.levelUpToField = 0;
         }
 
         public void removeWaitTime()
         {
-            return;
+            this.hasWaitTimeField = false;
+            this.waitTimeField = 0;
         }
 
         /// <summary>
@@ -49,34 +51,68 @@ namespace MimeTec.Dragon.protocol
         /// </summary>
         public void readExternal(IDataInput d)
         {
-            return;
+            while (true)
+            {
+                uint tag = this.readTag(d);
+                if (tag == 0u)
+                {
+                    break;
+                }
+                switch (tag >> 3)
+                {
+                    case 1:
+                        this.waitTime = d.readInt32();
+                        break;
+                    case 2:
+                        this.levelUpTo = d.readInt32();
+                        break;
+                    case 3:
+                        this.id = this.readString(d);
+                        break;
+                    default:
+                        this.skipField(d, tag & 7u);
+                        break;
+                }
+            }
         }
 
         public void removeId()
         {
-            return;
+            this.idField = null;
         }
 
         public System.Boolean hasId
         {
             get
             {
-                return true;
-
+                return this.idField != null;
             }
         }
 
         public override void writeToBuffer(WritingBuffer d)
         {
-            return;
+            if (this.hasWaitTimeField)
+            {
+                this.writeTag(d, 0u, 1u);
+                d.writeInt32(this.waitTimeField);
+            }
+            if (this.hasLevelUpToField)
+            {
+                this.writeTag(d, 0u, 2u);
+                d.writeInt32(this.levelUpToField);
+            }
+            if (this.idField != null)
+            {
+                this.writeTag(d, 2u, 3u);
+                d.writeString(this.idField);
+            }
         }
 
         public System.Boolean hasWaitTime
         {
             get
             {
-                return true;
-
+                return this.hasWaitTimeField;
             }
         }
 
@@ -84,8 +120,7 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return true;
-
+                return this.hasLevelUpToField;
             }
         }
 
@@ -93,13 +128,13 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
-
+                return this.levelUpToField;
             }
 
             set
             {
-                return;
+                this.levelUpToField = value;
+                this.hasLevelUpToField = true;
             }
         }
 
@@ -107,13 +142,12 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return null;
-
+                return this.idField;
             }
 
             set
             {
-                return;
+                this.idField = value;
             }
         }
     }

@@ -12,10 +12,41 @@ public class DseGetLeaveMessage : Message, IExternalizable
 
 	public override void writeToBuffer(WritingBuffer d)
 	{
+		if (this.infolist != null)
+		{
+			foreach (InfoData item in this.infolist)
+			{
+				this.writeTag(d, 2u, 1u);
+				this.writeMessage(d, item);
+			}
+		}
 	}
 
 	public void readExternal(IDataInput d)
 	{
+		while (true)
+		{
+			uint tag = this.readTag(d);
+			if (tag == 0u)
+			{
+				break;
+			}
+			switch (tag >> 3)
+			{
+				case 1:
+					if (this.infolist == null)
+					{
+						this.infolist = new List<InfoData>();
+					}
+					InfoData item1 = new InfoData();
+					this.readMessage(d, item1);
+					this.infolist.Add(item1);
+					break;
+				default:
+					this.skipField(d, tag & 7u);
+					break;
+			}
+		}
 	}
 }
 
@@ -59,128 +90,262 @@ public class DseGetRandAward : Message, IExternalizable
 
 	public void removeType()
 	{
+		this.typeSet = false;
+		this.typeValue = 0;
 	}
 
-	public bool hasType => true;
+	public bool hasType => this.typeSet;
 
 	public int type
 	{
 		get
 		{
-			return 0;
+			return this.typeValue;
 		}
 		set
 		{
+			this.typeValue = value;
+			this.typeSet = true;
 		}
 	}
 
 	public void removeResult()
 	{
+		this.resultSet = false;
+		this.resultValue = 0;
 	}
 
-	public bool hasResult => true;
+	public bool hasResult => this.resultSet;
 
 	public int result
 	{
 		get
 		{
-			return 0;
+			return this.resultValue;
 		}
 		set
 		{
+			this.resultValue = value;
+			this.resultSet = true;
 		}
 	}
 
 	public void removeRandcount()
 	{
+		this.randcountSet = false;
+		this.randcountValue = 0;
 	}
 
-	public bool hasRandcount => true;
+	public bool hasRandcount => this.randcountSet;
 
 	public int randcount
 	{
 		get
 		{
-			return 0;
+			return this.randcountValue;
 		}
 		set
 		{
+			this.randcountValue = value;
+			this.randcountSet = true;
 		}
 	}
 
 	public void removeFirstrand()
 	{
+		this.firstrandSet = false;
+		this.firstrandValue = 0;
 	}
 
-	public bool hasFirstrand => true;
+	public bool hasFirstrand => this.firstrandSet;
 
 	public int firstrand
 	{
 		get
 		{
-			return 0;
+			return this.firstrandValue;
 		}
 		set
 		{
+			this.firstrandValue = value;
+			this.firstrandSet = true;
 		}
 	}
 
 	public void removeChuanqirandcount()
 	{
+		this.chuanqirandcountSet = false;
+		this.chuanqirandcountValue = 0;
 	}
 
-	public bool hasChuanqirandcount => true;
+	public bool hasChuanqirandcount => this.chuanqirandcountSet;
 
 	public int chuanqirandcount
 	{
 		get
 		{
-			return 0;
+			return this.chuanqirandcountValue;
 		}
 		set
 		{
+			this.chuanqirandcountValue = value;
+			this.chuanqirandcountSet = true;
 		}
 	}
 
 	public void removeXiaolongrandcount()
 	{
+		this.xiaolongrandcountSet = false;
+		this.xiaolongrandcountValue = 0;
 	}
 
-	public bool hasXiaolongrandcount => true;
+	public bool hasXiaolongrandcount => this.xiaolongrandcountSet;
 
 	public int xiaolongrandcount
 	{
 		get
 		{
-			return 0;
+			return this.xiaolongrandcountValue;
 		}
 		set
 		{
+			this.xiaolongrandcountValue = value;
+			this.xiaolongrandcountSet = true;
 		}
 	}
 
 	public void removeLixiaolongfirstrand()
 	{
+		this.lixiaolongfirstrandSet = false;
+		this.lixiaolongfirstrandValue = 0;
 	}
 
-	public bool hasLixiaolongfirstrand => true;
+	public bool hasLixiaolongfirstrand => this.lixiaolongfirstrandSet;
 
 	public int lixiaolongfirstrand
 	{
 		get
 		{
-			return 0;
+			return this.lixiaolongfirstrandValue;
 		}
 		set
 		{
+			this.lixiaolongfirstrandValue = value;
+			this.lixiaolongfirstrandSet = true;
 		}
 	}
 
 	public override void writeToBuffer(WritingBuffer d)
 	{
+		if (this.typeSet)
+		{
+			this.writeTag(d, 0u, 1u);
+			d.writeInt32(this.typeValue);
+		}
+		if (this.resultSet)
+		{
+			this.writeTag(d, 0u, 2u);
+			d.writeInt32(this.resultValue);
+		}
+		if (this.randlist != null && this.randlist.Count > 0)
+		{
+			// Packed: one length-delimited block of varints, as readIntArray reads it.
+			WritingBuffer packed = new WritingBuffer();
+			foreach (int value in this.randlist)
+			{
+				packed.writeInt32(value);
+			}
+			this.writeTag(d, 2u, 3u);
+			d.writeRawVarint32(packed.length);
+			d.writeBytes(packed);
+		}
+		if (this.randinfolist != null)
+		{
+			foreach (ExRandInfo item in this.randinfolist)
+			{
+				this.writeTag(d, 2u, 4u);
+				this.writeMessage(d, item);
+			}
+		}
+		if (this.randcountSet)
+		{
+			this.writeTag(d, 0u, 5u);
+			d.writeInt32(this.randcountValue);
+		}
+		if (this.firstrandSet)
+		{
+			this.writeTag(d, 0u, 6u);
+			d.writeInt32(this.firstrandValue);
+		}
+		if (this.chuanqirandcountSet)
+		{
+			this.writeTag(d, 0u, 7u);
+			d.writeInt32(this.chuanqirandcountValue);
+		}
+		if (this.xiaolongrandcountSet)
+		{
+			this.writeTag(d, 0u, 8u);
+			d.writeInt32(this.xiaolongrandcountValue);
+		}
+		if (this.lixiaolongfirstrandSet)
+		{
+			this.writeTag(d, 0u, 9u);
+			d.writeInt32(this.lixiaolongfirstrandValue);
+		}
 	}
 
 	public void readExternal(IDataInput d)
 	{
+		while (true)
+		{
+			uint tag = this.readTag(d);
+			if (tag == 0u)
+			{
+				break;
+			}
+			switch (tag >> 3)
+			{
+				case 1:
+					this.type = d.readInt32();
+					break;
+				case 2:
+					this.result = d.readInt32();
+					break;
+				case 3:
+					if (this.randlist == null)
+					{
+						this.randlist = new List<int>();
+					}
+					d.readIntArray(this.randlist);
+					break;
+				case 4:
+					if (this.randinfolist == null)
+					{
+						this.randinfolist = new List<ExRandInfo>();
+					}
+					ExRandInfo item4 = new ExRandInfo();
+					this.readMessage(d, item4);
+					this.randinfolist.Add(item4);
+					break;
+				case 5:
+					this.randcount = d.readInt32();
+					break;
+				case 6:
+					this.firstrand = d.readInt32();
+					break;
+				case 7:
+					this.chuanqirandcount = d.readInt32();
+					break;
+				case 8:
+					this.xiaolongrandcount = d.readInt32();
+					break;
+				case 9:
+					this.lixiaolongfirstrand = d.readInt32();
+					break;
+				default:
+					this.skipField(d, tag & 7u);
+					break;
+			}
+		}
 	}
 }

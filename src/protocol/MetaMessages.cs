@@ -16,78 +16,136 @@ public class ExPVPRecordData : Message, IExternalizable
 
 	public void removeBactive()
 	{
+		this.bactiveSet = false;
+		this.bactiveValue = false;
 	}
 
-	public bool hasBactive => true;
+	public bool hasBactive => this.bactiveSet;
 
 	public bool bactive
 	{
 		get
 		{
-			return true;
+			return this.bactiveValue;
 		}
 		set
 		{
+			this.bactiveValue = value;
+			this.bactiveSet = true;
 		}
 	}
 
 	public void removeOtheruid()
 	{
+		this.otheruidValue = null;
 	}
 
-	public bool hasOtheruid => true;
+	public bool hasOtheruid => this.otheruidValue != null;
 
 	public string otheruid
 	{
 		get
 		{
-			return null;
+			return this.otheruidValue;
 		}
 		set
 		{
+			this.otheruidValue = value;
 		}
 	}
 
 	public void removeOthername()
 	{
+		this.othernameValue = null;
 	}
 
-	public bool hasOthername => true;
+	public bool hasOthername => this.othernameValue != null;
 
 	public string othername
 	{
 		get
 		{
-			return null;
+			return this.othernameValue;
 		}
 		set
 		{
+			this.othernameValue = value;
 		}
 	}
 
 	public void removeBwin()
 	{
+		this.bwinSet = false;
+		this.bwinValue = false;
 	}
 
-	public bool hasBwin => true;
+	public bool hasBwin => this.bwinSet;
 
 	public bool bwin
 	{
 		get
 		{
-			return true;
+			return this.bwinValue;
 		}
 		set
 		{
+			this.bwinValue = value;
+			this.bwinSet = true;
 		}
 	}
 
 	public override void writeToBuffer(WritingBuffer d)
 	{
+		if (this.bactiveSet)
+		{
+			this.writeTag(d, 0u, 1u);
+			d.writeBool(this.bactiveValue);
+		}
+		if (this.otheruidValue != null)
+		{
+			this.writeTag(d, 2u, 2u);
+			d.writeString(this.otheruidValue);
+		}
+		if (this.othernameValue != null)
+		{
+			this.writeTag(d, 2u, 3u);
+			d.writeString(this.othernameValue);
+		}
+		if (this.bwinSet)
+		{
+			this.writeTag(d, 0u, 4u);
+			d.writeBool(this.bwinValue);
+		}
 	}
 
 	public void readExternal(IDataInput d)
 	{
+		while (true)
+		{
+			uint tag = this.readTag(d);
+			if (tag == 0u)
+			{
+				break;
+			}
+			switch (tag >> 3)
+			{
+				case 1:
+					this.bactive = d.readBool();
+					break;
+				case 2:
+					this.otheruid = this.readString(d);
+					break;
+				case 3:
+					this.othername = this.readString(d);
+					break;
+				case 4:
+					this.bwin = d.readBool();
+					break;
+				default:
+					this.skipField(d, tag & 7u);
+					break;
+			}
+		}
 	}
 }
 
@@ -150,27 +208,53 @@ public class DseLevelUpRune : Message, IExternalizable
 
 	public void removeResult()
 	{
+		this.resultSet = false;
+		this.resultValue = 0;
 	}
 
-	public bool hasResult => true;
+	public bool hasResult => this.resultSet;
 
 	public int result
 	{
 		get
 		{
-			return 0;
+			return this.resultValue;
 		}
 		set
 		{
+			this.resultValue = value;
+			this.resultSet = true;
 		}
 	}
 
 	public override void writeToBuffer(WritingBuffer d)
 	{
+		if (this.resultSet)
+		{
+			this.writeTag(d, 0u, 1u);
+			d.writeInt32(this.resultValue);
+		}
 	}
 
 	public void readExternal(IDataInput d)
 	{
+		while (true)
+		{
+			uint tag = this.readTag(d);
+			if (tag == 0u)
+			{
+				break;
+			}
+			switch (tag >> 3)
+			{
+				case 1:
+					this.result = d.readInt32();
+					break;
+				default:
+					this.skipField(d, tag & 7u);
+					break;
+			}
+		}
 	}
 }
 
@@ -210,145 +294,255 @@ public class DseDailyRewardData : Message, IExternalizable
 
 	public void removeDaily3366()
 	{
+		this.daily3366Set = false;
+		this.daily3366Value = false;
 	}
 
-	public bool hasDaily3366 => true;
+	public bool hasDaily3366 => this.daily3366Set;
 
 	public bool daily3366
 	{
 		get
 		{
-			return true;
+			return this.daily3366Value;
 		}
 		set
 		{
+			this.daily3366Value = value;
+			this.daily3366Set = true;
 		}
 	}
 
 	public void removeDailyBlueDmd()
 	{
+		this.dailyBlueDmdSet = false;
+		this.dailyBlueDmdValue = false;
 	}
 
-	public bool hasDailyBlueDmd => true;
+	public bool hasDailyBlueDmd => this.dailyBlueDmdSet;
 
 	public bool dailyBlueDmd
 	{
 		get
 		{
-			return true;
+			return this.dailyBlueDmdValue;
 		}
 		set
 		{
+			this.dailyBlueDmdValue = value;
+			this.dailyBlueDmdSet = true;
 		}
 	}
 
 	public void removeDailyblueDmdYear()
 	{
+		this.dailyblueDmdYearSet = false;
+		this.dailyblueDmdYearValue = false;
 	}
 
-	public bool hasDailyblueDmdYear => true;
+	public bool hasDailyblueDmdYear => this.dailyblueDmdYearSet;
 
 	public bool dailyblueDmdYear
 	{
 		get
 		{
-			return true;
+			return this.dailyblueDmdYearValue;
 		}
 		set
 		{
+			this.dailyblueDmdYearValue = value;
+			this.dailyblueDmdYearSet = true;
 		}
 	}
 
 	public void removeLv3366()
 	{
+		this.lv3366Set = false;
+		this.lv3366Value = 0;
 	}
 
-	public bool hasLv3366 => true;
+	public bool hasLv3366 => this.lv3366Set;
 
 	public int lv3366
 	{
 		get
 		{
-			return 0;
+			return this.lv3366Value;
 		}
 		set
 		{
+			this.lv3366Value = value;
+			this.lv3366Set = true;
 		}
 	}
 
 	public void removeBlueDmdLv()
 	{
+		this.blueDmdLvSet = false;
+		this.blueDmdLvValue = 0;
 	}
 
-	public bool hasBlueDmdLv => true;
+	public bool hasBlueDmdLv => this.blueDmdLvSet;
 
 	public int blueDmdLv
 	{
 		get
 		{
-			return 0;
+			return this.blueDmdLvValue;
 		}
 		set
 		{
+			this.blueDmdLvValue = value;
+			this.blueDmdLvSet = true;
 		}
 	}
 
 	public void removeIsBlueDmdYear()
 	{
+		this.isBlueDmdYearSet = false;
+		this.isBlueDmdYearValue = false;
 	}
 
-	public bool hasIsBlueDmdYear => true;
+	public bool hasIsBlueDmdYear => this.isBlueDmdYearSet;
 
 	public bool isBlueDmdYear
 	{
 		get
 		{
-			return true;
+			return this.isBlueDmdYearValue;
 		}
 		set
 		{
+			this.isBlueDmdYearValue = value;
+			this.isBlueDmdYearSet = true;
 		}
 	}
 
 	public void removeIsBlueDmd()
 	{
+		this.isBlueDmdSet = false;
+		this.isBlueDmdValue = false;
 	}
 
-	public bool hasIsBlueDmd => true;
+	public bool hasIsBlueDmd => this.isBlueDmdSet;
 
 	public bool isBlueDmd
 	{
 		get
 		{
-			return true;
+			return this.isBlueDmdValue;
 		}
 		set
 		{
+			this.isBlueDmdValue = value;
+			this.isBlueDmdSet = true;
 		}
 	}
 
 	public void removeIsBlueDmdNewPlayer()
 	{
+		this.isBlueDmdNewPlayerSet = false;
+		this.isBlueDmdNewPlayerValue = false;
 	}
 
-	public bool hasIsBlueDmdNewPlayer => true;
+	public bool hasIsBlueDmdNewPlayer => this.isBlueDmdNewPlayerSet;
 
 	public bool isBlueDmdNewPlayer
 	{
 		get
 		{
-			return true;
+			return this.isBlueDmdNewPlayerValue;
 		}
 		set
 		{
+			this.isBlueDmdNewPlayerValue = value;
+			this.isBlueDmdNewPlayerSet = true;
 		}
 	}
 
 	public override void writeToBuffer(WritingBuffer d)
 	{
+		if (this.daily3366Set)
+		{
+			this.writeTag(d, 0u, 1u);
+			d.writeBool(this.daily3366Value);
+		}
+		if (this.dailyBlueDmdSet)
+		{
+			this.writeTag(d, 0u, 2u);
+			d.writeBool(this.dailyBlueDmdValue);
+		}
+		if (this.dailyblueDmdYearSet)
+		{
+			this.writeTag(d, 0u, 3u);
+			d.writeBool(this.dailyblueDmdYearValue);
+		}
+		if (this.lv3366Set)
+		{
+			this.writeTag(d, 0u, 4u);
+			d.writeInt32(this.lv3366Value);
+		}
+		if (this.blueDmdLvSet)
+		{
+			this.writeTag(d, 0u, 5u);
+			d.writeInt32(this.blueDmdLvValue);
+		}
+		if (this.isBlueDmdYearSet)
+		{
+			this.writeTag(d, 0u, 6u);
+			d.writeBool(this.isBlueDmdYearValue);
+		}
+		if (this.isBlueDmdSet)
+		{
+			this.writeTag(d, 0u, 7u);
+			d.writeBool(this.isBlueDmdValue);
+		}
+		if (this.isBlueDmdNewPlayerSet)
+		{
+			this.writeTag(d, 0u, 8u);
+			d.writeBool(this.isBlueDmdNewPlayerValue);
+		}
 	}
 
 	public void readExternal(IDataInput d)
 	{
+		while (true)
+		{
+			uint tag = this.readTag(d);
+			if (tag == 0u)
+			{
+				break;
+			}
+			switch (tag >> 3)
+			{
+				case 1:
+					this.daily3366 = d.readBool();
+					break;
+				case 2:
+					this.dailyBlueDmd = d.readBool();
+					break;
+				case 3:
+					this.dailyblueDmdYear = d.readBool();
+					break;
+				case 4:
+					this.lv3366 = d.readInt32();
+					break;
+				case 5:
+					this.blueDmdLv = d.readInt32();
+					break;
+				case 6:
+					this.isBlueDmdYear = d.readBool();
+					break;
+				case 7:
+					this.isBlueDmd = d.readBool();
+					break;
+				case 8:
+					this.isBlueDmdNewPlayer = d.readBool();
+					break;
+				default:
+					this.skipField(d, tag & 7u);
+					break;
+			}
+		}
 	}
 }

@@ -18,6 +18,8 @@ namespace MimeTec.Dragon.protocol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removePricetype()
 		{
+			this.pricetypeSet = false;
+			this.pricetypeValue = 0;
 		}
 
 		public bool hasPricetype
@@ -25,7 +27,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.pricetypeSet;
 			}
 		}
 
@@ -34,18 +36,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.pricetypeValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pricetypeValue = value;
+				this.pricetypeSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeSellprice()
 		{
+			this.sellpriceSet = false;
+			this.sellpriceValue = 0;
 		}
 
 		public bool hasSellprice
@@ -53,7 +59,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.sellpriceSet;
 			}
 		}
 
@@ -62,18 +68,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.sellpriceValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.sellpriceValue = value;
+				this.sellpriceSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeSystemsellprice()
 		{
+			this.systemsellpriceSet = false;
+			this.systemsellpriceValue = 0;
 		}
 
 		public bool hasSystemsellprice
@@ -81,7 +91,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.systemsellpriceSet;
 			}
 		}
 
@@ -90,18 +100,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.systemsellpriceValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.systemsellpriceValue = value;
+				this.systemsellpriceSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeRose()
 		{
+			this.roseSet = false;
+			this.roseValue = 0;
 		}
 
 		public bool hasRose
@@ -109,7 +123,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.roseSet;
 			}
 		}
 
@@ -118,18 +132,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.roseValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.roseValue = value;
+				this.roseSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeTimeSecond()
 		{
+			this.timeSecondSet = false;
+			this.timeSecondValue = 0;
 		}
 
 		public bool hasTimeSecond
@@ -137,7 +155,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.timeSecondSet;
 			}
 		}
 
@@ -146,18 +164,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.timeSecondValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.timeSecondValue = value;
+				this.timeSecondSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeIslock()
 		{
+			this.islockSet = false;
+			this.islockValue = false;
 		}
 
 		public bool hasIslock
@@ -165,7 +187,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.islockSet;
 			}
 		}
 
@@ -174,18 +196,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.islockValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.islockValue = value;
+				this.islockSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeGuest()
 		{
+			this.guestSet = false;
+			this.guestValue = 0;
 		}
 
 		public bool hasGuest
@@ -193,7 +219,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.guestSet;
 			}
 		}
 
@@ -202,12 +228,14 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.guestValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.guestValue = value;
+				this.guestSet = true;
 			}
 		}
 
@@ -218,11 +246,81 @@ namespace MimeTec.Dragon.protocol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void writeToBuffer(WritingBuffer d)
 		{
+			if (this.pricetypeSet)
+			{
+				this.writeTag(d, 0u, 1u);
+				d.writeInt32(this.pricetypeValue);
+			}
+			if (this.sellpriceSet)
+			{
+				this.writeTag(d, 0u, 2u);
+				d.writeInt32(this.sellpriceValue);
+			}
+			if (this.systemsellpriceSet)
+			{
+				this.writeTag(d, 0u, 3u);
+				d.writeInt32(this.systemsellpriceValue);
+			}
+			if (this.roseSet)
+			{
+				this.writeTag(d, 0u, 4u);
+				d.writeInt32(this.roseValue);
+			}
+			if (this.timeSecondSet)
+			{
+				this.writeTag(d, 0u, 5u);
+				d.writeInt32(this.timeSecondValue);
+			}
+			if (this.islockSet)
+			{
+				this.writeTag(d, 0u, 6u);
+				d.writeBool(this.islockValue);
+			}
+			if (this.guestSet)
+			{
+				this.writeTag(d, 0u, 7u);
+				d.writeInt32(this.guestValue);
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void readExternal(IDataInput d)
 		{
+			while (true)
+			{
+				uint tag = this.readTag(d);
+				if (tag == 0u)
+				{
+					break;
+				}
+				switch (tag >> 3)
+				{
+					case 1:
+						this.pricetype = d.readInt32();
+						break;
+					case 2:
+						this.sellprice = d.readInt32();
+						break;
+					case 3:
+						this.systemsellprice = d.readInt32();
+						break;
+					case 4:
+						this.rose = d.readInt32();
+						break;
+					case 5:
+						this.timeSecond = d.readInt32();
+						break;
+					case 6:
+						this.islock = d.readBool();
+						break;
+					case 7:
+						this.guest = d.readInt32();
+						break;
+					default:
+						this.skipField(d, tag & 7u);
+						break;
+				}
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -55,57 +55,57 @@ namespace MimeTec.Dragon.protocol
                             return;
 
                         case 2:
-                            this._id = d.readString();
+                            this.id = d.readString();
                             break;
 
                         case 4:
-                            this._typeId = d.readInt32();
+                            this.typeId = d.readInt32();
                             break;
 
                         case 6:
-                            this._startTime = d.readInt32();
+                            this.startTime = d.readInt32();
                             break;
 
                         case 8:
-                            this._endTime = d.readInt32();
+                            this.endTime = d.readInt32();
                             break;
 
                         case 10:
-                            this._fromLvl = d.readInt32();
+                            this.fromLvl = d.readInt32();
                             break;
 
                         case 12:
-                            this._toLvl = d.readInt32();
+                            this.toLvl = d.readInt32();
                             break;
 
                         case 14:
-                            this._nowLvl = d.readInt32();
+                            this.nowLvl = d.readInt32();
                             break;
 
                         // Decimal and hex ids are mixed here: 0x10 is 16, 0x12 is 18, then 20,
                         // 0x16 is 22, 0x18 is 24 and 0x1a is 26.
                         case 0x10:
-                            this._open = d.readBoolean();
+                            this.open = d.readBoolean();
                             break;
 
                         case 0x12:
-                            this._unlockLvl = d.readInt32();
+                            this.unlockLvl = d.readInt32();
                             break;
 
                         case 20:
-                            this._itemUnlock = d.readBoolean();
+                            this.itemUnlock = d.readBoolean();
                             break;
 
                         case 0x16:
-                            this._timeLimit = d.readBoolean();
+                            this.timeLimit = d.readBoolean();
                             break;
 
                         case 0x18:
-                            this._leftTime = d.readInt32();
+                            this.leftTime = d.readInt32();
                             break;
 
                         case 0x1a:
-                            this._isnew = d.readBoolean();
+                            this.isnew = d.readBoolean();
                             break;
 
                         // Unknown numbers go to skip, so the known fields after them are still
@@ -516,14 +516,14 @@ namespace MimeTec.Dragon.protocol
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasEndTime;
         }
 
         public bool hasFromLvl
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasFromLvl;
         }
 
         public bool hasId
@@ -537,70 +537,70 @@ namespace MimeTec.Dragon.protocol
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasIsnew;
         }
 
         public bool hasItemUnlock
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasItemUnlock;
         }
 
         public bool hasLeftTime
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasLeftTime;
         }
 
         public bool hasNowLvl
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasNowLvl;
         }
 
         public bool hasOpen
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasOpen;
         }
 
         public bool hasStartTime
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasStartTime;
         }
 
         public bool hasTimeLimit
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasTimeLimit;
         }
 
         public bool hasToLvl
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasToLvl;
         }
 
         public bool hasTypeId
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasTypeId;
         }
 
         public bool hasUnlockLvl
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                this._hasUnlockLvl;
         }
     }
 }

@@ -17,6 +17,8 @@ namespace MimeTec.Dragon.protocol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeIndex()
 		{
+			this.indexSet = false;
+			this.indexValue = 0;
 		}
 
 		public bool hasIndex
@@ -24,7 +26,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.indexSet;
 			}
 		}
 
@@ -33,18 +35,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.indexValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.indexValue = value;
+				this.indexSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeStyle()
 		{
+			this.styleSet = false;
+			this.styleValue = 0;
 		}
 
 		public bool hasStyle
@@ -52,7 +58,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.styleSet;
 			}
 		}
 
@@ -61,18 +67,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.styleValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.styleValue = value;
+				this.styleSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeMapId()
 		{
+			this.mapIdSet = false;
+			this.mapIdValue = 0;
 		}
 
 		public bool hasMapId
@@ -80,7 +90,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.mapIdSet;
 			}
 		}
 
@@ -89,18 +99,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.mapIdValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.mapIdValue = value;
+				this.mapIdSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeStarLvl()
 		{
+			this.starLvlSet = false;
+			this.starLvlValue = 0;
 		}
 
 		public bool hasStarLvl
@@ -108,7 +122,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.starLvlSet;
 			}
 		}
 
@@ -117,18 +131,22 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.starLvlValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.starLvlValue = value;
+				this.starLvlSet = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeState()
 		{
+			this.stateSet = false;
+			this.stateValue = 0;
 		}
 
 		public bool hasState
@@ -136,7 +154,7 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.stateSet;
 			}
 		}
 
@@ -145,12 +163,14 @@ namespace MimeTec.Dragon.protocol
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.stateValue;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.stateValue = value;
+				this.stateSet = true;
 			}
 		}
 
@@ -161,11 +181,65 @@ namespace MimeTec.Dragon.protocol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void writeToBuffer(WritingBuffer d)
 		{
+			if (this.indexSet)
+			{
+				this.writeTag(d, 0u, 1u);
+				d.writeInt32(this.indexValue);
+			}
+			if (this.styleSet)
+			{
+				this.writeTag(d, 0u, 2u);
+				d.writeInt32(this.styleValue);
+			}
+			if (this.mapIdSet)
+			{
+				this.writeTag(d, 0u, 3u);
+				d.writeInt32(this.mapIdValue);
+			}
+			if (this.starLvlSet)
+			{
+				this.writeTag(d, 0u, 4u);
+				d.writeInt32(this.starLvlValue);
+			}
+			if (this.stateSet)
+			{
+				this.writeTag(d, 0u, 5u);
+				d.writeInt32(this.stateValue);
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void readExternal(IDataInput d)
 		{
+			while (true)
+			{
+				uint tag = this.readTag(d);
+				if (tag == 0u)
+				{
+					break;
+				}
+				switch (tag >> 3)
+				{
+					case 1:
+						this.index = d.readInt32();
+						break;
+					case 2:
+						this.style = d.readInt32();
+						break;
+					case 3:
+						this.mapId = d.readInt32();
+						break;
+					case 4:
+						this.starLvl = d.readInt32();
+						break;
+					case 5:
+						this.state = d.readInt32();
+						break;
+					default:
+						this.skipField(d, tag & 7u);
+						break;
+				}
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

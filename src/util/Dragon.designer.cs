@@ -10,28 +10,70 @@ namespace MimeTec.Dragon.util {
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string encode(string text) {
-			return null;
+			return encodeByteArray(System.Text.Encoding.UTF8.GetBytes(text));
 		}
 		
 		
 		
+		/// <summary>
+		/// Each three bytes become four characters of BASE64_CHARS; a last group of one or two
+		/// bytes is padded with its 65th character, '='.
+		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string encodeByteArray(byte[] data) {
-			return null;
+			System.Text.StringBuilder output = new System.Text.StringBuilder((data.Length + 2) / 3 * 4);
+			for (int i = 0; i < data.Length; i += 3) {
+				int count = System.Math.Min(3, data.Length - i);
+				int group = data[i] << 16 | (count > 1 ? data[i + 1] << 8 : 0) | (count > 2 ? data[i + 2] : 0);
+				for (int j = 0; j < 4; j++) {
+					output.Append(j <= count ? BASE64_CHARS[group >> (18 - 6 * j) & 63] : BASE64_CHARS[64]);
+				}
+			}
+			return output.ToString();
 		}
 		
 		
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string decode(string text) {
-			return null;
+			return System.Text.Encoding.UTF8.GetString(decodeToByteArray(text).Buffer);
 		}
 		
 		
 		
+		/// <summary>
+		/// Characters outside the alphabet are passed over; padding ends the data.
+		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static MimeTec.Dragon.ByteArray decodeToByteArray(string text) {
-			return null;
+			MimeTec.Dragon.ByteArray output = new MimeTec.Dragon.ByteArray();
+			int group = 0;
+			int count = 0;
+			foreach (char c in text) {
+				int index = BASE64_CHARS.IndexOf(c);
+				if (index == 64) {
+					break;
+				}
+				if (index < 0) {
+					continue;
+				}
+				group = group << 6 | index;
+				if (++count == 4) {
+					output.writeByte(group >> 16);
+					output.writeByte(group >> 8);
+					output.writeByte(group);
+					group = count = 0;
+				}
+			}
+			if (count > 1) {
+				group <<= 6 * (4 - count);
+				output.writeByte(group >> 16);
+				if (count > 2) {
+					output.writeByte(group >> 8);
+				}
+			}
+			output.position = 0u;
+			return output;
 		}
 		
 		
@@ -73,12 +115,14 @@ namespace MimeTec.Dragon.protocol {
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeIndex() {
+			this._hasIndex = false;
+			this._index = 0;
 		}
 
 		public bool hasIndex {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return this._hasIndex;
 			}
 			
 		}
@@ -86,21 +130,25 @@ namespace MimeTec.Dragon.protocol {
 		public int index {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return this._index;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				this._index = value;
+				this._hasIndex = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeLvl() {
+			this._hasLvl = false;
+			this._lvl = 0;
 		}
 
 		public bool hasLvl {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return this._hasLvl;
 			}
 			
 		}
@@ -108,21 +156,25 @@ namespace MimeTec.Dragon.protocol {
 		public int lvl {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return this._lvl;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				this._lvl = value;
+				this._hasLvl = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeNeedNum() {
+			this._hasNeedNum = false;
+			this._needNum = 0;
 		}
 
 		public bool hasNeedNum {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return this._hasNeedNum;
 			}
 			
 		}
@@ -130,21 +182,25 @@ namespace MimeTec.Dragon.protocol {
 		public int needNum {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return this._needNum;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				this._needNum = value;
+				this._hasNeedNum = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void removeNum() {
+			this._hasNum = false;
+			this._num = 0;
 		}
 
 		public bool hasNum {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return this._hasNum;
 			}
 			
 		}
@@ -152,21 +208,69 @@ namespace MimeTec.Dragon.protocol {
 		public int num {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return 0;
+				return this._num;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				this._num = value;
+				this._hasNum = true;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void writeToBuffer(WritingBuffer buffer) {
+			if (this._hasIndex)
+			{
+				this.writeTag(buffer, 0u, 1u);
+				buffer.writeInt32(this._index);
+			}
+			if (this._hasLvl)
+			{
+				this.writeTag(buffer, 0u, 2u);
+				buffer.writeInt32(this._lvl);
+			}
+			if (this._hasNeedNum)
+			{
+				this.writeTag(buffer, 0u, 3u);
+				buffer.writeInt32(this._needNum);
+			}
+			if (this._hasNum)
+			{
+				this.writeTag(buffer, 0u, 4u);
+				buffer.writeInt32(this._num);
+			}
 		}
 		
 		
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void readExternal(IDataInput input) {
+			while (true)
+			{
+				uint tag = this.readTag(input);
+				if (tag == 0u)
+				{
+					break;
+				}
+				switch (tag >> 3)
+				{
+					case 1:
+						this.index = input.readInt32();
+						break;
+					case 2:
+						this.lvl = input.readInt32();
+						break;
+					case 3:
+						this.needNum = input.readInt32();
+						break;
+					case 4:
+						this.num = input.readInt32();
+						break;
+					default:
+						this.skipField(input, tag & 7u);
+						break;
+				}
+			}
 		}
 	}
 }
