@@ -27,10 +27,10 @@ namespace MimeTec.Dragon.protocol
 	
 		/**
 		 * <b>Required</b>, UTF-8 encoded string
-		 * <br>Has a value: <code>true</code>, always
+		 * <br>Has a value: <code>true</code>, if a value has been set
 		 */
 		public bool hasUserid {
-			get { return true; }
+			get { return this._userid != null; }
 		}
 	
 		/**
@@ -52,10 +52,10 @@ namespace MimeTec.Dragon.protocol
 	
 		/**
 		 * <b>Required</b>, UTF-8 encoded string
-		 * <br>Has a value: <code>true</code>, always
+		 * <br>Has a value: <code>true</code>, if a value has been set
 		 */
 		public bool hasGid {
-			get { return true; }
+			get { return this._gid != null; }
 		}
 	
 		/**

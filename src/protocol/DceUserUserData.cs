@@ -12,14 +12,14 @@ public class DceUserUserData: Message, IExternalizable
 	public void removeUserid()
 	{
         
-		
+		this._userid = null;
 	}
 
     public Boolean hasUserid
     {
         get
         {
-            return true;
+            return this._userid != null;
         }
     }
 
@@ -40,14 +40,14 @@ public class DceUserUserData: Message, IExternalizable
 	public void removeGid()
 	{
         
-		
+		this._gid = null;
 	}
 
     public Boolean hasGid
     {
         get
         {
-            return true;
+            return this._gid != null;
         }
     }
 
@@ -68,6 +68,16 @@ public class DceUserUserData: Message, IExternalizable
 
     public override void writeToBuffer(WritingBuffer d)
     {
+		d.writeBoolean(hasUserid);
+		if(hasUserid)
+		{
+			d.writeUTF(userid);
+		}
+		d.writeBoolean(hasGid);
+		if(hasGid)
+		{
+			d.writeUTF(gid);
+		}
     }
 	/// <summary>
 	/// Two optional strings in fixed order, userid then gid, each a presence boolean followed by a

@@ -21,14 +21,14 @@ namespace MimeTec.Dragon.protocol
 
         public void removeRegion()
         {
-            return;
+            this.hasRegionField = false;
         }
 
         public System.Boolean hasRegion
         {
             get
             {
-                return true;
+                return this.hasRegionField;
 
             }
         }
@@ -37,26 +37,27 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return 0;
+                return this.regionField;
 
             }
 
             set
             {
-                return;
+                this.regionField = value;
+                this.hasRegionField = true;
             }
         }
 
         public void removeUserdata()
         {
-            return;
+            this.userdataField = null;
         }
 
         public System.Boolean hasUserdata
         {
             get
             {
-                return true;
+                return this.userdataField != null;
 
             }
         }
@@ -65,26 +66,26 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return null;
+                return this.userdataField;
 
             }
 
             set
             {
-                return;
+                this.userdataField = value;
             }
         }
 
         public void removeMapdata()
         {
-            return;
+            this.mapdataField = null;
         }
 
         public System.Boolean hasMapdata
         {
             get
             {
-                return true;
+                return this.mapdataField != null;
 
             }
         }
@@ -93,26 +94,26 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return null;
+                return this.mapdataField;
 
             }
 
             set
             {
-                return;
+                this.mapdataField = value;
             }
         }
 
         public void removeStatedata()
         {
-            return;
+            this.statedataField = null;
         }
 
         public System.Boolean hasStatedata
         {
             get
             {
-                return true;
+                return this.statedataField != null;
 
             }
         }
@@ -121,26 +122,26 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return null;
+                return this.statedataField;
 
             }
 
             set
             {
-                return;
+                this.statedataField = value;
             }
         }
 
         public void removeTimestamp()
         {
-            return;
+            this.timestampField = null;
         }
 
         public System.Boolean hasTimestamp
         {
             get
             {
-                return true;
+                return this.timestampField != null;
 
             }
         }
@@ -149,13 +150,13 @@ namespace MimeTec.Dragon.protocol
         {
             get
             {
-                return null;
+                return this.timestampField;
 
             }
 
             set
             {
-                return;
+                this.timestampField = value;
             }
         }
 
@@ -164,17 +165,72 @@ namespace MimeTec.Dragon.protocol
         /// </summary>
         public override void writeToBuffer(WritingBuffer d)
         {
-            return;
+            if (hasRegion)
+            {
+                writeTag(d, 0u, 1u);
+                d.writeString(region.ToString());
+            }
+            if (hasUserdata)
+            {
+                writeTag(d, 2u, 2u);
+                d.writeMessage(userdata);
+            }
+            if (hasMapdata)
+            {
+                writeTag(d, 2u, 3u);
+                d.writeMessage(mapdata);
+            }
+            if (hasStatedata)
+            {
+                writeTag(d, 2u, 4u);
+                d.writeMessage(statedata);
+            }
+            if (hasTimestamp)
+            {
+                writeTag(d, 0u, 5u);
+                d.writeString(timestamp);
+            }
         }
 
+        /// <summary>
+        /// Fields by number in declaration order, as DseUserUserData reads them; the first other
+        /// number ends the read.
+        /// </summary>
         public void readExternal(IDataInput d)
         {
-            return;
+            while (d.position < d.length)
+            {
+                switch (d.readTag() >> 3)
+                {
+                    case 1u:
+                        this.region = int.Parse(d.readString());
+                        break;
+                    case 2u:
+                        UserData user = new UserData();
+                        d.readMessage(user);
+                        this.userdata = user;
+                        break;
+                    case 3u:
+                        MapData map = new MapData();
+                        d.readMessage(map);
+                        this.mapdata = map;
+                        break;
+                    case 4u:
+                        StateData state = new StateData();
+                        d.readMessage(state);
+                        this.statedata = state;
+                        break;
+                    case 5u:
+                        this.timestamp = d.readString();
+                        break;
+                    default:
+                        return;
+                }
+            }
         }
 
         public DseUserData()
         {
-            return;
         }
     }
 }

@@ -562,7 +562,7 @@ namespace MimeTec.Dragon.protocol {
       if (readBool(d)) {
         // Runs only when the flag read just before is true. Otherwise the previous name stays in
         // place.
-        name = ((string) readString(d));
+        name = ((string) readObject(d));
       }
       level = readInt(d);
       if (readBool(d)) {
@@ -573,7 +573,7 @@ namespace MimeTec.Dragon.protocol {
       cash = readInt(d);
       food = readInt(d);
       if (readBool(d)) {
-        url = ((string) readString(d));
+        url = ((string) readObject(d));
       }
       isyellowDiamond = readBool(d);
       isyellowDiamondYear = readBool(d);
@@ -607,42 +607,47 @@ namespace MimeTec.Dragon.protocol {
     }
     
     internal static void writeObject(object output, object value) {
+      ((IDataOutput) output).writeObject(value);
     }
     
     internal static void writeTag(object output, uint wireType, uint fieldNumber) {
+      ((ByteArray) output).writeTag(fieldNumber, wireType);
     }
     
     internal static void writeInt(object output, int value) {
+      ((IDataOutput) output).writeInt(value);
     }
     
     internal static void writeBool(object output, bool value) {
+      ((ByteArray) output).writeBool(value);
     }
     
     internal static int readTag(object input) {
-      return 0;
+      return (int) ((IDataInput) input).readTag();
     }
     
     internal static object readString(object input) {
-      return null;
+      return ((IDataInput) input).readString();
     }
     
     internal static int readInt(object input) {
-      return 0;
+      return ((IDataInput) input).readInt();
     }
     
     internal static object readObject(object input) {
-      return null;
+      return ((IDataInput) input).readObject();
     }
     
     internal static bool readBool(object input) {
-      return true;
+      return ((IDataInput) input).readBool();
     }
     
     internal static void writeUInt(object output, uint value) {
+      ((IDataOutput) output).writeUnsignedInt(value);
     }
     
     internal static uint readUInt(object input) {
-      return 0u;
+      return ((IDataInput) input).readUInt();
     }
     
   }
