@@ -24,16 +24,19 @@ namespace MimeTec.Dragon
 			[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeMapId()
 			{
+				this.hasMapIdValue = false;
 			}
 			public bool hasMapId		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasMapIdValue; } }
 public int mapId
 			{
 				get
 				{
-					return 0;
+					return this.mapIdValue;
 				}
 				set
 				{
+					this.mapIdValue = value;
+					this.hasMapIdValue = true;
 				}
 			}
 			
@@ -57,6 +60,7 @@ public int mapId
 				[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeRecordBeginTime()
 			{
+				this.hasRecordBeginTimeValue = false;
 			}
 			/// <summary>
 			/// Presence is kept in its own flag. Read hasRecordBeginTime to tell an unset time from
@@ -67,10 +71,12 @@ public int recordBeginTime
 			{
 				get
 				{
-					return 0;
+					return this.recordBeginTimeValue;
 				}
 				set
 				{
+					this.recordBeginTimeValue = value;
+					this.hasRecordBeginTimeValue = true;
 				}
 			}
 			
@@ -82,6 +88,24 @@ public int recordBeginTime
 public
 						override void writeToBuffer(WritingBuffer buffer)
 			{
+				if (this.hasMapId)
+				{
+					this.writeTag(buffer, 0u, 1u);
+					this.writeInt32(buffer, this.mapId);
+				}
+				if (this.dataRecord != null)
+				{
+					foreach (DataDayItem item in this.dataRecord)
+					{
+						this.writeTag(buffer, 2u, 2u);
+						this.writeMessage(buffer, item);
+					}
+				}
+				if (this.hasRecordBeginTime)
+				{
+					this.writeTag(buffer, 0u, 3u);
+					this.writeInt32(buffer, this.recordBeginTime);
+				}
 			}
 			#region deserialization
 
@@ -89,6 +113,38 @@ public
 public
 						void readExternal(IDataInput input)
 			{
+				// Fields by the numbers above until tag 0 (the end of the input); other numbers are
+				// skipped by their wire type.
+				while (true)
+				{
+					uint tag = this.readTag(input);
+					if (tag == 0u)
+					{
+						break;
+					}
+					switch (tag >> 3)
+					{
+						case 1u:
+							this.mapId = this.readInt32(input);
+							break;
+						case 2u:
+							DataDayItem item = new DataDayItem();
+							this.readMessage(input, item);
+							// The list is created on the first entry, so it stays null when none arrives.
+							if (this.dataRecord == null)
+							{
+								this.dataRecord = new List<DataDayItem>();
+							}
+							this.dataRecord.Add(item);
+							break;
+						case 3u:
+							this.recordBeginTime = this.readInt32(input);
+							break;
+						default:
+							this.skipField(input, tag & 7u);
+							break;
+					}
+				}
 			}
 			#endregion
 		}

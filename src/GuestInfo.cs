@@ -29,6 +29,7 @@ namespace MimeTec.Dragon
 			[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeId()
 			{
+				this.hasIdValue = false;
 			}
 			/// <summary>
 			/// Presence comes from a separate flag, not from the value. Read hasId to tell an unset
@@ -39,10 +40,12 @@ public int id
 			{
 				get
 				{
-					return 0;
+					return this.idValue;
 				}
 				set
 				{
+					this.idValue = value;
+					this.hasIdValue = true;
 				}
 			}
 			
@@ -55,16 +58,19 @@ public int id
 			[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeStyle()
 			{
+				this.hasStyleValue = false;
 			}
 			public bool hasStyle		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasStyleValue; } }
 public int style
 			{
 				get
 				{
-					return 0;
+					return this.styleValue;
 				}
 				set
 				{
+					this.styleValue = value;
+					this.hasStyleValue = true;
 				}
 			}
 			
@@ -88,16 +94,19 @@ public int style
 			[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeSuittype()
 			{
+				this.hasSuittypeValue = false;
 			}
 			public bool hasSuittype		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasSuittypeValue; } }
 public int suittype
 			{
 				get
 				{
-					return 0;
+					return this.suittypeValue;
 				}
 				set
 				{
+					this.suittypeValue = value;
+					this.hasSuittypeValue = true;
 				}
 			}
 			
@@ -120,16 +129,19 @@ public int suittype
 			[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeTypeid()
 			{
+				this.hasTypeidValue = false;
 			}
 			public bool hasTypeid		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasTypeidValue; } }
 public int typeid
 			{
 				get
 				{
-					return 0;
+					return this.typeidValue;
 				}
 				set
 				{
+					this.typeidValue = value;
+					this.hasTypeidValue = true;
 				}
 			}
 			
@@ -145,16 +157,19 @@ public int typeid
 				[MethodImpl(MethodImplOptions.NoInlining)]
 public void removePathId()
 			{
+				this.hasPathIdValue = false;
 			}
 			public bool hasPathId		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasPathIdValue; } }
 public int pathId
 			{
 				get
 				{
-					return 0;
+					return this.pathIdValue;
 				}
 				set
 				{
+					this.pathIdValue = value;
+					this.hasPathIdValue = true;
 				}
 			}
 			
@@ -178,16 +193,19 @@ public int pathId
 				[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeSpecialType()
 			{
+				this.hasSpecialTypeValue = false;
 			}
 			public bool hasSpecialType		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasSpecialTypeValue; } }
 public int specialType
 			{
 				get
 				{
-					return 0;
+					return this.specialTypeValue;
 				}
 				set
 				{
+					this.specialTypeValue = value;
+					this.hasSpecialTypeValue = true;
 				}
 			}
 			
@@ -200,16 +218,19 @@ public int specialType
 				[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeSuccessBuy()
 			{
+				this.hasSuccessBuyValue = false;
 			}
 			public bool hasSuccessBuy		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasSuccessBuyValue; } }
 public int successBuy
 			{
 				get
 				{
-					return 0;
+					return this.successBuyValue;
 				}
 				set
 				{
+					this.successBuyValue = value;
+					this.hasSuccessBuyValue = true;
 				}
 			}
 			
@@ -222,16 +243,19 @@ public int successBuy
 				[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeSuccessExp()
 			{
+				this.hasSuccessExpValue = false;
 			}
 			public bool hasSuccessExp		{ [MethodImpl(MethodImplOptions.NoInlining)] get { return this.hasSuccessExpValue; } }
 public int successExp
 			{
 				get
 				{
-					return 0;
+					return this.successExpValue;
 				}
 				set
 				{
+					this.successExpValue = value;
+					this.hasSuccessExpValue = true;
 				}
 			}
 			
@@ -243,6 +267,58 @@ public int successExp
 public
 						override void writeToBuffer(WritingBuffer buffer)
 			{
+				if (this.hasId)
+				{
+					this.writeTag(buffer, 0u, 1u);
+					this.writeInt32(buffer, this.id);
+				}
+				if (this.hasStyle)
+				{
+					this.writeTag(buffer, 0u, 2u);
+					this.writeInt32(buffer, this.style);
+				}
+				this.writeTag(buffer, 0u, 3u);
+				this.writeInt32(buffer, this.starlevel);
+				if (this.hasSuittype)
+				{
+					this.writeTag(buffer, 0u, 4u);
+					this.writeInt32(buffer, this.suittype);
+				}
+				this.writeTag(buffer, 0u, 5u);
+				this.writeInt32(buffer, this.speed);
+				if (this.hasTypeid)
+				{
+					this.writeTag(buffer, 0u, 6u);
+					this.writeInt32(buffer, this.typeid);
+				}
+				if (this.hasPathId)
+				{
+					this.writeTag(buffer, 0u, 7u);
+					this.writeInt32(buffer, this.pathId);
+				}
+				if (this.needitem != null)
+				{
+					foreach (NeedItem item in this.needitem)
+					{
+						this.writeTag(buffer, 2u, 8u);
+						this.writeMessage(buffer, item);
+					}
+				}
+				if (this.hasSpecialType)
+				{
+					this.writeTag(buffer, 0u, 9u);
+					this.writeInt32(buffer, this.specialType);
+				}
+				if (this.hasSuccessBuy)
+				{
+					this.writeTag(buffer, 0u, 10u);
+					this.writeInt32(buffer, this.successBuy);
+				}
+				if (this.hasSuccessExp)
+				{
+					this.writeTag(buffer, 0u, 11u);
+					this.writeInt32(buffer, this.successExp);
+				}
 			}
 			#region deserialization
 
@@ -250,6 +326,62 @@ public
 public
 						void readExternal(IDataInput input)
 			{
+				// Fields by the numbers above until tag 0 (the end of the input); other numbers are
+				// skipped by their wire type.
+				while (true)
+				{
+					uint tag = this.readTag(input);
+					if (tag == 0u)
+					{
+						break;
+					}
+					switch (tag >> 3)
+					{
+						case 1u:
+							this.id = this.readInt32(input);
+							break;
+						case 2u:
+							this.style = this.readInt32(input);
+							break;
+						case 3u:
+							this.starlevel = this.readInt32(input);
+							break;
+						case 4u:
+							this.suittype = this.readInt32(input);
+							break;
+						case 5u:
+							this.speed = this.readInt32(input);
+							break;
+						case 6u:
+							this.typeid = this.readInt32(input);
+							break;
+						case 7u:
+							this.pathId = this.readInt32(input);
+							break;
+						case 8u:
+							NeedItem item = new NeedItem();
+							this.readMessage(input, item);
+							// The list is created on the first entry, so it stays null when none arrives.
+							if (this.needitem == null)
+							{
+								this.needitem = new List<NeedItem>();
+							}
+							this.needitem.Add(item);
+							break;
+						case 9u:
+							this.specialType = this.readInt32(input);
+							break;
+						case 10u:
+							this.successBuy = this.readInt32(input);
+							break;
+						case 11u:
+							this.successExp = this.readInt32(input);
+							break;
+						default:
+							this.skipField(input, tag & 7u);
+							break;
+					}
+				}
 			}
 			#endregion
 		}

@@ -17,6 +17,7 @@ namespace MimeTec.Dragon
 			[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeName()
 			{
+				this.nameValue = null;
 			}
 			/// <summary>
 			/// Presence is tracked by the backing string being non-null, with no separate flag. A
@@ -27,10 +28,11 @@ public string name
 			{
 				get
 				{
-					return null;
+					return this.nameValue;
 				}
 				set
 				{
+					this.nameValue = value;
 				}
 			}
 			
@@ -42,6 +44,7 @@ public string name
 			[MethodImpl(MethodImplOptions.NoInlining)]
 public void removeValue()
 			{
+				this.valueValue = null;
 			}
 			/// <summary>
 			/// Uses the same null-based presence rule as name.
@@ -51,10 +54,11 @@ public string value
 			{
 				get
 				{
-					return null;
+					return this.valueValue;
 				}
 				set
 				{
+					this.valueValue = value;
 				}
 			}
 			
@@ -65,6 +69,16 @@ public string value
 public
 						override void writeToBuffer(WritingBuffer buffer)
 			{
+				if (this.hasName)
+				{
+					this.writeTag(buffer, 2u, 1u);
+					this.writeString(buffer, this.name);
+				}
+				if (this.hasValue)
+				{
+					this.writeTag(buffer, 2u, 2u);
+					this.writeString(buffer, this.value);
+				}
 			}
 			#region deserialization
 
@@ -72,6 +86,28 @@ public
 public
 						void readExternal(IDataInput input)
 			{
+				// Fields by the numbers above until tag 0 (the end of the input); other numbers are
+				// skipped by their wire type.
+				while (true)
+				{
+					uint tag = this.readTag(input);
+					if (tag == 0u)
+					{
+						break;
+					}
+					switch (tag >> 3)
+					{
+						case 1u:
+							this.name = this.readString(input);
+							break;
+						case 2u:
+							this.value = this.readString(input);
+							break;
+						default:
+							this.skipField(input, tag & 7u);
+							break;
+					}
+				}
 			}
 			#endregion
 		}

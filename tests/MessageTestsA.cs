@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using MimeTec;
 using MimeTec.Dragon;
 using MimeTec.Dragon.protocol;
@@ -7,38 +9,75 @@ namespace Dragon.Tests
 {
 	public class MessageTestsA
 	{
-		private static T RoundTrip<T>(T message) where T : IExternalizable, new()
+		private static byte[] Write(IExternalizable message)
 		{
 			WritingBuffer buffer = new WritingBuffer();
 			message.writeToBuffer(buffer);
-			T read = new T();
-			ByteArray input = new ByteArray(buffer.Buffer);
-			read.readExternal(input);
-			Assert.Equal(0u, input.bytesAvailable);
-			return read;
+			return buffer.Buffer;
+		}
+
+		public static IEnumerable<object[]> Families()
+		{
+			UserData user = new UserData { name = "龙", level = 7, url = "u", isVip = true, marketinvertcount = 3 };
+			// Numbers as text under tags, nested messages after their length.
+			yield return new object[] { new IExternalizable[] {
+				new DseUserData { region = 2, userdata = user, mapdata = new MapData(), statedata = new StateData(), timestamp = "99" },
+				new DseOnlyUserData { region = 0, userdata = new UserData { exp = "e" } },
+				new DseUserMapData { region = 4, mapdata = new MapData(), timestamp = "1" },
+				new DseGetBattleInfo { bosscount = 3, bosslist = new List<ExBossData> { new ExBossData() }, passboss = true },
+				new DseWarDragonList { wardragonlist = new List<ExWarDragonData> { new ExWarDragonData { id = 5, warpos = 1 } } } } };
+			// A presence boolean, then the value only when it is true.
+			yield return new object[] { new IExternalizable[] {
+				new DceUserUserData { gid = "g" },
+				new DceHatchEgg { eggId = 0, name = "n" },
+				new DceSetResourceAllies { resourceAlliesMarket = "m" },
+				new DceUserMapData { userid = "u" },
+				new DseCollect { gold = 5, result = -1 },
+				new DseGetPVPAward { type = 1, result = 2, medalnum = 3 },
+				new DseGetRandRune { level = 2, type = 0, runerandlist = new List<int> { 9 }, runerandinfolist = new List<ExRuneRandInfo> { new ExRuneRandInfo { randid = 3 } }, thirdrunerandtime = 6 },
+				new DseItemLootWarGrow { growlist = new List<ItemLootWarGrow> { new ItemLootWarGrow() }, name = "x", level = 0 },
+				new DceCollect { rate = 1.5f },
+				new DseTellEveryBody { smalltype = 2, strtext = "t" } } };
+			// Protobuf tags through the Message helpers (field numbers from the comments).
+			yield return new object[] { new IExternalizable[] {
+				new GuestInfo { id = 1, starlevel = 3, speed = -2, pathId = 0, successExp = 11 },
+				new DataMapItem { mapId = 1, recordBeginTime = 300 },
+				new path { name = "a", value = "b" } } };
+			// Tag bytes with varint values.
+			yield return new object[] { new IExternalizable[] {
+				new DceSetGoals { id = 1, value = 0 },
+				new DceBuy { buildingId = 2, buildingY = -3, activate = 0 } } };
+			// Byte tags with four-byte values.
+			yield return new object[] { new IExternalizable[] { new ExRuneTrait { id = 1, traitnum = -4 } } };
+		}
+
+		[Theory]
+		[MemberData(nameof(Families))]
+		public void FilledMessageReadsBackEqual(IExternalizable[] messages)
+		{
+			foreach (IExternalizable message in messages)
+			{
+				byte[] bytes = Write(message);
+				IExternalizable read = (IExternalizable)Activator.CreateInstance(message.GetType());
+				ByteArray input = new ByteArray(bytes);
+				read.readExternal(input);
+				Assert.Equal(0u, input.bytesAvailable);
+				Assert.NotEmpty(bytes);
+				Assert.Equal(bytes, Write(read));
+			}
 		}
 
 		[Fact]
-		public void UserDataMessagesRoundTrip()
+		public void FieldSetToZeroIsWrittenAndRemovedFieldIsNot()
 		{
-			// Numbers as text under tags, nested messages after their length; UserData inside
-			// through its own flag-and-value helpers.
-			UserData user = new UserData { name = "龙", level = 7, url = "u", isVip = true, marketinvertcount = 3 };
-			DseUserData data = RoundTrip(new DseUserData { region = 2, userdata = user, statedata = new StateData(), timestamp = "99" });
-			Assert.Equal(2, data.region);
-			Assert.Equal(new object[] { "龙", 7, null, "u", true, 3 }, new object[] { data.userdata.name, data.userdata.level, data.userdata.exp, data.userdata.url, data.userdata.isVip, data.userdata.marketinvertcount });
-			Assert.NotNull(data.statedata);
-			Assert.False(data.hasMapdata);
-			Assert.Equal("99", data.timestamp);
-
-			DseOnlyUserData only = RoundTrip(new DseOnlyUserData { region = 0, userdata = new UserData { exp = "e" } });
-			Assert.True(only.hasRegion);
-			Assert.Equal("e", only.userdata.exp);
-
-			// Presence boolean, then UTF only when present.
-			DceUserUserData request = RoundTrip(new DceUserUserData { gid = "g" });
-			Assert.False(request.hasUserid);
-			Assert.Equal("g", request.gid);
+			AwardItem award = new AwardItem { itemId = 0, itemNum = 1, intervalTime = 0, nextTime = 5 };
+			award.removeNextTime();
+			AwardItem read = new AwardItem();
+			read.readExternal(new ByteArray(Write(award)));
+			Assert.True(read.hasItemId && read.hasIntervalTime);
+			Assert.False(read.hasNextTime);
+			award.removeItemId();
+			Assert.Throws<Exception>(() => Write(award));
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace MimeTec.Dragon.protocol{
       private int itemId_; private bool hasItemId_;
       public bool hasItemId {
          get {
-            return true;
+            return this.hasItemId_;
          }
       }
       /// <summary>
@@ -33,7 +33,7 @@ namespace MimeTec.Dragon.protocol{
       private int itemNum_; private bool hasItemNum_;
       public bool hasItemNum {
          get {
-            return true;
+            return this.hasItemNum_;
          }
       }
       public void removeItemNum(){
@@ -51,7 +51,7 @@ namespace MimeTec.Dragon.protocol{
       private int intervalTime_; private bool hasIntervalTime_;
       public bool hasIntervalTime {
          get {
-            return true;
+            return this.hasIntervalTime_;
          }
       }
       public void removeIntervalTime(){
@@ -71,7 +71,7 @@ namespace MimeTec.Dragon.protocol{
       private int nextTime_; private bool hasNextTime_;
       public bool hasNextTime {
          get {
-            return true;
+            return this.hasNextTime_;
          }
       }
       public void removeNextTime(){
@@ -89,7 +89,7 @@ namespace MimeTec.Dragon.protocol{
       private int intervalNum_; private bool hasIntervalNum_;
       public bool hasIntervalNum {
          get {
-            return true;
+            return this.hasIntervalNum_;
          }
       }
       public void removeIntervalNum(){
@@ -107,7 +107,7 @@ namespace MimeTec.Dragon.protocol{
       private int numMax_; private bool hasNumMax_;
       public bool hasNumMax {
          get {
-            return true;
+            return this.hasNumMax_;
          }
       }
       public void removeNumMax(){

@@ -11,7 +11,7 @@ namespace MimeTec.Dragon.protocol{
       private int index_; private bool hasIndex_;
       public bool hasIndex {
          get {
-            return true;
+            return this.hasIndex_;
          }
       }
       public void removeIndex(){
@@ -29,7 +29,7 @@ namespace MimeTec.Dragon.protocol{
       private int level_; private bool hasLevel_;
       public bool hasLevel {
          get {
-            return true;
+            return this.hasLevel_;
          }
       }
       public void removeLevel(){

@@ -14,7 +14,7 @@ namespace MimeTec.Dragon.protocol{
       private int ind_; private bool hasInd_;
       public bool hasInd {
          get {
-            return true;
+            return this.hasInd_;
          }
       }
       public void removeInd(){
@@ -32,7 +32,7 @@ namespace MimeTec.Dragon.protocol{
       private int cnt_; private bool hasCnt_;
       public bool hasCnt {
          get {
-            return true;
+            return this.hasCnt_;
          }
       }
       public void removeCnt(){

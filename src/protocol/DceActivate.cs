@@ -29,10 +29,10 @@ namespace MimeTec.Dragon.protocol
 	
 		/**
 		 * <b>Required</b>, Enum <code>npcContributeType</code> (type coding: 16)
-		 * <br>Has a value: <code>true</code>, always
+		 * <br>Has a value: <code>true</code>, if a value has been set
 		 */
 		public bool hasBuildingId {
-			get { return true; }
+			get { return this._hasBuildingId; }
 		}
 	
 		/**
@@ -63,7 +63,7 @@ namespace MimeTec.Dragon.protocol
 		 * @return <code>true</code>, if a value has been set
 		 */
 		public bool hasBuildingCp {
-			get { return true; }
+			get { return this._hasBuildingCp; }
 		}
 	
 		/**

@@ -43,8 +43,34 @@ namespace MimeTec.Dragon.protocol
 			set { _rate = value; _hasRate = true; }
 		}
 
+		/// <summary>
+		/// The layout of DseCollect: for buildingId, then rate, a presence boolean and the value
+		/// only when it is true.
+		/// </summary>
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			d.writeBoolean(hasBuildingId);
+			if (hasBuildingId)
+			{
+				d.writeInt(buildingId);
+			}
+			d.writeBoolean(hasRate);
+			if (hasRate)
+			{
+				d.writeFloat(rate);
+			}
+		}
+
 		public void readExternal(IDataInput d)
 		{
+			if (d.readBoolean())
+			{
+				buildingId = d.readInt();
+			}
+			if (d.readBoolean())
+			{
+				rate = d.readFloat();
+			}
 		}
 	}
 }

@@ -17,14 +17,14 @@ public class DceHatchEgg: Message, IExternalizable
 	public void removeDragonId()
 	{
         
-		
+		this._hasDragonId = false;
 	}
 
     public Boolean hasDragonId
     {
         get
         {
-            return true;
+            return this._hasDragonId;
         }
     }
 
@@ -46,14 +46,14 @@ public class DceHatchEgg: Message, IExternalizable
 	public void removeEggId()
 	{
         
-		
+		this._hasEggId = false;
 	}
 
     public Boolean hasEggId
     {
         get
         {
-            return true;
+            return this._hasEggId;
         }
     }
 
@@ -75,14 +75,14 @@ public class DceHatchEgg: Message, IExternalizable
 	public void removeHabitatId()
 	{
         
-		
+		this._hasHabitatId = false;
 	}
 
     public Boolean hasHabitatId
     {
         get
         {
-            return true;
+            return this._hasHabitatId;
         }
     }
 
@@ -104,14 +104,14 @@ public class DceHatchEgg: Message, IExternalizable
 	public void removeName()
 	{
         
-		
+		this._name = null;
 	}
 
     public Boolean hasName
     {
         get
         {
-            return true;
+            return this._name != null;
         }
     }
 
@@ -133,6 +133,26 @@ public class DceHatchEgg: Message, IExternalizable
 
     public override void writeToBuffer(WritingBuffer d)
     {
+		d.writeBoolean(hasDragonId);
+		if(hasDragonId)
+		{
+			d.writeInt(dragonId);
+		}
+		d.writeBoolean(hasEggId);
+		if(hasEggId)
+		{
+			d.writeInt(eggId);
+		}
+		d.writeBoolean(hasHabitatId);
+		if(hasHabitatId)
+		{
+			d.writeInt(habitatId);
+		}
+		d.writeBoolean(hasName);
+		if(hasName)
+		{
+			d.writeUTF(name);
+		}
     }
 	/// <summary>
 	/// Reads four optional fields in the fixed order dragonId, eggId, habitatId, name; each is a

@@ -40,10 +40,10 @@ namespace MimeTec.Dragon.protocol
 	
 		/**
 		 * <b>Required</b>, Enum <code>attackTeamType</code> (type coding: 16)
-		 * <br>Has a value: <code>true</code>, always
+		 * <br>Has a value: <code>true</code>, if a value has been set
 		 */
 		public bool hasType {
-			get { return true; }
+			get { return this._hasType; }
 		}
 	
 		/**

@@ -18,6 +18,8 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeId()
         {
+            _hasId = false;
+            _id = 0;
         }
 
         public bool hasId
@@ -25,7 +27,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return _hasId;
             }
         }
 
@@ -34,7 +36,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return 0;
+                return _id;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -49,6 +51,8 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeSteps()
         {
+            _hasSteps = false;
+            _steps = 0;
         }
 
         public bool hasSteps
@@ -56,7 +60,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return _hasSteps;
             }
         }
 
@@ -65,7 +69,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return 0;
+                return _steps;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -80,6 +84,8 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeValue()
         {
+            _hasValue = false;
+            _value = 0;
         }
 
         public bool hasValue
@@ -87,7 +93,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return true;
+                return _hasValue;
             }
         }
 
@@ -96,7 +102,7 @@ namespace MimeTec.Dragon.protocol
             [MethodImpl(MethodImplOptions.NoInlining)]
             get   
             {
-                return 0;
+                return _value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set   
@@ -111,11 +117,51 @@ namespace MimeTec.Dragon.protocol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void writeToBuffer(WritingBuffer d)
         {
+            // The layout of GoalData: tag bytes 8, 16, 24, then the value as a varint.
+            if (hasId)
+            {
+                d.writeRawByte(8);
+                d.writeInt32(id);
+            }
+            if (hasSteps)
+            {
+                d.writeRawByte(16);
+                d.writeInt32(steps);
+            }
+            if (hasValue)
+            {
+                d.writeRawByte(24);
+                d.writeInt32(value);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void readExternal(IDataInput d)
         {
+            while (true)
+            {
+                switch ((int)d.readTag())
+                {
+                    case 0:
+                        return;
+                    case 8:
+                        id = d.readInt32();
+                        break;
+                    case 16:
+                        steps = d.readInt32();
+                        break;
+                    case 24:
+                        value = d.readInt32();
+                        break;
+                    default:
+                        if (d.isAtEnd())
+                        {
+                            return;
+                        }
+                        Spirit.traceEx(new ParsingProtocolException("protocol message contained an invalid tag (zero)."));
+                        break;
+                }
+            }
         }
     }
 }

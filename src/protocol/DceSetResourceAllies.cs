@@ -13,14 +13,14 @@ public class DceSetResourceAllies: Message, IExternalizable
 	public void removeResourceAlliesMarket()
 	{
         
-		
+		this._resourceAlliesMarket = null;
 	}
 
     public Boolean hasResourceAlliesMarket
     {
         get
         {
-            return true;
+            return this._resourceAlliesMarket != null;
         }
     }
 
@@ -41,14 +41,14 @@ public class DceSetResourceAllies: Message, IExternalizable
 	public void removeBuildingid()
 	{
         
-		
+		this._hasBuildingid = false;
 	}
 
     public Boolean hasBuildingid
     {
         get
         {
-            return true;
+            return this._hasBuildingid;
         }
     }
 
@@ -71,6 +71,16 @@ public class DceSetResourceAllies: Message, IExternalizable
 
     public override void writeToBuffer(WritingBuffer d)
     {
+		d.writeBoolean(hasResourceAlliesMarket);
+		if(hasResourceAlliesMarket)
+		{
+			d.writeUTF(resourceAlliesMarket);
+		}
+		d.writeBoolean(hasBuildingid);
+		if(hasBuildingid)
+		{
+			d.writeInt(buildingid);
+		}
     }
 	/// <summary>
 	/// Order on the wire is the market string, then the building id, each behind its own presence

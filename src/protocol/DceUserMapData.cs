@@ -14,11 +14,11 @@ namespace MimeTec.Dragon.protocol
 
 
 		/// <summary>
-		/// Always true, even when userid was never read.
+		/// True when userid is not null, as after a read that carried it.
 		/// </summary>
 		public bool hasUserid {
 			get {
-				return true;
+				return _userid != null;
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace MimeTec.Dragon.protocol
 
 		public bool hasGid {
 			get {
-				return true;
+				return _gid != null;
 			}
 		}
 
@@ -56,6 +56,10 @@ namespace MimeTec.Dragon.protocol
 		}
 
 		override public void writeToBuffer(WritingBuffer d) {
+			d.writeBoolean(hasUserid);
+			if (hasUserid){d.writeString(_userid);}
+			d.writeBoolean(hasGid);
+			if (hasGid){d.writeString(_gid);}
 		}
 
 		/// <summary>

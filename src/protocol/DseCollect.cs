@@ -20,14 +20,14 @@ public class DseCollect: Message, IExternalizable
 	public void removeBid()
 	{
         
-		
+		this._hasBid = false;
 	}
 
     public Boolean hasBid
     {
         get
         {
-            return true;
+            return this._hasBid;
         }
     }
 
@@ -50,14 +50,14 @@ public class DseCollect: Message, IExternalizable
 	public void removeGold()
 	{
         
-		
+		this._hasGold = false;
 	}
 
     public Boolean hasGold
     {
         get
         {
-            return true;
+            return this._hasGold;
         }
     }
 
@@ -79,14 +79,14 @@ public class DseCollect: Message, IExternalizable
 	public void removeFood()
 	{
         
-		
+		this._hasFood = false;
 	}
 
     public Boolean hasFood
     {
         get
         {
-            return true;
+            return this._hasFood;
         }
     }
 
@@ -108,14 +108,14 @@ public class DseCollect: Message, IExternalizable
 	public void removeExp()
 	{
         
-		
+		this._hasExp = false;
 	}
 
     public Boolean hasExp
     {
         get
         {
-            return true;
+            return this._hasExp;
         }
     }
 
@@ -137,14 +137,14 @@ public class DseCollect: Message, IExternalizable
 	public void removeResult()
 	{
         
-		
+		this._hasResult = false;
 	}
 
     public Boolean hasResult
     {
         get
         {
-            return true;
+            return this._hasResult;
         }
     }
 
@@ -166,6 +166,31 @@ public class DseCollect: Message, IExternalizable
 
     public override void writeToBuffer(WritingBuffer d)
     {
+		d.writeBoolean(hasBid);
+		if(hasBid)
+		{
+			d.writeInt(bid);
+		}
+		d.writeBoolean(hasGold);
+		if(hasGold)
+		{
+			d.writeInt(gold);
+		}
+		d.writeBoolean(hasFood);
+		if(hasFood)
+		{
+			d.writeInt(food);
+		}
+		d.writeBoolean(hasExp);
+		if(hasExp)
+		{
+			d.writeInt(exp);
+		}
+		d.writeBoolean(hasResult);
+		if(hasResult)
+		{
+			d.writeInt(result);
+		}
     }
 	/// <summary>
 	/// Wire layout: for each field in fixed order bid, gold, food, exp, result, a boolean presence

@@ -105,8 +105,81 @@ namespace MimeTec.Dragon.protocol
 			set { _passboss = value; _hasPassboss = true; }
 		}
 
+		/// <summary>
+		/// The layout of DseUserUserData and DseRuneList: fields 1 to 6 in declaration order,
+		/// numbers as text, each boss after its length, passboss as a boolean.
+		/// </summary>
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			if (hasLastbossrefreshtime)
+			{
+				writeTag(d, 0u, 1u);
+				d.writeString(lastbossrefreshtime.ToString());
+			}
+			if (hasLastbosscounttime)
+			{
+				writeTag(d, 0u, 2u);
+				d.writeString(lastbosscounttime.ToString());
+			}
+			if (hasBosscount)
+			{
+				writeTag(d, 0u, 3u);
+				d.writeString(bosscount.ToString());
+			}
+			if (hasBossadd)
+			{
+				writeTag(d, 0u, 4u);
+				d.writeString(bossadd.ToString());
+			}
+			if (bosslist != null)
+			{
+				foreach (ExBossData val in bosslist)
+				{
+					writeTag(d, 2u, 5u);
+					d.writeMessage(val);
+				}
+			}
+			if (hasPassboss)
+			{
+				writeTag(d, 0u, 6u);
+				d.writeBoolean(passboss);
+			}
+		}
+
 		public void readExternal(IDataInput d)
 		{
+			while (d.position < d.length)
+			{
+				switch (d.readTag() >> 3)
+				{
+					case 1u:
+						lastbossrefreshtime = int.Parse(d.readString());
+						break;
+					case 2u:
+						lastbosscounttime = int.Parse(d.readString());
+						break;
+					case 3u:
+						bosscount = int.Parse(d.readString());
+						break;
+					case 4u:
+						bossadd = int.Parse(d.readString());
+						break;
+					case 5u:
+						ExBossData val = new ExBossData();
+						d.readMessage(val);
+						if (bosslist == null)
+						{
+							bosslist = new List<ExBossData>();
+						}
+						bosslist.Add(val);
+						break;
+					case 6u:
+						passboss = d.readBoolean();
+						break;
+					default:
+						return;
+				}
+			}
 		}
 	}
 }

@@ -33,7 +33,8 @@ namespace MimeTec.Dragon.protocol
 
 
 		/// <summary>
-		/// Always true, as is every has property here, whether or not the optional value was sent.
+		/// Always true, as is hasResult: both are always sent. The medal and gold fields keep
+		/// their own flags.
 		/// </summary>
 		public bool hasType {
 			get {
@@ -76,12 +77,13 @@ namespace MimeTec.Dragon.protocol
 
 		public void removeMedaltype() {
 			_medaltype = 0;
+			_hasMedaltype = false;
 		}
 
 
 		public bool hasMedaltype {
 			get {
-				return true;
+				return _hasMedaltype;
 			}
 		}
 
@@ -93,17 +95,19 @@ namespace MimeTec.Dragon.protocol
 			
 			set {
 				_medaltype = value;
+				_hasMedaltype = true;
 			}
 		}
 
 		public void removeMedalnum() {
 			_medalnum = 0;
+			_hasMedalnum = false;
 		}
 
 
 		public bool hasMedalnum {
 			get {
-				return true;
+				return _hasMedalnum;
 			}
 		}
 
@@ -115,17 +119,19 @@ namespace MimeTec.Dragon.protocol
 			
 			set {
 				_medalnum = value;
+				_hasMedalnum = true;
 			}
 		}
 
 		public void removeGoldnum() {
 			_goldnum = 0;
+			_hasGoldnum = false;
 		}
 
 
 		public bool hasGoldnum {
 			get {
-				return true;
+				return _hasGoldnum;
 			}
 		}
 
@@ -137,19 +143,28 @@ namespace MimeTec.Dragon.protocol
 			
 			set {
 				_goldnum = value;
+				_hasGoldnum = true;
 			}
 		}
 
 		override public void writeToBuffer(WritingBuffer d) {
+			d.writeInt(_type);
+			d.writeInt(_result);
+			d.writeBoolean(hasMedaltype);
+			if (hasMedaltype){d.writeInt(_medaltype);}
+			d.writeBoolean(hasMedalnum);
+			if (hasMedalnum){d.writeInt(_medalnum);}
+			d.writeBoolean(hasGoldnum);
+			if (hasGoldnum){d.writeInt(_goldnum);}
 		}
 
 		public void readExternal(IDataInput d) {
 			_type = d.readInt();
 			_result = d.readInt();
 			// A false flag skips the read and keeps the old value, which is 0 on a new instance.
-			if (d.readBoolean()){_medaltype = d.readInt();}
-			if (d.readBoolean()){_medalnum = d.readInt();}
-			if (d.readBoolean()){_goldnum = d.readInt();}
+			if (d.readBoolean()){medaltype = d.readInt();}
+			if (d.readBoolean()){medalnum = d.readInt();}
+			if (d.readBoolean()){goldnum = d.readInt();}
 		}
 	}
 }

@@ -221,7 +221,34 @@ namespace MimeTec.Dragon.protocol
 			}
 		}
 
+		/// <summary>
+		/// Writes what readExternal reads. Each rune info reads its fields up to a field-0 tag, so
+		/// a 0 byte follows it.
+		/// </summary>
 		override public void writeToBuffer(WritingBuffer d) {
+			d.writeInt(_level);
+			d.writeBoolean(hasType);
+			if (hasType){d.writeInt(_type);}
+			d.writeInt(_result);
+			d.writeBoolean(hasFirstrunerandcount);
+			if (hasFirstrunerandcount){d.writeInt(_firstrunerandcount);}
+			d.writeShort((short)runerandlist.Count);
+			foreach (int value_runerandlist in runerandlist)
+			{
+				d.writeInt(value_runerandlist);
+			}
+			d.writeShort((short)runerandinfolist.Count);
+			foreach (ExRuneRandInfo value_runerandinfolist in runerandinfolist)
+			{
+				value_runerandinfolist.writeToBuffer(d);
+				d.writeByte(0);
+			}
+			d.writeBoolean(hasFirstrunerandtime);
+			if (hasFirstrunerandtime){d.writeInt(_firstrunerandtime);}
+			d.writeBoolean(hasSecondrunerandtime);
+			if (hasSecondrunerandtime){d.writeInt(_secondrunerandtime);}
+			d.writeBoolean(hasThirdrunerandtime);
+			if (hasThirdrunerandtime){d.writeInt(_thirdrunerandtime);}
 		}
 
 		/// <summary>
@@ -231,9 +258,9 @@ namespace MimeTec.Dragon.protocol
 		/// </summary>
 		public void readExternal(IDataInput d) {
 			_level = d.readInt();
-			if (d.readBoolean()){_type = d.readInt();}
+			if (d.readBoolean()){type = d.readInt();}
 			_result = d.readInt();
-			if (d.readBoolean()){_firstrunerandcount = d.readInt();}
+			if (d.readBoolean()){firstrunerandcount = d.readInt();}
 			// This is a 16-bit count, and zero or negative yields an empty list.
 			int length_runerandlist = d.readShort();
 			runerandlist = new List<int>();
@@ -252,9 +279,9 @@ namespace MimeTec.Dragon.protocol
 				runerandinfolist.Add(value_runerandinfolist);
 			}
 			// A false flag leaves the matching time field at its prior value, not zero.
-			if (d.readBoolean()){_firstrunerandtime = d.readInt();}
-			if (d.readBoolean()){_secondrunerandtime = d.readInt();}
-			if (d.readBoolean()){_thirdrunerandtime = d.readInt();}
+			if (d.readBoolean()){firstrunerandtime = d.readInt();}
+			if (d.readBoolean()){secondrunerandtime = d.readInt();}
+			if (d.readBoolean()){thirdrunerandtime = d.readInt();}
 		}
 	}
 }

@@ -32,11 +32,11 @@ namespace MimeTec.Dragon.protocol
 
 
 		/// <summary>
-		/// Always true: uid has no presence flag of its own.
+		/// uid has no presence flag of its own: it is present when not null, as is name.
 		/// </summary>
 		public bool hasUid {
 			get {
-				return true;
+				return _uid != null;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace MimeTec.Dragon.protocol
 
 		public bool hasName {
 			get {
-				return true;
+				return _name != null;
 			}
 		}
 
@@ -75,12 +75,16 @@ namespace MimeTec.Dragon.protocol
 
 		public void removeLevel() {
 			_level = 0;
+			hasField &= ~1u;
 		}
 
 
+		/// <summary>
+		/// level keeps its presence in bit 1 of hasField, raised by the setter.
+		/// </summary>
 		public bool hasLevel {
 			get {
-				return true;
+				return (hasField & 1u) != 0u;
 			}
 		}
 
@@ -92,6 +96,7 @@ namespace MimeTec.Dragon.protocol
 			
 			set {
 				_level = value;
+				hasField |= 1u;
 			}
 		}
 
@@ -119,6 +124,24 @@ namespace MimeTec.Dragon.protocol
 		}
 
 		override public void writeToBuffer(WritingBuffer d) {
+			d.writeShort((short)(growlist == null ? 0 : growlist.Count));
+			if (growlist != null)
+			{
+				foreach (ItemLootWarGrow value_growlist in growlist)
+				{
+					// The item reads its fields up to tag 0, so a 0 byte ends it.
+					value_growlist.writeToBuffer(d);
+					d.writeByte(0);
+				}
+			}
+			d.writeBoolean(hasUid);
+			if (hasUid){d.writeString(_uid);}
+			d.writeBoolean(hasName);
+			if (hasName){d.writeString(_name);}
+			d.writeBoolean(hasLevel);
+			if (hasLevel){d.writeInt(_level);}
+			d.writeBoolean(hasImage);
+			if (hasImage){d.writeString(_image);}
 		}
 
 		public void readExternal(IDataInput d) {
@@ -136,8 +159,8 @@ namespace MimeTec.Dragon.protocol
 			// field keeps its previous value.
 			if (d.readBoolean()){_uid = d.readString();}
 			if (d.readBoolean()){_name = d.readString();}
-			if (d.readBoolean()){_level = d.readInt();}
-			if (d.readBoolean()){_image = d.readString();}
+			if (d.readBoolean()){level = d.readInt();}
+			if (d.readBoolean()){image = d.readString();}
 		}
 	}
 }

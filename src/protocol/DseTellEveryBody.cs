@@ -98,8 +98,31 @@ namespace MimeTec.Dragon.protocol
 			set { _gmcontent = value; _hasGmcontent = true; }
 		}
 
+		/// <summary>
+		/// The layout of DseItemLootWarGrow: each field in declaration order behind a presence
+		/// boolean, the value only when it is true.
+		/// </summary>
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			d.writeBoolean(hasBigtype);
+			if (hasBigtype) { d.writeInt(bigtype); }
+			d.writeBoolean(hasSmalltype);
+			if (hasSmalltype) { d.writeInt(smalltype); }
+			d.writeBoolean(hasUid);
+			if (hasUid) { d.writeString(uid); }
+			d.writeBoolean(hasStrtext);
+			if (hasStrtext) { d.writeString(strtext); }
+			d.writeBoolean(hasGmcontent);
+			if (hasGmcontent) { d.writeString(gmcontent); }
+		}
+
 		public void readExternal(IDataInput d)
 		{
+			if (d.readBoolean()) { bigtype = d.readInt(); }
+			if (d.readBoolean()) { smalltype = d.readInt(); }
+			if (d.readBoolean()) { uid = d.readString(); }
+			if (d.readBoolean()) { strtext = d.readString(); }
+			if (d.readBoolean()) { gmcontent = d.readString(); }
 		}
 	}
 }

@@ -64,8 +64,50 @@ namespace MimeTec.Dragon.protocol
 			set { _timestamp = value; _hasTimestamp = true; }
 		}
 
+		/// <summary>
+		/// The layout of DseUserUserData: region as text under field 1, mapdata after its length
+		/// under 2, timestamp under 3.
+		/// </summary>
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			if (hasRegion)
+			{
+				writeTag(d, 0u, 1u);
+				d.writeString(region.ToString());
+			}
+			if (hasMapdata)
+			{
+				writeTag(d, 2u, 2u);
+				d.writeMessage(mapdata);
+			}
+			if (hasTimestamp)
+			{
+				writeTag(d, 0u, 3u);
+				d.writeString(timestamp);
+			}
+		}
+
 		public void readExternal(IDataInput d)
 		{
+			while (d.position < d.length)
+			{
+				switch (d.readTag() >> 3)
+				{
+					case 1u:
+						region = int.Parse(d.readString());
+						break;
+					case 2u:
+						MapData val = new MapData();
+						d.readMessage(val);
+						mapdata = val;
+						break;
+					case 3u:
+						timestamp = d.readString();
+						break;
+					default:
+						return;
+				}
+			}
 		}
 	}
 }

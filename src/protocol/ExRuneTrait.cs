@@ -61,8 +61,50 @@ namespace MimeTec.Dragon.protocol
 			set { _traitnum = value; _hasTraitnum = true; }
 		}
 
+		/// <summary>
+		/// The layout of ExRuneRandInfo: a tag byte (field number shifted left 3) and a four-byte
+		/// value, fields 1 to 3 in declaration order.
+		/// </summary>
+		public override void writeToBuffer(WritingBuffer d)
+		{
+			if (hasId)
+			{
+				d.writeUInt(8, (uint)id);
+			}
+			if (hasTraittype)
+			{
+				d.writeUInt(16, (uint)traittype);
+			}
+			if (hasTraitnum)
+			{
+				d.writeUInt(24, (uint)traitnum);
+			}
+		}
+
+		/// <summary>
+		/// Ends at field 0 or the end of the input; other fields are skipped.
+		/// </summary>
 		public void readExternal(IDataInput d)
 		{
+			while (d.bytesAvailable > 0u)
+			{
+				uint tag = d.readUByte();
+				switch (tag >> 3)
+				{
+					case 0u:
+						return;
+					case 1u:
+						id = d.readInt();
+						continue;
+					case 2u:
+						traittype = d.readInt();
+						continue;
+					case 3u:
+						traitnum = d.readInt();
+						continue;
+				}
+				d.handleUnknown(tag);
+			}
 		}
 	}
 }

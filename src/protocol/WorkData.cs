@@ -12,7 +12,7 @@ namespace MimeTec.Dragon.protocol{
       private int buildid_; private bool hasBuildid_;
       public bool hasBuildid {
          get {
-            return true;
+            return this.hasBuildid_;
          }
       }
       public void removeBuildid(){
@@ -30,7 +30,7 @@ namespace MimeTec.Dragon.protocol{
       private int dragon1id_; private bool hasDragon1id_;
       public bool hasDragon1id {
          get {
-            return true;
+            return this.hasDragon1id_;
          }
       }
       public void removeDragon1id(){
@@ -48,7 +48,7 @@ namespace MimeTec.Dragon.protocol{
       private int dragon2id_; private bool hasDragon2id_;
       public bool hasDragon2id {
          get {
-            return true;
+            return this.hasDragon2id_;
          }
       }
       public void removeDragon2id(){
@@ -66,7 +66,7 @@ namespace MimeTec.Dragon.protocol{
       private int second_; private bool hasSecond_;
       public bool hasSecond {
          get {
-            return true;
+            return this.hasSecond_;
          }
       }
       public void removeSecond(){
