@@ -6,7 +6,8 @@ namespace MimeTec.Dragon.protocol
 {
     /// <summary>
     /// Holds repeated entries. Every Props element is written with its own tag 0 and every
-    /// ExDragonData element with its own tag 1, in list order.
+    /// ExDragonData element with its own tag 1, in list order: each tag a short, each element a
+    /// nested message (writeMessage), and a tag -1 ends the entries.
     /// </summary>
     public class Store : Message, IExternalizable
 	{
@@ -17,21 +18,22 @@ namespace MimeTec.Dragon.protocol
 
         override public void writeToBuffer(WritingBuffer d) {
 
-                // A null list and an empty list both write nothing. Reading creates a list only
+                // A null list and an empty list both write no entries. Reading creates a list only
                 // when the first element arrives, so an empty list comes back as null.
                 if (proplist != null) {
                     foreach(Props p in proplist){
-                        d.writeByte(0);
-                        p.writeToBuffer(d);
+                        d.writeShort(0);
+                        d.writeMessage(p);
                     }
                 }
 
                 if (dragonlist != null) {
                     foreach(ExDragonData p in dragonlist){
-                        d.writeByte(1);
-                        p.writeToBuffer(d);
+                        d.writeShort(1);
+                        d.writeMessage(p);
                     }
                 }
+                d.writeShort(-1);
 
 
                 base.writeToBuffer(d);
@@ -39,12 +41,12 @@ namespace MimeTec.Dragon.protocol
 
         public void readExternal(IDataInput d) {
             int flag = d.readShort();
-            for (;flag > 0; flag = d.readShort()) {
+            for (;flag >= 0; flag = d.readShort()) {
                 switch (flag)
                 {
                     case 0 :
                                 Props props_0 = new Props();
-                                props_0.readExternal(d);
+                                d.readMessage(props_0);
                                 if (proplist == null) {
                                     proplist = new List<Props>();
                                 }
@@ -52,7 +54,7 @@ namespace MimeTec.Dragon.protocol
                                 break;
                     case 1 :
                                 ExDragonData dragonlist_1 = new ExDragonData();
-                                dragonlist_1.readExternal(d);
+                                d.readMessage(dragonlist_1);
                                 if (dragonlist == null) {
                                     dragonlist = new List<ExDragonData>();
                                 }

@@ -142,10 +142,19 @@ namespace GameServer
 		/// </summary>
 		private static byte[] PlayerInfo(ByteArray input)
 		{
-			DceUserData request = new DceUserData();
-			request.readExternal(input);
+			// Read as DceUserData.writeToBuffer writes it: varint tags 8 (userid) and 18 (gid), each
+			// with a string; the request carries no gid.
+			string userid = null;
+			for (uint tag = input.readTag(); tag != 0u; tag = input.readTag())
+			{
+				string value = input.readString();
+				if (tag == 8u)
+				{
+					userid = value;
+				}
+			}
 			Player p = data.player;
-			if (request.userid != p.uid)
+			if (userid != p.uid)
 			{
 				return null;
 			}
