@@ -33,8 +33,8 @@ namespace MimeTec.Dragon.core
         public static bool FAST_FEED_DURING_TUTORIAL = false;
         #endregion
         #region URLs do Servidor e recursos
-        /** URL do Ping do Servidor. Deve ser a raiz do servidor, pois os arquivos ficam no mesmo nível do imageserver, swf, etc. O App.config (URL_SERVER) a define; o endereço fixo fica só como padrão */
-        public static string URL_SERVER = System.Configuration.ConfigurationManager.AppSettings["URL_SERVER"] ?? "http://192.168.137.1/web/";
+        /** URL do Ping do Servidor. Deve ser a raiz do servidor, pois os arquivos ficam no mesmo nível do imageserver, swf, etc. O arquivo de configuração do programa (Dragon.exe.config, URL_SERVER) a define, também quando outro programa carrega este; o endereço fixo fica só como padrão */
+        public static string URL_SERVER = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(Config).Assembly.Location).AppSettings.Settings["URL_SERVER"]?.Value ?? "http://192.168.137.1/web/";
         /** URL do ping do servidor de produção. */
         public static string URL_SERVER_PROD = "http://prod-server.example/";
         /** URL do ping do servidor de desenvolvimento */
