@@ -204,7 +204,7 @@ namespace MimeTec.Dragon
 				while (true)
 				{
 					uint tag = this.readRawVarint32();
-					if ((tag & 7u) == WireType.END_GROUP)
+					if (WireType.isEndGroupTag(tag))
 					{
 						break;
 					}

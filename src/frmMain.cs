@@ -49,6 +49,7 @@ namespace MimeTec.Dragon
 		{
 			tmrCommands.Stop();
 			RequestData.getInstance().playerInfoArrived -= new Action<DseUserData, Store>(ShowPlayer);
+			RequestData.getInstance().pkgMap.SetPkgHandler((uint)new DseAddResources().pid(), null);
 		}
 
 		private void ShowPlayer(DseUserData data, Store store)
@@ -102,7 +103,7 @@ namespace MimeTec.Dragon
 		}
 
 		/// <summary>
-		/// Offers the player's friends; the ones chosen are kept for the next time.
+		/// Offers the player's friends and keeps the ones chosen.
 		/// </summary>
 		private void btnFriends_Click(object sender, EventArgs e)
 		{

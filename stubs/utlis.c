@@ -2,7 +2,7 @@
  * Stand-in for utlis.dll, the program's private native licence library, which cannot be had.
  * It exports the calls MimeTec.Utils declares, and refuses every one: its checks never pass and
  * its calls answer "refused". Nothing passes the licence through it.
- * Built by .ci/run: gcc -shared -fPIC -o stubs/libutlis.so stubs/utlis.c
+ * Built with the program (src/Dragon.csproj): gcc -shared -fPIC -o stubs/libutlis.so stubs/utlis.c
  * Mono finds it through the dllmap in src/App.config (utlis.dll -> libutlis.so).
  */
 #include <stdint.h>

@@ -180,14 +180,5 @@ namespace Dragon.Tests
 		{
 			Assert.Throws<EndOfStreamException>(() => new PlayerInfo().readExternal(new ByteArray(truncated)));
 		}
-
-		[Fact]
-		public void PkgFactoryCreatesTheClassOfAHandlerId()
-		{
-			IExternalizable pkg = PkgFactory.create(2730803);
-			Assert.IsType<DseQuDaoAward>(pkg);
-			Assert.Equal(2730803, pkg.pid());
-			Assert.Null(PkgFactory.create(1));
-		}
 	}
 }

@@ -3,8 +3,6 @@ using Xunit;
 
 namespace Dragon.Tests
 {
-	// Out of the test build (tests/Dragon.Tests.csproj) while MimeTec/XmlParas.cs is out of the program's
-	// build; both join once Good (util/Dragon.designer.cs) and Achievement (protocol/Message.cs) build.
 	public class XmlParasTests
 	{
 		[Fact]

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Reflection;
-
 namespace MimeTec.Dragon.protocol
 {
 	/// <summary>
@@ -10,28 +6,18 @@ namespace MimeTec.Dragon.protocol
 	/// </summary>
 	public static class PkgFactory
 	{
-		private static Dictionary<int, Type> types;
+		private static PkgMap map;
 
 		/// <summary>
 		/// A new instance of the class for pid, or null when no class has that id.
 		/// </summary>
 		public static IExternalizable create(int pid)
 		{
-			if (types == null)
+			if (map == null)
 			{
-				Dictionary<int, Type> found = new Dictionary<int, Type>();
-				foreach (Type type in typeof(PkgFactory).Assembly.GetTypes())
-				{
-					MessageHandlerAttribute attr = (MessageHandlerAttribute)Attribute.GetCustomAttribute(type, typeof(MessageHandlerAttribute));
-					if (attr != null)
-					{
-						found[attr.id] = type;
-					}
-				}
-				types = found;
+				map = new ProtocolMgr().GetPkgMap();
 			}
-			Type pkgType;
-			return types.TryGetValue(pid, out pkgType) ? (IExternalizable)Activator.CreateInstance(pkgType) : null;
+			return map.GetPkg((uint)pid);
 		}
 	}
 }
