@@ -1,7 +1,12 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using MimeTec;
 using Xunit;
@@ -38,6 +43,42 @@ namespace Dragon.Tests
 			alert.Invoke(new Action(alert.Close));
 			Assert.True(start.Join(10000));
 			Assert.True(returned);
+		}
+
+		[Fact]
+		public void StartWithAnOlderUpdateBesideTheProgramGoesOnToTheExpiryCheck()
+		{
+			// The program's own start in its own process, so update.xml and the product version are
+			// Dragon.exe's. A proxy setting points the expiry check's request at this listener.
+			string dir = Path.GetDirectoryName(typeof(Program).Assembly.Location);
+			string update = Path.Combine(dir, "update.xml");
+			File.WriteAllText(update, "<update version=\"0.0.0.1\"/>");
+			TcpListener timeServer = new TcpListener(IPAddress.Loopback, 0);
+			timeServer.Start();
+			ProcessStartInfo info = new ProcessStartInfo("mono", "Dragon.exe") { WorkingDirectory = dir, UseShellExecute = false };
+			info.EnvironmentVariables["http_proxy"] = "http://127.0.0.1:" + ((IPEndPoint)timeServer.LocalEndpoint).Port + "/";
+			Process start = Process.Start(info);
+			try
+			{
+				Task<TcpClient> request = timeServer.AcceptTcpClientAsync();
+				for (int i = 0; i < 600 && !request.IsCompleted && !start.HasExited; i++)
+				{
+					Thread.Sleep(100);
+				}
+				Assert.True(request.IsCompleted, "start ended before the expiry check");
+				string line = new StreamReader(request.Result.GetStream()).ReadLine();
+				Assert.Contains("time.example", line);
+				request.Result.Close();
+			}
+			finally
+			{
+				if (!start.HasExited)
+				{
+					start.Kill();
+				}
+				timeServer.Stop();
+				File.Delete(update);
+			}
 		}
 
 		[Fact]

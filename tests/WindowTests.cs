@@ -51,6 +51,21 @@ namespace Dragon.Tests
 		}
 
 		[Fact]
+		public void QuickLoginStoresAPastedKvCookieUnderItsOwnName()
+		{
+			Program.Http.ClearCookie();
+			using (frmLogin login = new frmLogin())
+			{
+				login.Show();
+				Boxes(login)[2].Text = "KV_CodeCookiePTSet=pt1";
+				Find<Button>(login, "OK").PerformClick();
+				Assert.Equal(DialogResult.OK, login.DialogResult);
+			}
+			// The longer PTSet name is not taken for its prefix KV_CodeCookiePT.
+			Assert.Equal(new Dictionary<string, string> { { "KV_CodeCookiePTSet", "pt1" } }, Program.Http.CookieValues);
+		}
+
+		[Fact]
 		public void LoginCancelClosesWithCancel()
 		{
 			using (frmLogin login = new frmLogin())

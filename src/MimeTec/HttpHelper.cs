@@ -132,8 +132,8 @@ namespace MimeTec
 		}
 		public void AddRawCookie(string rawCookie)
 		{
-			// Matching is case-insensitive and the first match wins. "kvcodecookieptset" must be
-			// tested before "kvcodecookiept" because the shorter name is a prefix of the longer
+			// Matching is case-insensitive and the first match wins. "kv_codecookieptset" must be
+			// tested before "kv_codecookiept" because the shorter name is a prefix of the longer
 			// one. Swapping the checks would store the PTSet value under KV_CodeCookiePT. Text
 			// matching none of the four names is ignored.
 			string lower = rawCookie.ToLower();
@@ -142,19 +142,19 @@ namespace MimeTec
 				this.cookies["PHPSESSID"] = ExtractCookieValue(rawCookie, lower, "phpsessid");
 				return;
 			}
-			if (lower.Contains("kvcodecookieptset"))
+			if (lower.Contains("kv_codecookieptset"))
 			{
-				this.cookies["KV_CodeCookiePTSet"] = ExtractCookieValue(rawCookie, lower, "kvcodecookieptset");
+				this.cookies["KV_CodeCookiePTSet"] = ExtractCookieValue(rawCookie, lower, "kv_codecookieptset");
 				return;
 			}
-			if (lower.Contains("kvcodecookiept"))
+			if (lower.Contains("kv_codecookiept"))
 			{
-				this.cookies["KV_CodeCookiePT"] = ExtractCookieValue(rawCookie, lower, "kvcodecookiept");
+				this.cookies["KV_CodeCookiePT"] = ExtractCookieValue(rawCookie, lower, "kv_codecookiept");
 				return;
 			}
-			if (lower.Contains("kvcookielogintrack"))
+			if (lower.Contains("kv_cookielogintrack"))
 			{
-				this.cookies["KV_CookieLoginTrack"] = ExtractCookieValue(rawCookie, lower, "kvcookielogintrack");
+				this.cookies["KV_CookieLoginTrack"] = ExtractCookieValue(rawCookie, lower, "kv_cookielogintrack");
 			}
 		}
 		private static string ExtractCookieValue(string rawCookie, string lower, string key)
