@@ -9,10 +9,11 @@ namespace MimeTec.Dragon
         public static string unZipFile(string file, string path)
         {
             string messagebox = "";
+            ZipInputStream zip = null;
             try
             {
                 Log.WriteLog(@"UnZipFloClass", @"unZipFile", @"解压文件解族 File:" + file + ",path:" + path);
-                ZipInputStream zip = new ZipInputStream(File.OpenRead(file));
+                zip = new ZipInputStream(File.OpenRead(file));
                 ZipEntry entry;
                 int count = 0;
                 while ((entry = zip.GetNextEntry()) != null)
@@ -28,25 +29,28 @@ namespace MimeTec.Dragon
                         FileInfo fi = new FileInfo(filename);
                         DirectoryInfo di = new DirectoryInfo(fi.Directory.FullName);
                         di.Create();
-                        int Files_buffer = (int)entry.Size;
-                        byte[] data = new byte[Files_buffer];
-                        Files_buffer = zip.Read(data, 0, Files_buffer);
+                        MemoryStream whole = new MemoryStream();
+                        zip.CopyTo(whole);
+                        byte[] data = whole.ToArray();
+                        int Files_buffer = data.Length;
                         string tempSteam = System.Text.Encoding.Default.GetString(data);
                         if (tempSteam.Contains("fair") && tempSteam.Contains("b2"))
                         {
                             string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
                             byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
-                            FileStream steam = File.Create(filename);
-                            steam.Write(newSteam, 0, (int)newSteam.Length);
-                            steam.Close();
+                            using (FileStream steam = File.Create(filename))
+                            {
+                                steam.Write(newSteam, 0, (int)newSteam.Length);
+                            }
                         }
                         else
                         {
                             if (!File.Exists(filename))
                             {   
-                                FileStream steam = File.Create(filename);
-                                steam.Write(data, 0, Files_buffer);
-                                steam.Close();
+                                using (FileStream steam = File.Create(filename))
+                                {
+                                    steam.Write(data, 0, Files_buffer);
+                                }
                             }
                             else
                             {
@@ -55,18 +59,19 @@ namespace MimeTec.Dragon
                                 fileStream.Read(src, 0, (int)fileStream.Length);
                                 fileStream.Close();
                                 String userInfo = new String(System.Text.Encoding.UTF8.GetChars(src));
-                                FileStream steam = new FileStream(filename, FileMode.Create);
-                                if (userInfo.Contains("code_version"))
+                                using (FileStream steam = new FileStream(filename, FileMode.Create))
                                 {
-                                    string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
-                                    byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
-                                    steam.Write(newSteam, 0, (int)newSteam.Length);
+                                    if (userInfo.Contains("code_version"))
+                                    {
+                                        string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
+                                        byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
+                                        steam.Write(newSteam, 0, (int)newSteam.Length);
+                                    }
+                                    else
+                                    {
+                                        steam.Write(data, 0, Files_buffer);
+                                    }
                                 }
-                                else
-                                {
-                                    steam.Write(data, 0, Files_buffer);
-                                }                               
-                                steam.Close();
                             }
                         }
 
@@ -81,6 +86,13 @@ namespace MimeTec.Dragon
             {
                 Log.WriteLog(@"UnZipFloClass", @"unZipFile", ex.StackTrace);
                 return (ex.StackTrace);
+            }
+            finally
+            {
+                if (zip != null)
+                {
+                    zip.Close();
+                }
             }
         }
 

@@ -59,11 +59,32 @@ namespace Dragon.Tests
 				Assert.Equal("1", UnZipFloClass.unZipFile(zip, Path.Combine(dir, "out")));
 				Assert.Equal("text of data/a.txt", File.ReadAllText(Path.Combine(dir, "out", "data", "a.txt")));
 				Assert.False(File.Exists(Path.Combine(dir, "evil.txt")));
+				// A large entry, and one whose size the header leaves out, come out whole.
+				byte[] big = new byte[300000];
+				new Random(1).NextBytes(big);
+				NonSeekable packed = new NonSeekable();
+				using (ZipOutputStream output = new ZipOutputStream(packed))
+				{
+					foreach (string name in new[] { "big.bin", "small.txt" })
+					{
+						output.PutNextEntry(new ZipEntry(name));
+						output.Write(big, 0, name == "big.bin" ? big.Length : 10);
+					}
+				}
+				File.WriteAllBytes(zip, packed.ToArray());
+				Assert.Equal("2", UnZipFloClass.unZipFile(zip, Path.Combine(dir, "out")));
+				Assert.Equal(big, File.ReadAllBytes(Path.Combine(dir, "out", "big.bin")));
+				Assert.Equal(10, new FileInfo(Path.Combine(dir, "out", "small.txt")).Length);
 			}
 			finally
 			{
 				Directory.Delete(dir, true);
 			}
+		}
+
+		private class NonSeekable : MemoryStream
+		{
+			public override bool CanSeek { get { return false; } }
 		}
 
 		[Fact]

@@ -306,9 +306,10 @@ namespace MimeTec
 					array = this.encoding.GetBytes(postData);
 					httpWebRequest.ContentType = "application/x-www-form-urlencoded";
 					httpWebRequest.ContentLength = (long)array.Length;
-					Stream stream = httpWebRequest.GetRequestStream();
-					stream.Write(array, 0, array.Length);
-					stream.Close();
+					using (Stream stream = httpWebRequest.GetRequestStream())
+					{
+						stream.Write(array, 0, array.Length);
+					}
 				}
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				using (Stream stream2 = httpWebResponse.GetResponseStream())
@@ -357,9 +358,10 @@ namespace MimeTec
 			{
 				httpWebRequest.ContentType = "application/octet-stream";
 				httpWebRequest.ContentLength = (long)postData.Length;
-				Stream stream = httpWebRequest.GetRequestStream();
-				stream.Write(postData, 0, postData.Length);
-				stream.Close();
+				using (Stream stream = httpWebRequest.GetRequestStream())
+				{
+					stream.Write(postData, 0, postData.Length);
+				}
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				using (Stream stream2 = httpWebResponse.GetResponseStream())
 				{
@@ -397,11 +399,12 @@ namespace MimeTec
 			try
 			{
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-				Stream responseStream = httpWebResponse.GetResponseStream();
-				// StreamReader honours a byte order mark in the body. The other methods decode the
-				// raw bytes with Encoding, which keeps a UTF-8 BOM as a leading character.
-				text = new StreamReader(responseStream, this.encoding).ReadToEnd();
-				responseStream.Close();
+				using (Stream responseStream = httpWebResponse.GetResponseStream())
+				{
+					// StreamReader honours a byte order mark in the body. The other methods decode the
+					// raw bytes with Encoding, which keeps a UTF-8 BOM as a leading character.
+					text = new StreamReader(responseStream, this.encoding).ReadToEnd();
+				}
 				this.StoreCookies(httpWebResponse);
 			}
 			catch (WebException)
@@ -430,13 +433,14 @@ namespace MimeTec
 			byte[] array = this.encoding.GetBytes(postData);
 			httpWebRequest.ContentType = "application/x-www-form-urlencoded";
 			httpWebRequest.ContentLength = (long)array.Length;
-			Stream stream = httpWebRequest.GetRequestStream();
-			stream.Write(array, 0, array.Length);
-			stream.Close();
-			Stream stream2 = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream();
-			string result = new StreamReader(stream2, Encoding.GetEncoding("utf-8")).ReadToEnd();
-			stream2.Close();
-			return result;
+			using (Stream stream = httpWebRequest.GetRequestStream())
+			{
+				stream.Write(array, 0, array.Length);
+			}
+			using (Stream stream2 = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream())
+			{
+				return new StreamReader(stream2, Encoding.GetEncoding("utf-8")).ReadToEnd();
+			}
 		}
 		public string GetHtml3(string url, CookieContainer cookieContainer, string postData)
 		{
@@ -449,13 +453,14 @@ namespace MimeTec
 			byte[] array = this.encoding.GetBytes(postData);
 			httpWebRequest.ContentType = "application/x-www-form-urlencoded";
 			httpWebRequest.ContentLength = (long)array.Length;
-			Stream stream = httpWebRequest.GetRequestStream();
-			stream.Write(array, 0, array.Length);
-			stream.Close();
-			Stream stream2 = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream();
-			string result = new StreamReader(stream2, Encoding.GetEncoding("utf-8")).ReadToEnd();
-			stream2.Close();
-			return result;
+			using (Stream stream = httpWebRequest.GetRequestStream())
+			{
+				stream.Write(array, 0, array.Length);
+			}
+			using (Stream stream2 = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream())
+			{
+				return new StreamReader(stream2, Encoding.GetEncoding("utf-8")).ReadToEnd();
+			}
 		}
 		/// <summary>
 		/// Separate try blocks make a failure while connecting and a failure while reading both
