@@ -49,6 +49,19 @@ namespace Dragon.Tests
 				new DceBuy { buildingId = 2, buildingY = -3, activate = 0 } } };
 			// Byte tags with four-byte values.
 			yield return new object[] { new IExternalizable[] { new ExRuneTrait { id = 1, traitnum = -4 } } };
+			// Fields set through their setters are written; lists may be left null.
+			yield return new object[] { new IExternalizable[] {
+				new PlayerInfo { userid = "u", gid = "g" },
+				new StateData { bonusNextId = 0, attacksLost = 3 },
+				new DataDayItem { praiseRecord = 5 },
+				new DceActivate { buildingId = 1, buildingCp = -5 } } };
+			// Short tags ended by -1; events as nested messages.
+			yield return new object[] { new IExternalizable[] {
+				new ExActionData { action = 3, eventlist = new List<ExEventData> { new ExEventData { step = 1 }, new ExEventData { type = 2 } } } } };
+			// A flag word and a body-length word, then the flagged fields.
+			yield return new object[] { new IExternalizable[] {
+				new ExRoundData { round = -1, actionlist = new List<ExActionData> { new ExActionData { action = 2 } } },
+				new ActionRecord { name = "n", goldAdd = 0, dealed = true, fromtype = 2, valueB = 9, itemNum = new List<int> { 4 } } } };
 		}
 
 		[Theory]

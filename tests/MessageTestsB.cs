@@ -37,8 +37,9 @@ namespace Dragon.Tests
 		}
 
 		// Protobuf tags (field << 3 | wire type) numbered in declaration order, the field-id layout
-		// (ids 2, 4, ...) and the sint32 tags of ControlDefs: each class filled, its first field
-		// removed, written and read back gives the same values and the same has-flags.
+		// (ids 2, 4, ...), the sint32 tags of ControlDefs, varint tags ended by 0 and short tags
+		// ended by -1: each class filled, its first field removed, written and read back gives the
+		// same values and the same has-flags.
 		[Theory]
 		[InlineData(typeof(AchievementItem))]
 		[InlineData(typeof(BoxHelper))]
@@ -71,6 +72,19 @@ namespace Dragon.Tests
 		[InlineData(typeof(DceItemLootWarGrow))]
 		[InlineData(typeof(DceGetRandRune))]
 		[InlineData(typeof(DceBuyEgg))]
+		[InlineData(typeof(AssistArray))]
+		[InlineData(typeof(DseAddResources))]
+		[InlineData(typeof(DseCDKAward))]
+		[InlineData(typeof(DseInvconNum))]
+		[InlineData(typeof(DseQuDaoAward))]
+		[InlineData(typeof(DceBreedDragonData))]
+		[InlineData(typeof(DceFinishSi))]
+		[InlineData(typeof(DseDailyAward))]
+		[InlineData(typeof(ActionSet))]
+		[InlineData(typeof(ExarTiles))]
+		[InlineData(typeof(ExEquipRandInfo))]
+		[InlineData(typeof(DseDragonStar), "olddragonlist")]
+		[InlineData(typeof(ExBattleDragon), "bufflist")]
 		public void FilledMessageReadsBackEqual(Type type, params string[] lists)
 		{
 			IExternalizable message = (IExternalizable)Fill(type, lists);

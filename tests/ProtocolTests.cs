@@ -152,10 +152,10 @@ namespace Dragon.Tests
 		}
 
 		[Theory]
-		[InlineData(new byte[] { 0x18, 0x96, 0x01 })]
-		[InlineData(new byte[] { 0x19, 1, 2, 3, 4, 5, 6, 7, 8 })]
-		[InlineData(new byte[] { 0x1A, 2, 0x0A, 0x0A })]
-		[InlineData(new byte[] { 0x1D, 1, 2, 3, 4 })]
+		[InlineData(new byte[] { 0x78, 0x96, 0x01 })]
+		[InlineData(new byte[] { 0x79, 1, 2, 3, 4, 5, 6, 7, 8 })]
+		[InlineData(new byte[] { 0x7A, 2, 0x0A, 0x0A })]
+		[InlineData(new byte[] { 0x7D, 1, 2, 3, 4 })]
 		public void UnknownFieldIsSkippedByItsWireType(byte[] unknown)
 		{
 			ByteArray input = new ByteArray();
@@ -171,6 +171,21 @@ namespace Dragon.Tests
 			WritingBuffer output = new WritingBuffer();
 			player.writeToBuffer(output);
 			Assert.Equal(new byte[] { 0x0A, 1, (byte)'u', 0x12, 1, (byte)'g' }, output.Buffer);
+
+			// The same unknown field before a known one, in the other tag-reading classes.
+			IExternalizable[] others = { new GoalData(), new ExEventData(), new DseFinishBreeding(), new BuildData(), new DceActivate(), new DataDayItem() };
+			foreach (IExternalizable other in others)
+			{
+				byte[] known = other is DataDayItem ? new byte[] { 0x10, 5 } : new byte[] { 0x08, 5 };
+				ByteArray more = new ByteArray();
+				more.writeBytes(unknown);
+				more.writeBytes(known);
+				more.position = 0u;
+				other.readExternal(more);
+				WritingBuffer written = new WritingBuffer();
+				other.writeToBuffer(written);
+				Assert.Equal(known, written.Buffer);
+			}
 		}
 
 		[Theory]

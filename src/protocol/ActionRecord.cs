@@ -312,10 +312,11 @@ namespace MimeTec.Dragon.protocol
         // 26: Message->MStreamable.generateReadExternal()
         public void readExternal(IDataInput d)
         {
-            // The flag word says which optional fields follow. The body has no field tags, so
-            // every test below must stay in the same order as in writeToBuffer, or all later
-            // fields are misread.
+            // The flag word says which optional fields follow; the body's length word after it is
+            // not needed here. The body has no field tags, so every test below must stay in the
+            // same order as in writeToBuffer, or all later fields are misread.
             uint flag = d.readUnsignedInt();
+            d.readUnsignedInt();
 
             if ((flag & 0x1u) != 0)
             {
@@ -475,9 +476,9 @@ namespace MimeTec.Dragon.protocol
             Debug.Assert(_hasFromtype, "Required field[fromtype]: Not Set");
 
             uint flag = 0;
-            // Layout is the flag word at sizePos0 - 4, which the caller must already have
-            // reserved, then a body-length word here, then the body. Both words are patched after
-            // the body is written.
+            // Layout is the flag word, then a body-length word at sizePos0, then the body. Both
+            // words are patched after the body is written.
+            d.writeUnsignedInt(flag);
             int sizePos0 = d.getWrotenCount();
             d.writeUnsignedInt(flag);
             int sizeBefore0 = d.getWrotenCount();

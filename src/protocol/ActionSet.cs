@@ -343,84 +343,86 @@ namespace MimeTec.Dragon.protocol
         }
 
         /// <summary>
-        /// Fields go out in tag order, each as a tag byte followed by its value. posX, posY and
-        /// stayTime are written as 32-bit values and every other int field as 16-bit. The matching
-        /// case in readExternal must read the same width, or every later field is misaligned.
+        /// Fields go out in tag order, each as a short tag followed by its value, and a tag -1 ends
+        /// them. posX, posY and stayTime are written as 32-bit values and every other int field as
+        /// 16-bit. The matching case in readExternal must read the same width, or every later field
+        /// is misaligned.
         /// </summary>
         override public void writeToBuffer(WritingBuffer d) {
                 if (hasTime) {
-                    d.writeByte(0);
+                    d.writeShort(0);
                     d.writeInt16(_time);
                 }
 
                 if (hasId) {
-                    d.writeByte(1);
+                    d.writeShort(1);
                     d.writeInt16(_id);
                 }
 
                 // Positions use 32 bits, unlike most fields around them. A posX of 100000 fits
                 // here but would not fit the 16-bit time field.
                 if (hasPosX) {
-                    d.writeByte(2);
-                    d.writeInt32(_posX);
+                    d.writeShort(2);
+                    d.writeInt(_posX);
                 }
 
                 if (hasPosY) {
-                    d.writeByte(3);
-                    d.writeInt32(_posY);
+                    d.writeShort(3);
+                    d.writeInt(_posY);
                 }
 
                 if (hasActionType) {
-                    d.writeByte(4);
+                    d.writeShort(4);
                     d.writeInt16(_actionType);
                 }
 
                 if (hasObjectId) {
-                    d.writeByte(5);
+                    d.writeShort(5);
                     d.writeString(_objectId);
                 }
 
                 if (hasGoodsType) {
-                    d.writeByte(6);
+                    d.writeShort(6);
                     d.writeInt16(_goodsType);
                 }
 
                 if (hasGoodsNum) {
-                    d.writeByte(7);
+                    d.writeShort(7);
                     d.writeInt16(_goodsNum);
                 }
 
                 // money is written and read back as 16-bit, so only amounts from -32768 to 32767
                 // round-trip unchanged.
                 if (hasMoney) {
-                    d.writeByte(8);
+                    d.writeShort(8);
                     d.writeInt16(_money);
                 }
 
                 if (hasStayTime) {
-                    d.writeByte(9);
-                    d.writeInt32(_stayTime);
+                    d.writeShort(9);
+                    d.writeInt(_stayTime);
                 }
 
                 if (hasMood) {
-                    d.writeByte(10);
+                    d.writeShort(10);
                     d.writeInt16(_mood);
                 }
 
                 if (hasActionDirection) {
-                    d.writeByte(11);
+                    d.writeShort(11);
                     d.writeInt16(_actionDirection);
                 }
 
                 if (hasGoodsFrom) {
-                    d.writeByte(12);
+                    d.writeShort(12);
                     d.writeString(_goodsFrom);
                 }
 
                 if (hasActionIndex) {
-                    d.writeByte(13);
+                    d.writeShort(13);
                     d.writeInt16(_actionIndex);
                 }
+                d.writeShort(-1);
 
 
                 // The base part is written after this class's own fields.
@@ -428,14 +430,14 @@ namespace MimeTec.Dragon.protocol
         }
 
         /// <summary>
-        /// Reads tags until one is zero or negative. Fields absent from the input keep their
-        /// previous value and flag, so reading into a reused instance mixes old and new data. If a
-        /// tag repeats, the last value wins.
+        /// Reads tags until a negative one. Fields absent from the input keep their previous value
+        /// and flag, so reading into a reused instance mixes old and new data. If a tag repeats,
+        /// the last value wins.
         /// </summary>
         public void readExternal(IDataInput d) {
             int flag = d.readShort();
 
-            for (;flag > 0; flag = d.readShort()) {
+            for (;flag >= 0; flag = d.readShort()) {
                 switch (flag)
                 {
                     case 0 :

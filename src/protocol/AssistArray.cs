@@ -11,7 +11,7 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 		public void removeX()
 		{
 			this.dqn = false;
-			this.x = 0;
+			this.dqm = 0;
 		}
 		public bool hasX
 		{
@@ -35,7 +35,7 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 		public void removeY()
 		{
 			this.dqp = false;
-			this.y = 0;
+			this.dqo = 0;
 		}
 		public bool hasY
 		{
@@ -59,7 +59,7 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 		public void removeId()
 		{
 			this.dqr = false;
-			this.id = 0;
+			this.dqq = 0;
 		}
 		public bool hasId
 		{

@@ -271,8 +271,8 @@ namespace MimeTec.Dragon.protocol
             d.popLimit(length);
             break;
           }
-          // At end of input an unknown tag ends the read; otherwise it is traced and the loop
-          // continues.
+          // At end of input an unknown tag ends the read; otherwise it is traced, its value
+          // skipped, and the loop continues.
           default: {
             if (d.isAtEnd())
             {
@@ -280,6 +280,7 @@ namespace MimeTec.Dragon.protocol
             }
             ParsingProtocolException pe = new ParsingProtocolException("protocol message contained an invalid tag (zero).");
             Spirit.traceEx(pe);
+            d.skipField(tag);
             break;
           }
         }

@@ -39,13 +39,16 @@ namespace MimeTec.Dragon.protocol
 		
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			// moneyRecord must be non-null here. Each entry goes out under its own tag, 10 = 1<<3
+			// A null moneyRecord writes no entries. Each entry goes out under its own tag, 10 = 1<<3
 			// | 2.
-			foreach (DataItem x in this.moneyRecord)
+			if (this.moneyRecord != null)
 			{
-				d.writeUInt32 (10);
-				d.writeObject(x);
+				foreach (DataItem x in this.moneyRecord)
+				{
+					d.writeUInt32 (10);
+					d.writeObject(x);
 
+				}
 			}
 			if (this._hasPraiseRecord)
 			{
@@ -61,7 +64,7 @@ namespace MimeTec.Dragon.protocol
 			
 			while ( d.bytesAvailable > 0 )
 			{
-				i = d.readUnsignedInt();
+				i = d.readUInt32();
 				
 				switch ( i >> 3 )
 				{
@@ -78,7 +81,11 @@ namespace MimeTec.Dragon.protocol
 					
 					case 2U:
 						this._hasPraiseRecord = true;
-						this._praiseRecord = d.readInt();
+						this._praiseRecord = d.readInt32();
+						break;
+
+					default:
+						d.skipField((int)i);
 						break;
 				}
 			}

@@ -102,17 +102,18 @@ namespace MimeTec.Dragon.protocol
 		public void readExternal(IDataInput d)
 		{
 			while(d.hasMoreData()) {
-				uint t = d.readUnsignedInt();
+				uint t = d.readUInt32();
 				
 				switch (t >> 3) {
 					case (1):
-						this.buildingId = (int)d.readUnsignedInt();
+						this.buildingId = (int)d.readUInt32();
 						break;
 					case (2):
-						this.buildingCp = (int)d.readUnsignedInt();
+						this.buildingCp = (int)d.readUInt32();
 						break;
 					default:
 						if ((t & 7) == 4 || (t & 7) == 3) throw new Exception("Groups are not allowed.");
+						d.skipField((int)t);
 						break;
 				}
 			}

@@ -116,27 +116,32 @@ namespace MimeTec.Dragon.protocol
         }
 
         /// <summary>
-        /// Only present ids are written, always in order 1 to 4. An absent id writes nothing, so
-        /// the remaining values follow each other directly.
+        /// Only present ids are written, always in order 1 to 4, each after its tag (16, 24, 32,
+        /// 40); a tag 0 ends the message.
         /// </summary>
         public override void writeToBuffer(WritingBuffer buffer)
         {
             if (this.hasBreeddragonid1)
             {
+                buffer.writeVInt(16);
                 buffer.writeVInt(this.breeddragonid1);
             }
             if (this.hasBreeddragonid2)
             {
+                buffer.writeVInt(24);
                 buffer.writeVInt(this.breeddragonid2);
             }
             if (this.hasBreeddragonid3)
             {
+                buffer.writeVInt(32);
                 buffer.writeVInt(this.breeddragonid3);
             }
             if (this.hasBreeddragonid4)
             {
+                buffer.writeVInt(40);
                 buffer.writeVInt(this.breeddragonid4);
             }
+            buffer.writeVInt(0);
         }
 
         public void readExternal(IDataInput input)

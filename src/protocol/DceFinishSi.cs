@@ -61,18 +61,22 @@ namespace MimeTec.Dragon.protocol
         }
 
         /// <summary>
-        /// Only present fields are written, always building first, then gfitid.
+        /// Only present fields are written, always building (tag 16) first, then gfitid (tag 24);
+        /// a tag 0 ends the message.
         /// </summary>
         public override void writeToBuffer(WritingBuffer buffer)
         {
             if (this.hasBuilding)
             {
+                buffer.writeVInt(16);
                 buffer.writeVInt(this.building);
             }
             if (this.hasGfitid)
             {
+                buffer.writeVInt(24);
                 buffer.writeVInt(this.gfitid);
             }
+            buffer.writeVInt(0);
         }
 
         public void readExternal(IDataInput input)

@@ -21,16 +21,17 @@ namespace MimeTec.Dragon.protocol
 		}
 		
 		/// <summary>
-		/// Any tag read is ignored unless it marks a group.
+		/// Any field read is skipped by its wire type unless it marks a group.
 		/// </summary>
 		public void readExternal(IDataInput d)
 		{
 			while(d.hasMoreData()) {
-				uint t = d.readUnsignedInt();
+				uint t = d.readUInt32();
 				
 				switch (t >> 3) {
 					default:
 						if ((t & 7) == 4 || (t & 7) == 3) throw new Exception("Groups are not allowed.");
+						d.skipField((int)t);
 						break;
 				}
 			}

@@ -26,7 +26,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeExp()
 		{
 			this.dra = false;
-			this.exp = 0;
+			this.dqz = 0;
 		}
 		public bool hasExp
 		{
@@ -50,7 +50,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeGold()
 		{
 			this.drc = false;
-			this.gold = 0;
+			this.drb = 0;
 		}
 		public bool hasGold
 		{
@@ -74,7 +74,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeCash()
 		{
 			this.dre = false;
-			this.cash = 0;
+			this.drd = 0;
 		}
 		public bool hasCash
 		{
@@ -98,7 +98,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeFood()
 		{
 			this.drg = false;
-			this.food = 0;
+			this.drf = 0;
 		}
 		public bool hasFood
 		{
@@ -122,7 +122,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeLonghun()
 		{
 			this.dri = false;
-			this.longhun = 0;
+			this.drh = 0;
 		}
 		public bool hasLonghun
 		{
@@ -146,7 +146,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeCouragenum()
 		{
 			this.drk = false;
-			this.couragenum = 0;
+			this.drj = 0;
 		}
 		public bool hasCouragenum
 		{
@@ -170,7 +170,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeConquestnum()
 		{
 			this.drm = false;
-			this.conquestnum = 0;
+			this.drl = 0;
 		}
 		public bool hasConquestnum
 		{
@@ -194,7 +194,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		public void removeHeronum()
 		{
 			this.dro = false;
-			this.heronum = 0;
+			this.drn = 0;
 		}
 		public bool hasHeronum
 		{

@@ -8,7 +8,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342
 		public void removeBegot()
 		{
 			this.dqi = false;
-			this.begot = false;
+			this.dqh = false;
 		}
 		public bool hasBegot
 		{

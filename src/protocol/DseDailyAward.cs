@@ -36,14 +36,16 @@ namespace MimeTec.Dragon.protocol
         }
 
         /// <summary>
-        /// Writes result only after it has been set, so an unset message writes nothing.
+        /// Writes result under tag 24 only after it has been set, then the ending tag 0.
         /// </summary>
         public override void writeToBuffer(WritingBuffer buffer)
         {
             if (this.hasResult)
             {
+                buffer.writeVInt(24);
                 buffer.writeVInt(this.result);
             }
+            buffer.writeVInt(0);
         }
 
         public void readExternal(IDataInput input)

@@ -83,6 +83,7 @@ namespace MimeTec.Dragon.protocol
             }
             ParsingProtocolException pe = new ParsingProtocolException("protocol message contained an invalid tag (zero).");
             Spirit.traceEx(pe);
+            d.skipField(tag);
             break;
           }
         }

@@ -10,7 +10,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 		public void removeInvconcount()
 		{
 			this.dqb = false;
-			this.invconcount = 0;
+			this.dqa = 0;
 		}
 		public bool hasInvconcount
 		{
@@ -34,7 +34,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 		public void removeBinvconaward()
 		{
 			this.dqd = false;
-			this.binvconaward = false;
+			this.dqc = false;
 		}
 		public bool hasBinvconaward
 		{

@@ -8,7 +8,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730
 		public void removeBegot()
 		{
 			this.dps = false;
-			this.begot = false;
+			this.dpr = false;
 		}
 		public bool hasBegot
 		{

@@ -113,8 +113,8 @@ namespace MimeTec.Dragon.protocol
             value = d.readInt32();
             break;
           }
-          // At end of input an unknown tag ends the read; otherwise it is only traced and the loop
-          // goes on.
+          // At end of input an unknown tag ends the read; otherwise it is traced, its value
+          // skipped, and the loop goes on.
           default: {
             if (d.isAtEnd())
             {
@@ -122,6 +122,7 @@ namespace MimeTec.Dragon.protocol
             }
             ParsingProtocolException pe = new ParsingProtocolException("protocol message contained an invalid tag (zero).");
             Spirit.traceEx(pe);
+            d.skipField(tag);
             break;
           }
         }
@@ -432,8 +433,8 @@ namespace MimeTec.Dragon.protocol
             d.popLimit(length);
             break;
           }
-          // At end of input an unknown tag ends the read; otherwise it is traced and the loop
-          // continues.
+          // At end of input an unknown tag ends the read; otherwise it is traced, its value
+          // skipped, and the loop continues.
           default: {
             if (d.isAtEnd())
             {
@@ -441,6 +442,7 @@ namespace MimeTec.Dragon.protocol
             }
             ParsingProtocolException pe = new ParsingProtocolException("protocol message contained an invalid tag (zero).");
             Spirit.traceEx(pe);
+            d.skipField(tag);
             break;
           }
         }

@@ -6,7 +6,7 @@ namespace MimeTec.Dragon.protocol
 {
     /// <summary>
     /// One action code, 16-bit under tag 0, plus any number of events, each written under its own
-    /// tag 1.
+    /// tag 1 as a nested message (writeMessage); each tag a short, and a tag -1 ends them.
     /// </summary>
     public class ExActionData : Message, IExternalizable
 	{
@@ -39,7 +39,7 @@ namespace MimeTec.Dragon.protocol
 
         override public void writeToBuffer(WritingBuffer d) {
                 if (hasAction) {
-                    d.writeByte(0);
+                    d.writeShort(0);
                     d.writeInt16(_action);
                 }
 
@@ -47,10 +47,11 @@ namespace MimeTec.Dragon.protocol
                 // stays null unless at least one event arrived.
                 if (eventlist != null) {
                     foreach(ExEventData p in eventlist){
-                        d.writeByte(1);
-                        p.writeToBuffer(d);
+                        d.writeShort(1);
+                        d.writeMessage(p);
                     }
                 }
+                d.writeShort(-1);
 
 
                 base.writeToBuffer(d);
@@ -63,7 +64,7 @@ namespace MimeTec.Dragon.protocol
         public void readExternal(IDataInput d) {
             int flag = d.readShort();
 
-            for (;flag > 0; flag = d.readShort()) {
+            for (;flag >= 0; flag = d.readShort()) {
                 switch (flag)
                 {
                     case 0 :
@@ -72,7 +73,7 @@ namespace MimeTec.Dragon.protocol
                                 break;
                     case 1 :
                                 ExEventData eventlist_1 = new ExEventData();
-                                eventlist_1.readExternal(d);
+                                d.readMessage(eventlist_1);
                                 if (eventlist == null) {
                                     eventlist = new List<ExEventData>();
                                 }

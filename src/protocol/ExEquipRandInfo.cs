@@ -31,27 +31,28 @@ namespace MimeTec.Dragon.protocol
         }
 
         /// <summary>
-        /// traitid goes out under tag 0 as a 32-bit value only when it has been set. Assigning 0
-        /// still sends it.
+        /// traitid goes out under the short tag 0 as a 32-bit value only when it has been set, and a
+        /// tag -1 ends the message. Assigning 0 still sends it.
         /// </summary>
         override public void writeToBuffer(WritingBuffer d) {
                 if (hasTraitid) {
-                    d.writeByte(0);
-                    d.writeInt32(_traitid);
+                    d.writeShort(0);
+                    d.writeInt(_traitid);
                 }
+                d.writeShort(-1);
 
 
                 base.writeToBuffer(d);
         }
 
         /// <summary>
-        /// Reading stops at the first tag that is zero or below. Unknown tags are consumed with
+        /// Reading stops at the first negative tag. Unknown tags are consumed with
         /// readObject so the stream stays aligned.
         /// </summary>
         public void readExternal(IDataInput d) {
             int flag = d.readShort();
 
-            for (;flag > 0; flag = d.readShort()) {
+            for (;flag >= 0; flag = d.readShort()) {
                 switch (flag)
                 {
                     case 0 :

@@ -49,6 +49,7 @@ namespace MimeTec.Dragon.protocol
         public override void writeToBuffer(WritingBuffer d)
         {
             uint flag = 0;
+            d.writeUnsignedInt(flag);
             int sizePos0 = d.getWrotenCount();
             d.writeUnsignedInt(flag);
             int sizeBefore0 = d.getWrotenCount();
@@ -79,6 +80,8 @@ namespace MimeTec.Dragon.protocol
         public void readExternal(IDataInput d)
         {
             uint flag = d.readUnsignedInt();
+            // The body's length, which the fields themselves delimit.
+            d.readUnsignedInt();
 
             if ((flag & 0x1u) != 0)
             {

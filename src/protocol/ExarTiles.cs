@@ -83,24 +83,25 @@ namespace MimeTec.Dragon.protocol
         }
 
         /// <summary>
-        /// Tags 0, 1 and 2 follow the field order. The widths here (32, 32 and 16 bits) must match
-        /// the reads in readExternal.
+        /// Short tags 0, 1 and 2 follow the field order, and a tag -1 ends them. The widths here
+        /// (32, 32 and 16 bits) must match the reads in readExternal.
         /// </summary>
         override public void writeToBuffer(WritingBuffer d) {
                 if (hasTx) {
-                    d.writeByte(0);
-                    d.writeInt32(_tx);
+                    d.writeShort(0);
+                    d.writeInt(_tx);
                 }
 
                 if (hasTy) {
-                    d.writeByte(1);
-                    d.writeInt32(_ty);
+                    d.writeShort(1);
+                    d.writeInt(_ty);
                 }
 
                 if (hasBid) {
-                    d.writeByte(2);
+                    d.writeShort(2);
                     d.writeInt16(_bid);
                 }
+                d.writeShort(-1);
 
 
                 base.writeToBuffer(d);
@@ -113,7 +114,7 @@ namespace MimeTec.Dragon.protocol
         public void readExternal(IDataInput d) {
             int flag = d.readShort();
 
-            for (;flag > 0; flag = d.readShort()) {
+            for (;flag >= 0; flag = d.readShort()) {
                 switch (flag)
                 {
                     case 0 :

@@ -16,9 +16,10 @@ namespace MimeTec.Dragon.protocol{
         return this._userid;
       }
       set{
-        // Setting a value does not set its presence bit, and writeToBuffer skips fields whose bit
-        // is clear. In these classes only readExternal sets the bits.
+        // Setting a value, even 0, sets its presence bit; writeToBuffer skips fields whose bit is
+        // clear.
         this._userid = value;
+        this.hasField |= 1u;
       }
     }
     public void removeUserid(){
@@ -39,6 +40,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._gid = value;
+        this.hasField |= 2u;
       }
     }
     public void removeGid(){
@@ -101,6 +103,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._gifts = value;
+        this.hasField |= 1u;
       }
     }
     public void removeGifts(){
@@ -138,6 +141,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._bonusNextId = value;
+        this.hasField |= 2u;
       }
     }
     public void removeBonusNextId(){
@@ -159,6 +163,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._timestampLastBonus = value;
+        this.hasField |= 4u;
       }
     }
     public void removeTimestampLastBonus(){
@@ -176,6 +181,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._timeStampMondayBonus = value;
+        this.hasField |= 8u;
       }
     }
     public void removeTimeStampMondayBonus(){
@@ -196,6 +202,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._timestampVipFirstBonus = value;
+        this.hasField |= 16u;
       }
     }
     public void removeTimestampVipFirstBonus(){
@@ -213,6 +220,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._timestampVipLastBonus = value;
+        this.hasField |= 32u;
       }
     }
     public void removeTimestampVipLastBonus(){
@@ -230,6 +238,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._beginTournamentTs = value;
+        this.hasField |= 64u;
       }
     }
     public void removeBeginTournamentTs(){
@@ -247,6 +256,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._endTournamentTs = value;
+        this.hasField |= 128u;
       }
     }
     public void removeEndTournamentTs(){
@@ -264,6 +274,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._currentTournament = value;
+        this.hasField |= 256u;
       }
     }
     public void removeCurrentTournament(){
@@ -292,6 +303,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._tsLastAttack = value;
+        this.hasField |= 512u;
       }
     }
     public void removeTsLastAttack(){
@@ -311,6 +323,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._attacksWon = value;
+        this.hasField |= 1024u;
       }
     }
     public void removeAttacksWon(){
@@ -328,6 +341,7 @@ namespace MimeTec.Dragon.protocol{
       }
       set{
         this._attacksLost = value;
+        this.hasField |= 2048u;
       }
     }
     public void removeAttacksLost(){

@@ -105,29 +105,29 @@ namespace MimeTec.Dragon.protocol
         }
 
 		/// <summary>
-		/// Writes only present fields, in field-number order, each after its field number. Absent
+		/// Writes only present fields, in field-number order, each after its tag. Absent
 		/// fields are left out entirely rather than written as 0.
 		/// </summary>
 		public override void writeToBuffer( WritingBuffer d )
         {
             if (hasSuid) {
-                d.writeUInt32(1u);
+                d.writeUInt32(10u);
                 d.writeString(suid);
             }
             if (hasSkillid) {
-                d.writeUInt32(2u);
+                d.writeUInt32(16u);
                 d.writeInt32(skillid);
             }
             if (hasExp) {
-                d.writeUInt32(3u);
+                d.writeUInt32(24u);
                 d.writeInt32(exp);
             }
             if (hasLevel) {
-                d.writeUInt32(4u);
+                d.writeUInt32(32u);
                 d.writeInt32(level);
             }
             if (hasDragonid) {
-                d.writeUInt32(5u);
+                d.writeUInt32(40u);
                 d.writeInt32(dragonid);
             }
         }
@@ -242,15 +242,15 @@ namespace MimeTec.Dragon.protocol
 		public override void writeToBuffer( WritingBuffer d )
         {
             if (hasBuffid) {
-                d.writeUInt32(1u);
+                d.writeUInt32(8u);
                 d.writeInt32(buffid);
             }
             if (hasRoundnum) {
-                d.writeUInt32(2u);
+                d.writeUInt32(16u);
                 d.writeInt32(roundnum);
             }
             if (hasBuffvalue) {
-                d.writeUInt32(3u);
+                d.writeUInt32(24u);
                 d.writeInt32(buffvalue);
             }
         }
@@ -406,35 +406,35 @@ namespace MimeTec.Dragon.protocol
 		public override void writeToBuffer( WritingBuffer d )
         {
             if (hasId) {
-                d.writeUInt32(1u);
+                d.writeUInt32(8u);
                 d.writeInt32(id);
             }
             if (hasAttack) {
-                d.writeUInt32(2u);
+                d.writeUInt32(16u);
                 d.writeInt32(attack);
             }
             if (hasDefend) {
-                d.writeUInt32(3u);
+                d.writeUInt32(24u);
                 d.writeInt32(defend);
             }
             if (hasMaxblood) {
-                d.writeUInt32(4u);
+                d.writeUInt32(32u);
                 d.writeInt32(maxblood);
             }
             if (hasCurblood) {
-                d.writeUInt32(5u);
+                d.writeUInt32(40u);
                 d.writeInt32(curblood);
             }
             if (hasAnger) {
-                d.writeUInt32(6u);
+                d.writeUInt32(48u);
                 d.writeInt32(anger);
             }
-            // Each buff is written as its own field 7 entry, in list order; an empty or null list
-            // writes nothing.
+            // Each buff is written as its own field 7 entry (tag 58), in list order; an empty or
+            // null list writes nothing.
             if (bufflist!=null) {
                 for (int i0 = 0,len0=bufflist.Count;i0<len0;++i0) {
                     ExBuffData j0 = bufflist[i0];
-                    d.writeUInt32(7u);
+                    d.writeUInt32(58u);
                     d.writeObject(j0);
                 }
             }
@@ -523,15 +523,15 @@ namespace MimeTec.Dragon.protocol
 		public override void writeToBuffer( WritingBuffer d )
         {
             if (hasResult) {
-                d.writeUInt32(1u);
+                d.writeUInt32(8u);
                 d.writeInt32(result);
             }
-            // Each id is a separate field 2 entry, so a list of 3 ids writes 3 field-number/value
-            // pairs, keeping list order.
+            // Each id is a separate tag 18 entry, so a list of 3 ids writes 3 tag/value pairs,
+            // keeping list order.
             if (olddragonlist!=null) {
                 for (int i0 = 0,len0=olddragonlist.Count;i0<len0;++i0) {
                     int j0 = olddragonlist[i0];
-                    d.writeUInt32(2u);
+                    d.writeUInt32(18u);
                     d.writeInt32(j0);
                 }
             }
@@ -618,11 +618,11 @@ namespace MimeTec.Dragon.protocol
 		public override void writeToBuffer( WritingBuffer d )
         {
             if (hasBreeddragonid1) {
-                d.writeUInt32(1u);
+                d.writeUInt32(8u);
                 d.writeInt32(breeddragonid1);
             }
             if (hasBreeddragonid2) {
-                d.writeUInt32(2u);
+                d.writeUInt32(16u);
                 d.writeInt32(breeddragonid2);
             }
         }
