@@ -79,7 +79,6 @@ namespace MimeTec.Dragon
                         Thread.Sleep(10);
                     }
                 }
-                zip.Close();
                 return (count.ToString());
             }
             catch (Exception ex)
