@@ -436,22 +436,22 @@ namespace MimeTec.Dragon
 				// switched to the compressed data below.
 				yCF2Data.crc32.Update(bytes);
 				bytes = yCF2Data.compressdata;
-				uint num = (uint)yCF2Data.crc32.Value;
+				uint crc = (uint)yCF2Data.crc32.Value;
 				// These are 'D', 'E', 'F', 'B', the magic that Uncompress checks first.
 				memoryStream.WriteByte(68);
 				memoryStream.WriteByte(69);
 				memoryStream.WriteByte(70);
 				memoryStream.WriteByte(66);
-				byte[] bytes2 = BitConverter.GetBytes(num);
-				memoryStream.Write(bytes2, 0, bytes2.Length);
-				byte[] bytes3 = BitConverter.GetBytes(2u);
-				memoryStream.Write(bytes3, 0, bytes3.Length);
+				byte[] crcBytes = BitConverter.GetBytes(crc);
+				memoryStream.Write(crcBytes, 0, crcBytes.Length);
+				byte[] versionBytes = BitConverter.GetBytes(2u);
+				memoryStream.Write(versionBytes, 0, versionBytes.Length);
 				// This still reads the old stream, because ms is only replaced further down;
 				// moving that assignment above this line would record the wrong length.
-				byte[] bytes4 = BitConverter.GetBytes(this.Buffer.Length);
-				memoryStream.Write(bytes4, 0, bytes4.Length);
-				byte[] bytes5 = BitConverter.GetBytes(bytes.Length);
-				memoryStream.Write(bytes5, 0, bytes5.Length);
+				byte[] sizeBytes = BitConverter.GetBytes(this.Buffer.Length);
+				memoryStream.Write(sizeBytes, 0, sizeBytes.Length);
+				byte[] packedBytes = BitConverter.GetBytes(bytes.Length);
+				memoryStream.Write(packedBytes, 0, packedBytes.Length);
 				memoryStream.Write(bytes, 0, bytes.Length);
 				this.ms = memoryStream;
 				this.Init();
