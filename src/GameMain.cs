@@ -106,15 +106,15 @@ namespace MimeTec.Dragon
 			}
 		}
 
-		public static JavaScriptObject GetItem(int param1)
+		public static JavaScriptObject GetItem(int itemId)
 		{
 			JavaScriptObject result = null;
-			// Returns the first item whose key matches param1, or null when none does.
-			foreach (JavaScriptObject loc2 in GameMain.Items)
+			// Returns the first item whose key matches itemId, or null when none does.
+			foreach (JavaScriptObject item in GameMain.Items)
 			{
-				if ((int) loc2["^0010 需求"] == param1)
+				if ((int) item["^0010 需求"] == itemId)
 				{
-					result = loc2;
+					result = item;
 					break;
 				}
 			}
