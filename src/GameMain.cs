@@ -71,17 +71,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				JavaScriptArray result;
 				if (GameMain._items == null)
 				{
 					GameMain.Load();
-					result = GameMain._items;
 				}
-				else
-				{
-					result = GameMain._items;
-				}
-				return result;
+				return GameMain._items;
 			}
 		}
 
@@ -92,17 +86,11 @@ namespace MimeTec.Dragon
 		{
 			get
 			{
-				List<LevelInfo> result;
 				if (GameMain._levels == null)
 				{
 					GameMain.InitLevels();
-					result = GameMain._levels;
 				}
-				else
-				{
-					result = GameMain._levels;
-				}
-				return result;
+				return GameMain._levels;
 			}
 		}
 
@@ -190,8 +178,7 @@ namespace MimeTec.Dragon
 		
 		public static List<ExDragonData> GetDragons()
 		{
-			List<ExDragonData> list = new List<ExDragonData>();
-			return list;
+			return new List<ExDragonData>();
 		}
     }
 }
