@@ -108,25 +108,24 @@ namespace MimeTec
 		}
 		public void StoreCookies(HttpWebResponse response)
 		{
-			string[] array = response.Headers.GetValues("Set-Cookie");
-			if (array == null)
+			string[] headers = response.Headers.GetValues("Set-Cookie");
+			if (headers == null)
 			{
 				return;
 			}
-			string[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			for (int i = 0; i < headers.Length; i++)
 			{
-				string text = array2[i];
+				string header = headers[i];
 				// Only the part before the first ';' is kept, so attributes like path and expiry
 				// are dropped. A later cookie with the same name overwrites the earlier one.
-				string[] array3 = text.Split(';');
-				string text2 = array3[0].Trim();
-				int num = text2.IndexOf('=');
+				string[] parts = header.Split(';');
+				string pair = parts[0].Trim();
+				int separator = pair.IndexOf('=');
 				// Entries with no '=' or an empty name are skipped. "a=" is stored with an empty
 				// value.
-				if (num > 0)
+				if (separator > 0)
 				{
-					this.cookies[text2.Substring(0, num)] = text2.Substring(num + 1);
+					this.cookies[pair.Substring(0, separator)] = pair.Substring(separator + 1);
 				}
 			}
 		}
