@@ -311,10 +311,10 @@ namespace MimeTec
 					}
 				}
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-				using (Stream stream2 = httpWebResponse.GetResponseStream())
+				using (Stream responseStream = httpWebResponse.GetResponseStream())
 				{
-					byte[] array2 = ReadAllBytes(stream2, 1024);
-					text = this.encoding.GetString(array2);
+					byte[] responseBytes = ReadAllBytes(responseStream, 1024);
+					text = this.encoding.GetString(responseBytes);
 				}
 				httpWebResponse.Close();
 				this.StoreCookies(httpWebResponse);
@@ -362,9 +362,9 @@ namespace MimeTec
 					stream.Write(postData, 0, postData.Length);
 				}
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-				using (Stream stream2 = httpWebResponse.GetResponseStream())
+				using (Stream responseStream = httpWebResponse.GetResponseStream())
 				{
-					array = ReadAllBytes(stream2, 1024);
+					array = ReadAllBytes(responseStream, 1024);
 				}
 				httpWebResponse.Close();
 				this.StoreCookies(httpWebResponse);
@@ -436,9 +436,9 @@ namespace MimeTec
 			{
 				stream.Write(array, 0, array.Length);
 			}
-			using (Stream stream2 = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream())
+			using (Stream responseStream = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream())
 			{
-				return new StreamReader(stream2, Encoding.GetEncoding("utf-8")).ReadToEnd();
+				return new StreamReader(responseStream, Encoding.GetEncoding("utf-8")).ReadToEnd();
 			}
 		}
 		public string GetHtml3(string url, CookieContainer cookieContainer, string postData)
@@ -456,9 +456,9 @@ namespace MimeTec
 			{
 				stream.Write(array, 0, array.Length);
 			}
-			using (Stream stream2 = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream())
+			using (Stream responseStream = ((HttpWebResponse)httpWebRequest.GetResponse()).GetResponseStream())
 			{
-				return new StreamReader(stream2, Encoding.GetEncoding("utf-8")).ReadToEnd();
+				return new StreamReader(responseStream, Encoding.GetEncoding("utf-8")).ReadToEnd();
 			}
 		}
 		/// <summary>
