@@ -304,7 +304,7 @@ namespace MimeTec
 					// SystemException, so the call returns null.
 					array = this.encoding.GetBytes(postData);
 					httpWebRequest.ContentType = "application/x-www-form-urlencoded";
-					httpWebRequest.ContentLength = (long)array.Length;
+					httpWebRequest.ContentLength = array.Length;
 					using (Stream stream = httpWebRequest.GetRequestStream())
 					{
 						stream.Write(array, 0, array.Length);
@@ -356,7 +356,7 @@ namespace MimeTec
 			try
 			{
 				httpWebRequest.ContentType = "application/octet-stream";
-				httpWebRequest.ContentLength = (long)postData.Length;
+				httpWebRequest.ContentLength = postData.Length;
 				using (Stream stream = httpWebRequest.GetRequestStream())
 				{
 					stream.Write(postData, 0, postData.Length);
@@ -431,7 +431,7 @@ namespace MimeTec
 			httpWebRequest.Method = "POST";
 			byte[] array = this.encoding.GetBytes(postData);
 			httpWebRequest.ContentType = "application/x-www-form-urlencoded";
-			httpWebRequest.ContentLength = (long)array.Length;
+			httpWebRequest.ContentLength = array.Length;
 			using (Stream stream = httpWebRequest.GetRequestStream())
 			{
 				stream.Write(array, 0, array.Length);
@@ -451,7 +451,7 @@ namespace MimeTec
 			httpWebRequest.Method = "POST";
 			byte[] array = this.encoding.GetBytes(postData);
 			httpWebRequest.ContentType = "application/x-www-form-urlencoded";
-			httpWebRequest.ContentLength = (long)array.Length;
+			httpWebRequest.ContentLength = array.Length;
 			using (Stream stream = httpWebRequest.GetRequestStream())
 			{
 				stream.Write(array, 0, array.Length);
