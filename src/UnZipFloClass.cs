@@ -8,7 +8,6 @@ namespace MimeTec.Dragon
     {
         public static string unZipFile(string file, string path)
         {
-            string messagebox = "";
             ZipInputStream zip = null;
             try
             {
@@ -32,7 +31,6 @@ namespace MimeTec.Dragon
                         MemoryStream whole = new MemoryStream();
                         zip.CopyTo(whole);
                         byte[] data = whole.ToArray();
-                        int Files_buffer = data.Length;
                         string tempSteam = System.Text.Encoding.Default.GetString(data);
                         if (tempSteam.Contains("fair") && tempSteam.Contains("b2"))
                         {
@@ -40,7 +38,7 @@ namespace MimeTec.Dragon
                             byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
                             using (FileStream steam = File.Create(filename))
                             {
-                                steam.Write(newSteam, 0, (int)newSteam.Length);
+                                steam.Write(newSteam, 0, newSteam.Length);
                             }
                         }
                         else
@@ -49,7 +47,7 @@ namespace MimeTec.Dragon
                             {   
                                 using (FileStream steam = File.Create(filename))
                                 {
-                                    steam.Write(data, 0, Files_buffer);
+                                    steam.Write(data, 0, data.Length);
                                 }
                             }
                             else
@@ -65,11 +63,11 @@ namespace MimeTec.Dragon
                                     {
                                         string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
                                         byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
-                                        steam.Write(newSteam, 0, (int)newSteam.Length);
+                                        steam.Write(newSteam, 0, newSteam.Length);
                                     }
                                     else
                                     {
-                                        steam.Write(data, 0, Files_buffer);
+                                        steam.Write(data, 0, data.Length);
                                     }
                                 }
                             }
