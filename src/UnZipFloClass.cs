@@ -31,23 +31,23 @@ namespace MimeTec.Dragon
                         MemoryStream whole = new MemoryStream();
                         zip.CopyTo(whole);
                         byte[] data = whole.ToArray();
-                        string tempSteam = System.Text.Encoding.Default.GetString(data);
-                        if (tempSteam.Contains("fair") && tempSteam.Contains("b2"))
+                        string text = System.Text.Encoding.Default.GetString(data);
+                        if (text.Contains("fair") && text.Contains("b2"))
                         {
                             string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
-                            byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
-                            using (FileStream steam = File.Create(filename))
+                            byte[] newData = PaHuSSSvvv.Dfq(data, key);
+                            using (FileStream stream = File.Create(filename))
                             {
-                                steam.Write(newSteam, 0, newSteam.Length);
+                                stream.Write(newData, 0, newData.Length);
                             }
                         }
                         else
                         {
                             if (!File.Exists(filename))
                             {   
-                                using (FileStream steam = File.Create(filename))
+                                using (FileStream stream = File.Create(filename))
                                 {
-                                    steam.Write(data, 0, data.Length);
+                                    stream.Write(data, 0, data.Length);
                                 }
                             }
                             else
@@ -57,17 +57,17 @@ namespace MimeTec.Dragon
                                 fileStream.Read(src, 0, (int)fileStream.Length);
                                 fileStream.Close();
                                 String userInfo = new String(System.Text.Encoding.UTF8.GetChars(src));
-                                using (FileStream steam = new FileStream(filename, FileMode.Create))
+                                using (FileStream stream = new FileStream(filename, FileMode.Create))
                                 {
                                     if (userInfo.Contains("code_version"))
                                     {
                                         string key = PaHuSSSvvv.ssfsstreeuru(data, 277, 0x4ad8);
-                                        byte[] newSteam = PaHuSSSvvv.Dfq(data, key);
-                                        steam.Write(newSteam, 0, newSteam.Length);
+                                        byte[] newData = PaHuSSSvvv.Dfq(data, key);
+                                        stream.Write(newData, 0, newData.Length);
                                     }
                                     else
                                     {
-                                        steam.Write(data, 0, data.Length);
+                                        stream.Write(data, 0, data.Length);
                                     }
                                 }
                             }
