@@ -49,14 +49,14 @@ namespace MimeTec
 			XmlElement e = Find("scene", sceneId);
 			return e == null ? null : new Scene { id = sceneId, name = e.GetAttribute("name") };
 		}
-		public static Good GetGood(int sceneId)
+		public static Good GetGood(int goodId)
 		{
-			XmlElement e = Find("good", sceneId);
+			XmlElement e = Find("good", goodId);
 			if (e == null)
 				return null;
 			return new Good
 			{
-				id = sceneId,
+				id = goodId,
 				type = GetInt(e.GetAttribute("type")),
 				name = e.GetAttribute("name"),
 				space = GetInt(e.GetAttribute("space")),
@@ -86,15 +86,15 @@ namespace MimeTec
 			return e == null ? null : e.GetAttribute("name");
 		}
 
-		public static string GetShelfName(int d)
+		public static string GetShelfName(int shelfId)
 		{
-			Shelf shelf = GetShelf(d);
+			Shelf shelf = GetShelf(shelfId);
 			return shelf == null ? null : shelf.name;
 		}
 
-		public static string GetItemTypeName(int d)
+		public static string GetItemTypeName(int itemTypeId)
 		{
-			XmlElement e = Find("itemtype", d);
+			XmlElement e = Find("itemtype", itemTypeId);
 			return e == null ? null : e.GetAttribute("name");
 		}
 
@@ -151,10 +151,10 @@ namespace MimeTec
 		/// <summary>
 		/// An attribute's number; a missing or empty attribute gives 0.
 		/// </summary>
-		private static int GetInt(string d)
+		private static int GetInt(string text)
 		{
 			int value;
-			return int.TryParse(d, out value) ? value : 0;
+			return int.TryParse(text, out value) ? value : 0;
 		}
 		public static Stone GetStone(  int id  )
 		{
