@@ -22,23 +22,23 @@ namespace MimeTec.Dragon
         public const string LANGUAGE_KLINGON = "kl";
 
         /// <summary>
-        /// The text for key d from GetText.ins, each "#" in it replaced by the next entry of h:
+        /// The text for key from GetText.ins, each "#" in it replaced by the next entry of args:
         /// "got # of #" with [3, "gold"] gives "got 3 of gold". The list argument is optional and
         /// defaults to null, so callers may pass only the first argument. A key with no text gives
         /// the key itself.
         /// </summary>
-        public static string getLiteral(string d, ArrayList h = null) 
+        public static string getLiteral(string key, ArrayList args = null) 
         {
-            string text = GetText.ins == null ? null : GetText.ins[d];
+            string text = GetText.ins == null ? null : GetText.ins[key];
             if (text == null)
-                return d;
-            if (h == null)
+                return key;
+            if (args == null)
                 return text;
             string[] parts = text.Split(new string[] { SPLIT_SEPARATOR }, System.StringSplitOptions.None);
             StringBuilder literal = new StringBuilder(parts[0]);
             for (int i = 1; i < parts.Length; i++)
             {
-                literal.Append(i - 1 < h.Count ? System.Convert.ToString(h[i - 1]) : SPLIT_SEPARATOR);
+                literal.Append(i - 1 < args.Count ? System.Convert.ToString(args[i - 1]) : SPLIT_SEPARATOR);
                 literal.Append(parts[i]);
             }
             return literal.ToString();
