@@ -331,10 +331,10 @@ namespace MimeTec
 			return getElement((index - left) / divider + Dragon.Define.ELEMENT_TYPE_EARTH);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string getElement(int h)
+		public static string getElement(int code)
 		{
 			// The names Define gives the element codes; any other code has none.
-			switch (h)
+			switch (code)
 			{
 				case Dragon.Define.ELEMENT_TYPE_EARTH: return "土";
 				case Dragon.Define.ELEMENT_TYPE_FIRE: return "火";
@@ -349,12 +349,12 @@ namespace MimeTec
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int getElement(string h)
+		public static int getElement(string name)
 		{
-			// The code whose name is h; 0, which no element has, for any other text.
+			// The code whose name this is; 0, which no element has, for any other text.
 			for (int code = Dragon.Define.ELEMENT_TYPE_EARTH; code <= Dragon.Define.ELEMENT_TYPE_PHY; code++)
 			{
-				if (getElement(code) == h)
+				if (getElement(code) == name)
 				{
 					return code;
 				}
