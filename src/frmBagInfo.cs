@@ -52,13 +52,13 @@ namespace MimeTec.Dragon
             }
         }
 
-        protected override void Dispose(bool d)
+        protected override void Dispose(bool disposing)
         {
-            if (d && this.components != null)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
-            base.Dispose(d);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
