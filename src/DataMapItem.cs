@@ -90,20 +90,20 @@ public
 			{
 				if (this.hasMapId)
 				{
-					this.writeTag(buffer, 0u, 1u);
+					this.writeTag(buffer, WireType.VARINT, 1u);
 					this.writeInt32(buffer, this.mapId);
 				}
 				if (this.dataRecord != null)
 				{
 					foreach (DataDayItem item in this.dataRecord)
 					{
-						this.writeTag(buffer, 2u, 2u);
+						this.writeTag(buffer, WireType.LENGTH_DELIMITED, 2u);
 						this.writeMessage(buffer, item);
 					}
 				}
 				if (this.hasRecordBeginTime)
 				{
-					this.writeTag(buffer, 0u, 3u);
+					this.writeTag(buffer, WireType.VARINT, 3u);
 					this.writeInt32(buffer, this.recordBeginTime);
 				}
 			}

@@ -269,54 +269,54 @@ public
 			{
 				if (this.hasId)
 				{
-					this.writeTag(buffer, 0u, 1u);
+					this.writeTag(buffer, WireType.VARINT, 1u);
 					this.writeInt32(buffer, this.id);
 				}
 				if (this.hasStyle)
 				{
-					this.writeTag(buffer, 0u, 2u);
+					this.writeTag(buffer, WireType.VARINT, 2u);
 					this.writeInt32(buffer, this.style);
 				}
-				this.writeTag(buffer, 0u, 3u);
+				this.writeTag(buffer, WireType.VARINT, 3u);
 				this.writeInt32(buffer, this.starlevel);
 				if (this.hasSuittype)
 				{
-					this.writeTag(buffer, 0u, 4u);
+					this.writeTag(buffer, WireType.VARINT, 4u);
 					this.writeInt32(buffer, this.suittype);
 				}
-				this.writeTag(buffer, 0u, 5u);
+				this.writeTag(buffer, WireType.VARINT, 5u);
 				this.writeInt32(buffer, this.speed);
 				if (this.hasTypeid)
 				{
-					this.writeTag(buffer, 0u, 6u);
+					this.writeTag(buffer, WireType.VARINT, 6u);
 					this.writeInt32(buffer, this.typeid);
 				}
 				if (this.hasPathId)
 				{
-					this.writeTag(buffer, 0u, 7u);
+					this.writeTag(buffer, WireType.VARINT, 7u);
 					this.writeInt32(buffer, this.pathId);
 				}
 				if (this.needitem != null)
 				{
 					foreach (NeedItem item in this.needitem)
 					{
-						this.writeTag(buffer, 2u, 8u);
+						this.writeTag(buffer, WireType.LENGTH_DELIMITED, 8u);
 						this.writeMessage(buffer, item);
 					}
 				}
 				if (this.hasSpecialType)
 				{
-					this.writeTag(buffer, 0u, 9u);
+					this.writeTag(buffer, WireType.VARINT, 9u);
 					this.writeInt32(buffer, this.specialType);
 				}
 				if (this.hasSuccessBuy)
 				{
-					this.writeTag(buffer, 0u, 10u);
+					this.writeTag(buffer, WireType.VARINT, 10u);
 					this.writeInt32(buffer, this.successBuy);
 				}
 				if (this.hasSuccessExp)
 				{
-					this.writeTag(buffer, 0u, 11u);
+					this.writeTag(buffer, WireType.VARINT, 11u);
 					this.writeInt32(buffer, this.successExp);
 				}
 			}

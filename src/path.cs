@@ -71,12 +71,12 @@ public
 			{
 				if (this.hasName)
 				{
-					this.writeTag(buffer, 2u, 1u);
+					this.writeTag(buffer, WireType.LENGTH_DELIMITED, 1u);
 					this.writeString(buffer, this.name);
 				}
 				if (this.hasValue)
 				{
-					this.writeTag(buffer, 2u, 2u);
+					this.writeTag(buffer, WireType.LENGTH_DELIMITED, 2u);
 					this.writeString(buffer, this.value);
 				}
 			}
