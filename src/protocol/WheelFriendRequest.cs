@@ -133,22 +133,22 @@ namespace MimeTec.Dragon.protocol {
 		public override void writeToBuffer(WritingBuffer buffer) {
 			if (this._hasIndex)
 			{
-				this.writeTag(buffer, 0u, 1u);
+				this.writeTag(buffer, WireType.VARINT, 1u);
 				buffer.writeInt32(this._index);
 			}
 			if (this._hasLvl)
 			{
-				this.writeTag(buffer, 0u, 2u);
+				this.writeTag(buffer, WireType.VARINT, 2u);
 				buffer.writeInt32(this._lvl);
 			}
 			if (this._hasNeedNum)
 			{
-				this.writeTag(buffer, 0u, 3u);
+				this.writeTag(buffer, WireType.VARINT, 3u);
 				buffer.writeInt32(this._needNum);
 			}
 			if (this._hasNum)
 			{
-				this.writeTag(buffer, 0u, 4u);
+				this.writeTag(buffer, WireType.VARINT, 4u);
 				buffer.writeInt32(this._num);
 			}
 		}
