@@ -93,13 +93,13 @@ namespace MimeTec
 		public void PublishCookies(HttpWebRequest request)
 		{
 			string text = string.Empty;
-			foreach (string current in this.cookies.Keys)
+			foreach (string name in this.cookies.Keys)
 			{
-				string value = this.cookies[current];
+				string value = this.cookies[name];
 				// Each pair gets a trailing separator, so {PHPSESSID=a, KV_CookieLoginTrack=b}
 				// becomes "PHPSESSID=a; KV_CookieLoginTrack=b; ". No cookies gives an empty Cookie
 				// header.
-				text += string.Format("{0}={1}; ", current, value);
+				text += string.Format("{0}={1}; ", name, value);
 			}
 			// This replaces the whole header collection and drops any header set earlier. Callers
 			// therefore set Referer and Accept only after this call.
@@ -186,10 +186,10 @@ namespace MimeTec
 		public override string ToString()
 		{
 			string text = string.Empty;
-			foreach (string current in this.cookies.Keys)
+			foreach (string name in this.cookies.Keys)
 			{
-				string value = this.cookies[current];
-				text += string.Format("{0}={1}; ", current, value);
+				string value = this.cookies[name];
+				text += string.Format("{0}={1}; ", name, value);
 			}
 			return text;
 		}
