@@ -64,7 +64,6 @@ namespace MimeTec.Dragon.librarys
                 JavaScriptObject valueObject = JavaScriptObject.Instance.putEmpty(); 
 
 
-                System.Collections.IList data = refData;
                 for (int k = 0; k < colCount; k++)
                 {
                     int index = indexArr[k];
@@ -72,15 +71,14 @@ namespace MimeTec.Dragon.librarys
                     if (line == null)
                     {
                         // A null cell is still stored, as an explicit null under its field name.
-                        valueObject[data[k].decodeStr()] = null;
+                        valueObject[refData[k].decodeStr()] = null;
                     }
                     else
                     {
                         System.Collections.IList lln = line.decodeList();
                       // The type must have a public constructor that takes a single IList, and
                       // each non-null cell becomes one new instance.
-                      object tv=  Activator.CreateInstance(type, new object[] {lln});
-                      valueObject[data[k].decodeStr()] = tv; 
+                      valueObject[refData[k].decodeStr()] = Activator.CreateInstance(type, new object[] {lln});
                     }
                 } 
 
@@ -186,15 +184,12 @@ namespace MimeTec.Dragon.librarys
         string line = jsonObject.getString(value.ToString());
         // An unknown ID gives null rather than an empty list.
         if (line == null) return null;
-        JavaScriptObject lineData = JavaScriptObject.Instance.DecodeJSON(line);
-
-        return lineData.convert(_args);
+        return JavaScriptObject.Instance.DecodeJSON(line).convert(_args);
     }
 
     public object getLine(int value) 
     {
-        string line = jsonObject.getString(value.ToString());
-        return line;
+        return jsonObject.getString(value.ToString());
     }
     public int length
     {
