@@ -5,22 +5,22 @@ namespace MimeTec.Dragon.librarys
     /// </summary>
     public class LibBattleRobotInfo
     {
-        private int _0;
-        private int _1;
-        private int _2;
+        private int _id;
+        private int _packId;
+        private int _level;
 
         /// <summary>
         /// Entries 0, 1 and 2 are read as id, packId and level.
         /// </summary>
         public LibBattleRobotInfo(System.Collections.IList d)
         {
-            _0 = d[0].decodeInt();
-            _1 = d[1].decodeInt();
-            _2 = d[2].decodeInt();
+            _id = d[0].decodeInt();
+            _packId = d[1].decodeInt();
+            _level = d[2].decodeInt();
         }
-        public int id { get { return _0; } }
-        public int packId { get { return _1; } }
+        public int id { get { return _id; } }
+        public int packId { get { return _packId; } }
 
-        public int level { get { return _2; } }
+        public int level { get { return _level; } }
     }
 }
