@@ -28,11 +28,11 @@ namespace MimeTec.Dragon.librarys
         /// </summary>
         public DeliveryNoteInfo getInfoByFuncID(int funcType, int value)
         {
-            foreach (DeliveryNoteInfo info2 in this.infos)
+            foreach (DeliveryNoteInfo info in this.infos)
             {
-                if (((funcType == info2.funcID) && (value >= info2.valueMin)) && (value <= info2.valueMax))
+                if (((funcType == info.funcID) && (value >= info.valueMin)) && (value <= info.valueMax))
                 {
-                    return new DeliveryNoteInfo(info2);
+                    return new DeliveryNoteInfo(info);
                 }
             }
             return null;
