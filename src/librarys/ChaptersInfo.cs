@@ -13,7 +13,7 @@ namespace MimeTec.Dragon.librarys
             if (d == null)
                 return;
             int i;
-            BossReward v1;
+            BossReward reward;
             index = (int)d[0];
             this.mystar = mystar;
             id = (int)d[1];
@@ -26,15 +26,15 @@ namespace MimeTec.Dragon.librarys
             this.setReward(d,index);
             for (i = 0; i < bossrewardList.Count; ++i)
             {
-                v1 = (BossReward)bossrewardList[i];
+                reward = (BossReward)bossrewardList[i];
                 // With mystar 3, rewards needing 1 to 3 stars get isget 1, and one needing 4 gets
                 // 0.
-                if (mystar >= v1.star)
+                if (mystar >= reward.star)
                 {
-                    v1.isget = 1;
+                    reward.isget = 1;
                     continue;
                 }
-                v1.isget = 0;
+                reward.isget = 0;
             }
         }
         /// <summary>
