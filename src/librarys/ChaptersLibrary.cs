@@ -8,9 +8,9 @@ namespace MimeTec.Dragon.librarys
         ArrayList _list;
         public ChaptersLibrary(IList list)
         {
-            int g = list.Count;
-            _list = new ArrayList(g);
-            for (int i = 0; i < g; i++)
+            int count = list.Count;
+            _list = new ArrayList(count);
+            for (int i = 0; i < count; i++)
             {
                 // Built from the table alone: no player stars yet, so mystar is 0.
                 _list.Add(new ChaptersInfo((IList)(list[i]), 0));
@@ -19,13 +19,13 @@ namespace MimeTec.Dragon.librarys
         /// <summary>
         /// Linear search that returns the first chapter with a matching id, or null.
         /// </summary>
-        public ChaptersInfo getChaptersByID(int index)
+        public ChaptersInfo getChaptersByID(int id)
         {
-            int g = _list.Count;
-            for (int i = 0; i < g; i++)
+            int count = _list.Count;
+            for (int i = 0; i < count; i++)
             {
                 ChaptersInfo CI = _list[i] as ChaptersInfo;
-                if (CI.id == index)
+                if (CI.id == id)
                 {
                     return CI;
                 }
