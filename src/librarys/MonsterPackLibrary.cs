@@ -10,13 +10,13 @@ namespace MimeTec.Dragon.librarys
     /// </summary>
     public class MonsterPackLibrary
     {
-        private List<LibMonsterPackInfo> con;
+        private List<LibMonsterPackInfo> packs;
 
         public MonsterPackLibrary(IList d)
         {
-            int lengthd = d.Count;
-            con = new List<LibMonsterPackInfo>(lengthd);
-            for (int i = 0; i < lengthd; i++)
+            int count = d.Count;
+            packs = new List<LibMonsterPackInfo>(count);
+            for (int i = 0; i < count; i++)
             {
                 LibMonsterPackInfo infoData = new LibMonsterPackInfo((IList)d[i]);
                 // A row whose smallID is 0 uses its own pack ID as its sub ID.
@@ -24,16 +24,16 @@ namespace MimeTec.Dragon.librarys
                 {
                     infoData.smallID = infoData.id;
                 }
-                int hasIndex = con.FindIndex(p => p.id == infoData.id);
+                int hasIndex = packs.FindIndex(p => p.id == infoData.id);
                 if (hasIndex == -1)
                 {
-                    con.Add(infoData);
+                    packs.Add(infoData);
                 }
                 else
                 {
                     // For a duplicate ID only this row's smallID is kept, added to the earlier
                     // entry.
-                    con[hasIndex].addSubId(infoData.smallID);
+                    packs[hasIndex].addSubId(infoData.smallID);
                 }
             }
         }
@@ -41,10 +41,10 @@ namespace MimeTec.Dragon.librarys
         public LibMonsterPackInfo getMonsterPackInfoById(int Id)
         {
             // Linear search that returns null when no pack has this ID.
-            int i = con.FindIndex(p => p.id == Id);
+            int i = packs.FindIndex(p => p.id == Id);
             if (i != -1)
             {
-                return con[i];
+                return packs[i];
             }
             return null;
         }
