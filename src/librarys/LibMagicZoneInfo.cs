@@ -107,29 +107,29 @@ namespace MimeTec.Dragon.librarys
         }
         public bool fix(int power)
         {
-            // The division is on ints, so flt0 is a whole number. Power 140 gives 110 / 55 = 2, so
+            // The division is on ints, so step is a whole number. Power 140 gives 110 / 55 = 2, so
             // power becomes (elementNum + 2) * 5. Any power from 1 to 84 gives 0, so power is just
             // elementNum + 2.
-            float flt0 = (int)(power - 30) / 55;
-            _power = (int)((elementNum + 2) * (1 + flt0 * flt0));
+            float step = (power - 30) / 55;
+            _power = (int)((elementNum + 2) * (1 + step * step));
             return true;
         }
         /// <summary>
         /// Sets power on every zone in list, not on this one, from the sum of (elementNum + 2) over
-        /// the list. Three zones with elementNum 10 sum to 36, flt0 is 0, and each gets power 12.
+        /// the list. Three zones with elementNum 10 sum to 36, step is 0, and each gets power 12.
         /// </summary>
         public bool fixArr(ArrayList list)
         {
-            int longth = list.Count;
-            int fundle = 0;
-            for (int i = 0; i < longth; i++)
+            int count = list.Count;
+            int sum = 0;
+            for (int i = 0; i < count; i++)
             {
-                fundle += ((LibMagicZoneInfo)(list[i])).elementNum + 2;
+                sum += ((LibMagicZoneInfo)(list[i])).elementNum + 2;
             }
-            float flt0 = (int)(fundle - 30) / 55;
-            for (int i = 0; i < longth; i++)
+            float step = (sum - 30) / 55;
+            for (int i = 0; i < count; i++)
             {
-                ((LibMagicZoneInfo)(list[i]))._power = (int)((((LibMagicZoneInfo)(list[i])).elementNum + 2) * (1 + flt0 * flt0));
+                ((LibMagicZoneInfo)(list[i]))._power = (int)((((LibMagicZoneInfo)(list[i])).elementNum + 2) * (1 + step * step));
             }
             return true;
         }
