@@ -30,20 +30,20 @@ namespace MimeTec.Dragon.librarys
         /// </summary>
         public LibBloodWarInfo(IList row)
         {
-            int num = 0;
-            this.idField = (int) row[num++];
-            this.actIdField = (int) row[num++];
-            this.nextMissionIdField = (int) row[num++];
-            this.isFristMissionField = (bool) row[num++];
-            this.monster1IdField = (int) row[num++];
-            this.monster1DropField = (int) row[num++];
-            this.monster1StarField = (int) row[num++];
-            this.monster2IdField = (int) row[num++];
-            this.monster2DropField = (int) row[num++];
-            this.monster2StarField = (int) row[num++];
-            this.monster3IdField = (int) row[num++];
-            this.monster3DropField = (int) row[num++];
-            this.monster3StarField = (int) row[num++];
+            int i = 0;
+            this.idField = (int) row[i++];
+            this.actIdField = (int) row[i++];
+            this.nextMissionIdField = (int) row[i++];
+            this.isFristMissionField = (bool) row[i++];
+            this.monster1IdField = (int) row[i++];
+            this.monster1DropField = (int) row[i++];
+            this.monster1StarField = (int) row[i++];
+            this.monster2IdField = (int) row[i++];
+            this.monster2DropField = (int) row[i++];
+            this.monster2StarField = (int) row[i++];
+            this.monster3IdField = (int) row[i++];
+            this.monster3DropField = (int) row[i++];
+            this.monster3StarField = (int) row[i++];
         }
 
         public int id =>
