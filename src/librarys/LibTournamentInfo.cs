@@ -18,14 +18,14 @@ namespace MimeTec.Dragon.librarys
         /// fails on the missing index. A null number cell becomes 0, and a null name becomes an
         /// empty string.
         /// </summary>
-        public LibTournamentInfo(IList param1)
+        public LibTournamentInfo(IList row)
         {
-            this._id = Convert.ToInt32(param1[0]);
-            this._nextId = Convert.ToInt32(param1[1]);
-            this._monsterID = Convert.ToInt32(param1[2]);
-            this._gold = Convert.ToInt32(param1[3]);
-            this._cash = Convert.ToInt32(param1[4]);
-            this._name = Convert.ToString(param1[5]);
+            this._id = Convert.ToInt32(row[0]);
+            this._nextId = Convert.ToInt32(row[1]);
+            this._monsterID = Convert.ToInt32(row[2]);
+            this._gold = Convert.ToInt32(row[3]);
+            this._cash = Convert.ToInt32(row[4]);
+            this._name = Convert.ToString(row[5]);
         }
 
         public int id

@@ -6,19 +6,19 @@ namespace MimeTec.Dragon.librarys
     public class StoneJiFenInfoLibrary
     {
         private List<StoneJiFenInfo> infoList;
-        public StoneJiFenInfoLibrary(IList param1)
+        public StoneJiFenInfoLibrary(IList rows)
         {
             this.infoList = new List<StoneJiFenInfo>();
-            foreach (IList param2 in param1)
-                this.infoList.Add(new StoneJiFenInfo(param2));
+            foreach (IList row in rows)
+                this.infoList.Add(new StoneJiFenInfo(row));
         }
 
         /// <summary>
-        /// The first row whose id is param1, or null.
+        /// The first row with the given id, or null.
         /// </summary>
-        public StoneJiFenInfo getInfoByID(int param1)
+        public StoneJiFenInfo getInfoByID(int id)
         {
-            return this.infoList.Find(info => info.id == param1);
+            return this.infoList.Find(info => info.id == id);
         }
     }
 }

@@ -9,16 +9,16 @@ namespace MimeTec.Dragon.librarys
         /// Columns in fixed order: id, cost, then two (type, ID, num) award groups. Convert.ToInt32
         /// turns a null cell into 0.
         /// </summary>
-        public StoneJiangLiInfo(IList param1)
+        public StoneJiangLiInfo(IList row)
         {
-            this.id = Convert.ToInt32(param1[0]);
-            this.cost = Convert.ToInt32(param1[1]);
-            this.awardType1 = Convert.ToInt32(param1[2]);
-            this.awardID1 = Convert.ToInt32(param1[3]);
-            this.awardNum1 = Convert.ToInt32(param1[4]);
-            this.awardType2 = Convert.ToInt32(param1[5]);
-            this.awardID2 = Convert.ToInt32(param1[6]);
-            this.awardNum2 = Convert.ToInt32(param1[7]);
+            this.id = Convert.ToInt32(row[0]);
+            this.cost = Convert.ToInt32(row[1]);
+            this.awardType1 = Convert.ToInt32(row[2]);
+            this.awardID1 = Convert.ToInt32(row[3]);
+            this.awardNum1 = Convert.ToInt32(row[4]);
+            this.awardType2 = Convert.ToInt32(row[5]);
+            this.awardID2 = Convert.ToInt32(row[6]);
+            this.awardNum2 = Convert.ToInt32(row[7]);
         }
 
         public int id;

@@ -9,25 +9,25 @@ namespace MimeTec.Dragon.librarys
         private JavaScriptObject infoList;
         public String name;
 
-        public TollgateRewardLibrary(IList param1)
+        public TollgateRewardLibrary(IList rows)
         {
             this.infoList = new JavaScriptObject();
-            foreach (IList list in param1)
+            foreach (IList list in rows)
             {
                 // Column 0 of each row is the lookup key, parsed from its string form, so a
                 // non-integer id throws FormatException.
-                int i_id = Int32.Parse(Convert.ToString(list[0]));
+                int id = Int32.Parse(Convert.ToString(list[0]));
                 TollgateRewardInfo tollgate = new TollgateRewardInfo(list);
-                this.infoList[i_id.ToString()] = tollgate;
+                this.infoList[id.ToString()] = tollgate;
             }
         }
 
         /// <summary>
         /// Looks up by the id from column 0, not by row position.
         /// </summary>
-        public TollgateRewardInfo getTollgateRewardInfoByID(int param1)
+        public TollgateRewardInfo getTollgateRewardInfoByID(int id)
         {
-            return (TollgateRewardInfo)this.infoList[param1.ToString()];
+            return (TollgateRewardInfo)this.infoList[id.ToString()];
         }
     }
 }

@@ -7,12 +7,12 @@ namespace MimeTec.Dragon.librarys
     public class TopUpLibrary
     {
         private List<TopUpInfo> info;
-        public TopUpLibrary(IList param1)
+        public TopUpLibrary(IList rows)
         {
             this.info = new List<TopUpInfo>();
             // Each element must itself be an IList row, or the cast throws InvalidCastException.
-            foreach (Object param2 in param1)
-                this.info.Add(new TopUpInfo((IList)param2));
+            foreach (Object row in rows)
+                this.info.Add(new TopUpInfo((IList)row));
         }
 
         public ArrayList getDataList()
