@@ -19,9 +19,9 @@ namespace MimeTec.Dragon.librarys
                 _list.Add(new LibTournamentInfo(row));
         }
 
-        public LibTournamentInfo getTournamentById(int d) 
+        public LibTournamentInfo getTournamentById(int id) 
         {
-            return _list.Find(info => info.id == d);
+            return _list.Find(info => info.id == id);
         }
     }
 }
