@@ -24,8 +24,8 @@ namespace MimeTec.Dragon.librarys
                 ArrayList values = (ArrayList)rows[i];
                 JavaScriptObject row = new JavaScriptObject();
                 int j = 0;
-                int count2 = values.Count;
-                while (j < count2)
+                int valueCount = values.Count;
+                while (j < valueCount)
                 {
                     row[Convert.ToString(headers[j])] = values[j];
                     j++;
