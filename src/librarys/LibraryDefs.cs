@@ -87,7 +87,7 @@ namespace MimeTec.Dragon.librarys {
         }
         public FwDataInfo getFWByID(int fwid) {
             for (int i = 0, len = this.fWList.Count; i < len; i++) {
-                FwDataInfo info = (FwDataInfo)this.fWList[i];
+                FwDataInfo info = this.fWList[i];
                 if (info.id == fwid) { return info; }
             }
             return null;
