@@ -58,7 +58,7 @@ namespace MimeTec.Dragon.librarys
             // Row 0 is the header, so data rows start at 1.
             for (int i = 1; i < lines.Count;i++)
             {
-                System.Collections.IList args = (System.Collections.IList)lines[i];
+                System.Collections.IList row = (System.Collections.IList)lines[i];
                  
 
                 JavaScriptObject valueObject = JavaScriptObject.Instance.putEmpty(); 
@@ -67,18 +67,18 @@ namespace MimeTec.Dragon.librarys
                 for (int k = 0; k < colCount; k++)
                 {
                     int index = indexArr[k];
-                    object line = args[index]; 
-                    if (line == null)
+                    object cell = row[index]; 
+                    if (cell == null)
                     {
                         // A null cell is still stored, as an explicit null under its field name.
                         valueObject[refData[k].decodeStr()] = null;
                     }
                     else
                     {
-                        System.Collections.IList lln = line.decodeList();
+                        System.Collections.IList cellList = cell.decodeList();
                       // The type must have a public constructor that takes a single IList, and
                       // each non-null cell becomes one new instance.
-                      valueObject[refData[k].decodeStr()] = Activator.CreateInstance(type, new object[] {lln});
+                      valueObject[refData[k].decodeStr()] = Activator.CreateInstance(type, new object[] {cellList});
                     }
                 } 
 
@@ -137,22 +137,22 @@ namespace MimeTec.Dragon.librarys
 
         for (int j = 1; j < lines.Count;j++)
         {
-            System.Collections.IList args = (System.Collections.IList)lines[j];
-            System.Collections.IList lln = null;
+            System.Collections.IList row = (System.Collections.IList)lines[j];
+            System.Collections.IList cellList = null;
             jsonCount++;
 
             for (int k = 0; k < colCount; k++)
             {
                 int index = indexArr[k];
-                object line = args[index];
+                object cell = row[index];
 
-                if (line == null)
+                if (cell == null)
                 {
                     // Null cells are skipped, so ValueToRef is not called for that column.
                     continue;
                 }
-                lln = line.decodeList();
-                if (!ValueToRef(lln, k))
+                cellList = cell.decodeList();
+                if (!ValueToRef(cellList, k))
                 {
                     Debug.WriteLine("配置解析出错");
                 }
@@ -165,9 +165,9 @@ namespace MimeTec.Dragon.librarys
 
                     jsonCount = 0;
                 }
-                // lln holds the last non-null cell of the row. It is null when every cell in the
+                // cellList holds the last non-null cell of the row. It is null when every cell in the
                 // row was null.
-                RefToJsonValue(lln);
+                RefToJsonValue(cellList);
                 count++;
 
             }
