@@ -6,21 +6,6 @@
     #endregion
 namespace MimeTec.Dragon.librarys
 {
-    #region 宝石积分加成数值类
-    public class StoneJiFenInfo
-    {
-        public int id, stoneID, value;
-        /// <summary>
-        /// Expects at least three entries in the order id, stoneID, value.
-        /// </summary>
-        public StoneJiFenInfo(System.Collections.IList d)
-        {
-            id = d[0].decodeInt();
-            stoneID = d[1].decodeInt();
-            value = d[2].decodeInt();
-        }
-    }
-    #endregion
     #region B数据基础类
     /// <summary>
     /// 高效的管理类，将服务器传来的lin对象封装为info
@@ -73,29 +58,27 @@ namespace MimeTec.Dragon.librarys
             // Row 0 is the header, so data rows start at 1.
             for (int i = 1; i < lines.Count;i++)
             {
-                System.Collections.IList args = (System.Collections.IList)lines[i];
+                System.Collections.IList row = (System.Collections.IList)lines[i];
                  
 
                 JavaScriptObject valueObject = JavaScriptObject.Instance.putEmpty(); 
 
 
-                System.Collections.IList data = refData;
                 for (int k = 0; k < colCount; k++)
                 {
                     int index = indexArr[k];
-                    object line = args[index]; 
-                    if (line == null)
+                    object cell = row[index]; 
+                    if (cell == null)
                     {
                         // A null cell is still stored, as an explicit null under its field name.
-                        valueObject[data[k].decodeStr()] = null;
+                        valueObject[refData[k].decodeStr()] = null;
                     }
                     else
                     {
-                        System.Collections.IList lln = line.decodeList();
+                        System.Collections.IList cellList = cell.decodeList();
                       // The type must have a public constructor that takes a single IList, and
                       // each non-null cell becomes one new instance.
-                      object tv=  Activator.CreateInstance(type, new object[] {lln});
-                      valueObject[data[k].decodeStr()] = tv; 
+                      valueObject[refData[k].decodeStr()] = Activator.CreateInstance(type, new object[] {cellList});
                     }
                 } 
 
@@ -154,22 +137,22 @@ namespace MimeTec.Dragon.librarys
 
         for (int j = 1; j < lines.Count;j++)
         {
-            System.Collections.IList args = (System.Collections.IList)lines[j];
-            System.Collections.IList lln = null;
+            System.Collections.IList row = (System.Collections.IList)lines[j];
+            System.Collections.IList cellList = null;
             jsonCount++;
 
             for (int k = 0; k < colCount; k++)
             {
                 int index = indexArr[k];
-                object line = args[index];
+                object cell = row[index];
 
-                if (line == null)
+                if (cell == null)
                 {
                     // Null cells are skipped, so ValueToRef is not called for that column.
                     continue;
                 }
-                lln = line.decodeList();
-                if (!ValueToRef(lln, k))
+                cellList = cell.decodeList();
+                if (!ValueToRef(cellList, k))
                 {
                     Debug.WriteLine("配置解析出错");
                 }
@@ -182,9 +165,9 @@ namespace MimeTec.Dragon.librarys
 
                     jsonCount = 0;
                 }
-                // lln holds the last non-null cell of the row. It is null when every cell in the
+                // cellList holds the last non-null cell of the row. It is null when every cell in the
                 // row was null.
-                RefToJsonValue(lln);
+                RefToJsonValue(cellList);
                 count++;
 
             }
@@ -201,125 +184,17 @@ namespace MimeTec.Dragon.librarys
         string line = jsonObject.getString(value.ToString());
         // An unknown ID gives null rather than an empty list.
         if (line == null) return null;
-        JavaScriptObject lineData = JavaScriptObject.Instance.DecodeJSON(line);
-
-        return lineData.convert(_args);
+        return JavaScriptObject.Instance.DecodeJSON(line).convert(_args);
     }
 
     public object getLine(int value) 
     {
-        string line = jsonObject.getString(value.ToString());
-        return line;
+        return jsonObject.getString(value.ToString());
     }
     public int length
     {
         get { return count; }
     }
     }
-    #endregion
-
-    #region 派生实现 
-
-    /// <summary>
-    /// 排位赛奖励相关
-    /// </summary>
-    /// 
-    public class PvpAwardLibrary : BInfoLib
-    {
-
-        public const string ID = "id"
-          , PVP_LEVEL = "pvpLevel", MAX_RANK = "maxRank", MIN_RANK = "minRank"
-             , MAX_RANDOM = "maxRandom", MIN_RANDOM = "minRandom"
-             , AWARD_FOR_RANK = "awardForRank", AWARD_NUM_FOR_RANK = "awardNumForRank"
-             , GOLD_FOR_RANK = "goldForRank", AWARD_NUM_WIN = "awardNumWin"
-             , GOLD_WIN = "goldWin", AWARD_NUM_LOST = "awardNumLost"
-             , GOLD_LOST = "goldLost", BOX_ICON = "boxIcon";
-
-        public PvpAwardLibrary(System.Collections.IList lin)
-        {
-            decode(new System.Collections.ArrayList { ID, PVP_LEVEL, MAX_RANK, MIN_RANK, MAX_RANDOM, MIN_RANDOM, AWARD_FOR_RANK, AWARD_NUM_FOR_RANK,
-                GOLD_FOR_RANK, AWARD_NUM_WIN, GOLD_WIN, AWARD_NUM_LOST, GOLD_LOST, BOX_ICON }, lin);
-        }
-        /// <summary>
-        /// The awardForRank cell of the row, as text; null for an unknown id.
-        /// </summary>
-        public string getAwardString(int id)
-        {
-            System.Collections.ArrayList award = getInfoByLineID(id, AWARD_FOR_RANK);
-            return award == null ? null : award[0].decodeStr();
-        }
-       
-    }
-
-    /// <summary>
-    /// dbinfo_battleRobot
-    /// </summary>
-    public class LibBattleRobotInfo
-    {
-        private int _0;
-        private int _1;
-        private int _2;
-
-        /// <summary>
-        /// Entries 0, 1 and 2 are read as id, packId and level.
-        /// </summary>
-        public LibBattleRobotInfo(System.Collections.IList d)
-        {
-            _0 = d[0].decodeInt();
-            _1 = d[1].decodeInt();
-            _2 = d[2].decodeInt();
-        }
-        public int id { get { return _0; } }
-        public int packId { get { return _1; } }
-
-        public int level { get { return _2; } }
-    }
-    public class DeliveryNoteInfo
-    {
-        public const int XX = 9000;
-        public int id, funcID, eventID;
-        public string context;
-        public string args;
-        public int priority;
-        public int inWorld;
-        public int inFunc;
-        public int valueMin, valueMax;
-        /// <summary>
-        /// Expects at least eight entries in the order of the assignments below; entries 8 and 9,
-        /// when there, bound the values the note is for.
-        /// </summary>
-        public DeliveryNoteInfo(System.Collections.IList d)
-        {
-            id = d[0].decodeInt();
-            funcID = d[1].decodeInt();
-            eventID = d[2].decodeInt();
-            context = d[3].decodeStr();
-            args = d[4].decodeStr();
-            priority = d[5].decodeInt();
-            inWorld = d[6].decodeInt();
-            inFunc = d[7].decodeInt();
-            if (d.Count > 9)
-            {
-                valueMin = d[8].decodeInt();
-                valueMax = d[9].decodeInt();
-            }
-        }
-        public DeliveryNoteInfo(DeliveryNoteInfo o)
-        {
-            id = o.id; funcID = o.funcID; eventID = o.eventID;
-            context = o.context;
-            args = o.args;
-            priority = o.priority;
-            inWorld = o.inWorld;
-            inFunc = o.inFunc;
-            valueMin = o.valueMin; valueMax = o.valueMax;
-        }
-        /// <summary>
-        /// Only the value 1 counts as true, and any other value reads as false.
-        /// </summary>
-        public bool isInWorld { get { return inWorld == 1; } }
-        public bool isInFunc { get { return inFunc == 1; } }
-    }
-
     #endregion
 }
