@@ -37,9 +37,9 @@ namespace Dragon.Tests
 		}
 
 		// Protobuf tags (field << 3 | wire type) numbered in declaration order, the field-id layout
-		// (ids 2, 4, ...), the sint32 tags of ControlDefs, varint tags ended by 0 and short tags
-		// ended by -1: each class filled, its first field removed, written and read back gives the
-		// same values and the same has-flags.
+		// (ids 2, 4, ...), the sint32 tags of DceGetRandRune and DceBuyEgg, varint tags ended by 0
+		// and short tags ended by -1: each class filled, its first field removed, written and read
+		// back gives the same values and the same has-flags.
 		[Theory]
 		[InlineData(typeof(AchievementItem))]
 		[InlineData(typeof(BoxHelper))]
