@@ -2,82 +2,82 @@ using System;
 
 namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExternalizable
 	{
-		private int dqm = 0;
-		private bool dqn;
-		private int dqo = 0;
-		private bool dqp;
-		private int dqq = 0;
-		private bool dqr;
+		private int _x = 0;
+		private bool _hasX;
+		private int _y = 0;
+		private bool _hasY;
+		private int _id = 0;
+		private bool _hasId;
 		public void removeX()
 		{
-			this.dqn = false;
-			this.dqm = 0;
+			this._hasX = false;
+			this._x = 0;
 		}
 		public bool hasX
 		{
 			get
 			{
-				return this.dqn;
+				return this._hasX;
 			}
 		}
 		public int x
 		{
 			get
 			{
-				return this.dqm;
+				return this._x;
 			}
 			set
 			{
-				this.dqm = value;
-				this.dqn = true;
+				this._x = value;
+				this._hasX = true;
 			}
 		}
 		public void removeY()
 		{
-			this.dqp = false;
-			this.dqo = 0;
+			this._hasY = false;
+			this._y = 0;
 		}
 		public bool hasY
 		{
 			get
 			{
-				return this.dqp;
+				return this._hasY;
 			}
 		}
 		public int y
 		{
 			get
 			{
-				return this.dqo;
+				return this._y;
 			}
 			set
 			{
-				this.dqo = value;
-				this.dqp = true;
+				this._y = value;
+				this._hasY = true;
 			}
 		}
 		public void removeId()
 		{
-			this.dqr = false;
-			this.dqq = 0;
+			this._hasId = false;
+			this._id = 0;
 		}
 		public bool hasId
 		{
 			get
 			{
-				return this.dqr;
+				return this._hasId;
 			}
 		}
 		public int id
 		{
 			get
 			{
-				return this.dqq;
+				return this._id;
 			}
 			set
 			{
-				this.dqq = value;
-				this.dqr = true;
+				this._id = value;
+				this._hasId = true;
 			}
 		}
 		/// <summary>

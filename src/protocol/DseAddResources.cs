@@ -7,212 +7,212 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		/// Each int pairs with a bool presence flag that only its setter turns on. The int alone
 		/// cannot tell zero from absent.
 		/// </summary>
-		private int dqz = 0;
-		private bool dra;
-		private int drb = 0;
-		private bool drc;
-		private int drd = 0;
-		private bool dre;
-		private int drf = 0;
-		private bool drg;
-		private int drh = 0;
-		private bool dri;
-		private int drj = 0;
-		private bool drk;
-		private int drl = 0;
-		private bool drm;
-		private int drn = 0;
-		private bool dro;
+		private int _exp = 0;
+		private bool _hasExp;
+		private int _gold = 0;
+		private bool _hasGold;
+		private int _cash = 0;
+		private bool _hasCash;
+		private int _food = 0;
+		private bool _hasFood;
+		private int _longhun = 0;
+		private bool _hasLonghun;
+		private int _couragenum = 0;
+		private bool _hasCouragenum;
+		private int _conquestnum = 0;
+		private bool _hasConquestnum;
+		private int _heronum = 0;
+		private bool _hasHeronum;
 		public void removeExp()
 		{
-			this.dra = false;
-			this.dqz = 0;
+			this._hasExp = false;
+			this._exp = 0;
 		}
 		public bool hasExp
 		{
 			get
 			{
-				return this.dra;
+				return this._hasExp;
 			}
 		}
 		public int exp
 		{
 			get
 			{
-				return this.dqz;
+				return this._exp;
 			}
 			set
 			{
-				this.dqz = value;
-				this.dra = true;
+				this._exp = value;
+				this._hasExp = true;
 			}
 		}
 		public void removeGold()
 		{
-			this.drc = false;
-			this.drb = 0;
+			this._hasGold = false;
+			this._gold = 0;
 		}
 		public bool hasGold
 		{
 			get
 			{
-				return this.drc;
+				return this._hasGold;
 			}
 		}
 		public int gold
 		{
 			get
 			{
-				return this.drb;
+				return this._gold;
 			}
 			set
 			{
-				this.drb = value;
-				this.drc = true;
+				this._gold = value;
+				this._hasGold = true;
 			}
 		}
 		public void removeCash()
 		{
-			this.dre = false;
-			this.drd = 0;
+			this._hasCash = false;
+			this._cash = 0;
 		}
 		public bool hasCash
 		{
 			get
 			{
-				return this.dre;
+				return this._hasCash;
 			}
 		}
 		public int cash
 		{
 			get
 			{
-				return this.drd;
+				return this._cash;
 			}
 			set
 			{
-				this.drd = value;
-				this.dre = true;
+				this._cash = value;
+				this._hasCash = true;
 			}
 		}
 		public void removeFood()
 		{
-			this.drg = false;
-			this.drf = 0;
+			this._hasFood = false;
+			this._food = 0;
 		}
 		public bool hasFood
 		{
 			get
 			{
-				return this.drg;
+				return this._hasFood;
 			}
 		}
 		public int food
 		{
 			get
 			{
-				return this.drf;
+				return this._food;
 			}
 			set
 			{
-				this.drf = value;
-				this.drg = true;
+				this._food = value;
+				this._hasFood = true;
 			}
 		}
 		public void removeLonghun()
 		{
-			this.dri = false;
-			this.drh = 0;
+			this._hasLonghun = false;
+			this._longhun = 0;
 		}
 		public bool hasLonghun
 		{
 			get
 			{
-				return this.dri;
+				return this._hasLonghun;
 			}
 		}
 		public int longhun
 		{
 			get
 			{
-				return this.drh;
+				return this._longhun;
 			}
 			set
 			{
-				this.drh = value;
-				this.dri = true;
+				this._longhun = value;
+				this._hasLonghun = true;
 			}
 		}
 		public void removeCouragenum()
 		{
-			this.drk = false;
-			this.drj = 0;
+			this._hasCouragenum = false;
+			this._couragenum = 0;
 		}
 		public bool hasCouragenum
 		{
 			get
 			{
-				return this.drk;
+				return this._hasCouragenum;
 			}
 		}
 		public int couragenum
 		{
 			get
 			{
-				return this.drj;
+				return this._couragenum;
 			}
 			set
 			{
-				this.drj = value;
-				this.drk = true;
+				this._couragenum = value;
+				this._hasCouragenum = true;
 			}
 		}
 		public void removeConquestnum()
 		{
-			this.drm = false;
-			this.drl = 0;
+			this._hasConquestnum = false;
+			this._conquestnum = 0;
 		}
 		public bool hasConquestnum
 		{
 			get
 			{
-				return this.drm;
+				return this._hasConquestnum;
 			}
 		}
 		public int conquestnum
 		{
 			get
 			{
-				return this.drl;
+				return this._conquestnum;
 			}
 			set
 			{
-				this.drl = value;
-				this.drm = true;
+				this._conquestnum = value;
+				this._hasConquestnum = true;
 			}
 		}
 		public void removeHeronum()
 		{
-			this.dro = false;
-			this.drn = 0;
+			this._hasHeronum = false;
+			this._heronum = 0;
 		}
 		public bool hasHeronum
 		{
 			get
 			{
-				return this.dro;
+				return this._hasHeronum;
 			}
 		}
 		public int heronum
 		{
 			get
 			{
-				return this.drn;
+				return this._heronum;
 			}
 			set
 			{
-				this.drn = value;
-				this.dro = true;
+				this._heronum = value;
+				this._hasHeronum = true;
 			}
 		}
 		/// <summary>

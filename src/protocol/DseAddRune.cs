@@ -3,27 +3,27 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867314)]
 	public class DseAddRune : Message, IExternalizable
 	{
-		private ExRuneData dqv = null;
+		private ExRuneData _runedata = null;
 		public void removeRunedata()
 		{
-			this.dqv = null;
+			this._runedata = null;
 		}
 		public bool hasRunedata
 		{
 			get
 			{
-				return this.dqv != null;
+				return this._runedata != null;
 			}
 		}
 		public ExRuneData runedata
 		{
 			get
 			{
-				return this.dqv;
+				return this._runedata;
 			}
 			set
 			{
-				this.dqv = value;
+				this._runedata = value;
 			}
 		}
 		public override void writeToBuffer(WritingBuffer d)

@@ -3,30 +3,30 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342850)]
 	public class DseCDKAward : Message, IExternalizable
 	{
-		private bool dqh = false;
-		private bool dqi;
+		private bool _begot = false;
+		private bool _hasBegot;
 		public void removeBegot()
 		{
-			this.dqi = false;
-			this.dqh = false;
+			this._hasBegot = false;
+			this._begot = false;
 		}
 		public bool hasBegot
 		{
 			get
 			{
-				return this.dqi;
+				return this._hasBegot;
 			}
 		}
 		public bool begot
 		{
 			get
 			{
-				return this.dqh;
+				return this._begot;
 			}
 			set
 			{
-				this.dqh = value;
-				this.dqi = true;
+				this._begot = value;
+				this._hasBegot = true;
 			}
 		}
 		/// <summary>

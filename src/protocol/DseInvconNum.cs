@@ -3,56 +3,56 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 53786194)]
 	public class DseInvconNum : Message, IExternalizable
 	{
-		private int dqa = 0;
-		private bool dqb;
-		private bool dqc = false;
-		private bool dqd;
+		private int _invconcount = 0;
+		private bool _hasInvconcount;
+		private bool _binvconaward = false;
+		private bool _hasBinvconaward;
 		public void removeInvconcount()
 		{
-			this.dqb = false;
-			this.dqa = 0;
+			this._hasInvconcount = false;
+			this._invconcount = 0;
 		}
 		public bool hasInvconcount
 		{
 			get
 			{
-				return this.dqb;
+				return this._hasInvconcount;
 			}
 		}
 		public int invconcount
 		{
 			get
 			{
-				return this.dqa;
+				return this._invconcount;
 			}
 			set
 			{
-				this.dqa = value;
-				this.dqb = true;
+				this._invconcount = value;
+				this._hasInvconcount = true;
 			}
 		}
 		public void removeBinvconaward()
 		{
-			this.dqd = false;
-			this.dqc = false;
+			this._hasBinvconaward = false;
+			this._binvconaward = false;
 		}
 		public bool hasBinvconaward
 		{
 			get
 			{
-				return this.dqd;
+				return this._hasBinvconaward;
 			}
 		}
 		public bool binvconaward
 		{
 			get
 			{
-				return this.dqc;
+				return this._binvconaward;
 			}
 			set
 			{
-				this.dqc = value;
-				this.dqd = true;
+				this._binvconaward = value;
+				this._hasBinvconaward = true;
 			}
 		}
 		/// <summary>

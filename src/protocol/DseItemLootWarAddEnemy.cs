@@ -3,27 +3,27 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730206)]
 	public class DseItemLootWarAddEnemy : Message, IExternalizable
 	{
-		private ItemLootWarEnemy dpw = null;
+		private ItemLootWarEnemy _enemy = null;
 		public void removeEnemy()
 		{
-			this.dpw = null;
+			this._enemy = null;
 		}
 		public bool hasEnemy
 		{
 			get
 			{
-				return this.dpw != null;
+				return this._enemy != null;
 			}
 		}
 		public ItemLootWarEnemy enemy
 		{
 			get
 			{
-				return this.dpw;
+				return this._enemy;
 			}
 			set
 			{
-				this.dpw = value;
+				this._enemy = value;
 			}
 		}
 		public override void writeToBuffer(WritingBuffer d)

@@ -3,30 +3,30 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730803)]
 	public class DseQuDaoAward : Message, IExternalizable
 	{
-		private bool dpr = false;
-		private bool dps;
+		private bool _begot = false;
+		private bool _hasBegot;
 		public void removeBegot()
 		{
-			this.dps = false;
-			this.dpr = false;
+			this._hasBegot = false;
+			this._begot = false;
 		}
 		public bool hasBegot
 		{
 			get
 			{
-				return this.dps;
+				return this._hasBegot;
 			}
 		}
 		public bool begot
 		{
 			get
 			{
-				return this.dpr;
+				return this._begot;
 			}
 			set
 			{
-				this.dpr = value;
-				this.dps = true;
+				this._begot = value;
+				this._hasBegot = true;
 			}
 		}
 		/// <summary>
