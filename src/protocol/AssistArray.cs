@@ -86,19 +86,16 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasX = this.hasX;
 			if (hasX)
 			{
 				d.writeUInt32(8u);
 				d.writeInt32(this.x);
 			}
-			bool hasY = this.hasY;
 			if (hasY)
 			{
 				d.writeUInt32(16u);
 				d.writeInt32(this.y);
 			}
-			bool hasId = this.hasId;
 			if (hasId)
 			{
 				d.writeUInt32(24u);

@@ -53,7 +53,6 @@ namespace MimeTec.Dragon.protocol {
 		public void readExternal(IDataInput d) {
 			while (d.position < d.length) 
 			{
-				int tag;
 				switch(d.readTag() >> 3)
 				{
 					case 1u :

@@ -23,7 +23,6 @@ namespace MimeTec.Dragon.protocol {
 		}
 
 		public override void writeToBuffer(WritingBuffer d) {
-			bool hasBuildingid = this.hasBuildingid;
 			d.writeBoolean(hasBuildingid);
 			if(hasBuildingid) {
 				d.writeInt32(buildingid);

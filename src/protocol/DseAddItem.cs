@@ -221,57 +221,46 @@ namespace MimeTec.Dragon.protocol {
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d) {
 
-			bool hasType = this.hasType;
 			d.writeBoolean(hasType);
 			if(hasType) {
 				d.writeInt32(type);
 			}
-			bool hasItemid = this.hasItemid;
 			d.writeBoolean(hasItemid);
 			if(hasItemid) {
 				d.writeInt32(itemid);
 			}
-			bool hasItemnum = this.hasItemnum;
 			d.writeBoolean(hasItemnum);
 			if(hasItemnum) {
 				d.writeInt32(itemnum);
 			}
-			bool hasGoldnum = this.hasGoldnum;
 			d.writeBoolean(hasGoldnum);
 			if(hasGoldnum) {
 				d.writeInt32(goldnum);
 			}
-			bool hasXp = this.hasXp;
 			d.writeBoolean(hasXp);
 			if(hasXp) {
 				d.writeInt32(xp);
 			}
-			bool hasFoodnum = this.hasFoodnum;
 			d.writeBoolean(hasFoodnum);
 			if(hasFoodnum) {
 				d.writeInt32(foodnum);
 			}
-			bool hasCashnum = this.hasCashnum;
 			d.writeBoolean(hasCashnum);
 			if(hasCashnum) {
 				d.writeInt32(cashnum);
 			}
-			bool hasLonghunnum = this.hasLonghunnum;
 			d.writeBoolean(hasLonghunnum);
 			if(hasLonghunnum) {
 				d.writeInt32(longhunnum);
 			}
-			bool hasCouragenum = this.hasCouragenum;
 			d.writeBoolean(hasCouragenum);
 			if(hasCouragenum) {
 				d.writeInt32(couragenum);
 			}
-			bool hasConquestnum = this.hasConquestnum;
 			d.writeBoolean(hasConquestnum);
 			if(hasConquestnum) {
 				d.writeInt32(conquestnum);
 			}
-			bool hasHeronum = this.hasHeronum;
 			d.writeBoolean(hasHeronum);
 			if(hasHeronum) {
 				d.writeInt32(heronum);

@@ -222,49 +222,41 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasExp = this.hasExp;
 			if (hasExp)
 			{
 				d.writeUInt32(8u);
 				d.writeInt32(this.exp);
 			}
-			bool hasGold = this.hasGold;
 			if (hasGold)
 			{
 				d.writeUInt32(16u);
 				d.writeInt32(this.gold);
 			}
-			bool hasCash = this.hasCash;
 			if (hasCash)
 			{
 				d.writeUInt32(24u);
 				d.writeInt32(this.cash);
 			}
-			bool hasFood = this.hasFood;
 			if (hasFood)
 			{
 				d.writeUInt32(32u);
 				d.writeInt32(this.food);
 			}
-			bool hasLonghun = this.hasLonghun;
 			if (hasLonghun)
 			{
 				d.writeUInt32(40u);
 				d.writeInt32(this.longhun);
 			}
-			bool hasCouragenum = this.hasCouragenum;
 			if (hasCouragenum)
 			{
 				d.writeUInt32(48u);
 				d.writeInt32(this.couragenum);
 			}
-			bool hasConquestnum = this.hasConquestnum;
 			if (hasConquestnum)
 			{
 				d.writeUInt32(56u);
 				d.writeInt32(this.conquestnum);
 			}
-			bool hasHeronum = this.hasHeronum;
 			if (hasHeronum)
 			{
 				d.writeUInt32(64u);

@@ -28,7 +28,6 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 		}
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasRunedata = this.hasRunedata;
 			if (hasRunedata)
 			{
 				d.writeUInt32(10u);
@@ -55,8 +54,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 				{
 					// Existing rune data is filled in place. A new ExRuneData is made only when
 					// none is set.
-					bool flag6 = this.runedata == null;
-					if (flag6)
+					if (this.runedata == null)
 					{
 						this.runedata = new ExRuneData();
 					}

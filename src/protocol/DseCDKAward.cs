@@ -35,7 +35,6 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasBegot = this.hasBegot;
 			if (hasBegot)
 			{
 				d.writeUInt32(8u);

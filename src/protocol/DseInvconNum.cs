@@ -61,13 +61,11 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasInvconcount = this.hasInvconcount;
 			if (hasInvconcount)
 			{
 				d.writeUInt32(8u);
 				d.writeInt32(this.invconcount);
 			}
-			bool hasBinvconaward = this.hasBinvconaward;
 			if (hasBinvconaward)
 			{
 				d.writeUInt32(16u);

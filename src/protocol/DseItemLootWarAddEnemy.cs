@@ -28,7 +28,6 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 		}
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasEnemy = this.hasEnemy;
 			if (hasEnemy)
 			{
 				d.writeUInt32(10u);
@@ -54,8 +53,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 				else if (num == 10u)
 				{
 					// An enemy that is already set is reused and filled in place, not replaced.
-					bool flag3 = this.enemy == null;
-					if (flag3)
+					if (this.enemy == null)
 					{
 						this.enemy = new ItemLootWarEnemy();
 					}

@@ -21,7 +21,6 @@ namespace MimeTec.Dragon.protocol {
 		}
 
 		public override void writeToBuffer(WritingBuffer d) {
-			bool hasLog = this.hasLog;
 			d.writeBoolean(hasLog);
 			if(hasLog) {
 				log.writeToBuffer(d);

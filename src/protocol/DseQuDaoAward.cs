@@ -35,7 +35,6 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasBegot = this.hasBegot;
 			if (hasBegot)
 			{
 				d.writeUInt32(8u);

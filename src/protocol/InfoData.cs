@@ -148,42 +148,34 @@ namespace MimeTec.Dragon.protocol {
 		/// fields kept from parsing always go last.
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d) {
-			bool hasType = this.hasType;
 			d.writeBoolean(hasType);
 			if(hasType) {
 				d.writeInt32(type);
 			}
-			bool hasName = this.hasName;
 			d.writeBoolean(hasName);
 			if(hasName) {
 				d.writeString(name);
 			}
-			bool hasImage = this.hasImage;
 			d.writeBoolean(hasImage);
 			if(hasImage) {
 				d.writeString(image);
 			}
-			bool hasPlatid = this.hasPlatid;
 			d.writeBoolean(hasPlatid);
 			if(hasPlatid) {
 				d.writeString(platid);
 			}
-			bool hasBuildid = this.hasBuildid;
 			d.writeBoolean(hasBuildid);
 			if(hasBuildid) {
 				d.writeInt32(buildid);
 			}
-			bool hasBuildtype = this.hasBuildtype;
 			d.writeBoolean(hasBuildtype);
 			if(hasBuildtype) {
 				d.writeInt32(buildtype);
 			}
-			bool hasStatus = this.hasStatus;
 			d.writeBoolean(hasStatus);
 			if(hasStatus) {
 				d.writeInt32(status);
 			}
-			bool hasTime = this.hasTime;
 			d.writeBoolean(hasTime);
 			if(hasTime) {
 				d.writeString(time);
