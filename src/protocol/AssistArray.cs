@@ -104,28 +104,28 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
+				uint key = d.readUInt32();
 				// A first key of zero is skipped. A zero after any field stops the read before
 				// eof.
-				if (num == 0u)
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.x = d.readInt32();
 				}
-				else if (num == 16u)
+				else if (key == 16u)
 				{
 					this.y = d.readInt32();
 				}
-				else if (num == 24u)
+				else if (key == 24u)
 				{
 					this.id = d.readInt32();
 				}
@@ -134,7 +134,7 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 					// A key outside 8, 16 and 24 throws.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

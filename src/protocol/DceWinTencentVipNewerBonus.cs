@@ -12,13 +12,13 @@ namespace MimeTec.Dragon.protocol {	[SMessageHandler(2165762, false, false, 2165
 		/// </summary>
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
@@ -27,7 +27,7 @@ namespace MimeTec.Dragon.protocol {	[SMessageHandler(2165762, false, false, 2165
 				{
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

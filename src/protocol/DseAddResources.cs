@@ -269,48 +269,48 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		/// </summary>
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
+				uint key = d.readUInt32();
 				// A zero key at the start is consumed and skipped. Any later zero returns and
 				// leaves the rest of the input unread.
-				if (num == 0u)
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.exp = d.readInt32();
 				}
-				else if (num == 16u)
+				else if (key == 16u)
 				{
 					this.gold = d.readInt32();
 				}
-				else if (num == 24u)
+				else if (key == 24u)
 				{
 					this.cash = d.readInt32();
 				}
-				else if (num == 32u)
+				else if (key == 32u)
 				{
 					this.food = d.readInt32();
 				}
-				else if (num == 40u)
+				else if (key == 40u)
 				{
 					this.longhun = d.readInt32();
 				}
-				else if (num == 48u)
+				else if (key == 48u)
 				{
 					this.couragenum = d.readInt32();
 				}
-				else if (num == 56u)
+				else if (key == 56u)
 				{
 					this.conquestnum = d.readInt32();
 				}
-				else if (num == 64u)
+				else if (key == 64u)
 				{
 					this.heronum = d.readInt32();
 				}
@@ -319,7 +319,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 					// Keys that are not a multiple of 8 from 8 to 64 abort the whole read.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

@@ -39,18 +39,18 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 10u)
+				else if (key == 10u)
 				{
 					// Existing rune data is filled in place. A new ExRuneData is made only when
 					// none is set.
@@ -64,7 +64,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 				{
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

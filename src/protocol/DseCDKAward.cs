@@ -43,18 +43,18 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.begot = d.readBool();
 				}
@@ -64,7 +64,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342
 					// skipped.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

@@ -78,22 +78,22 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 		/// </summary>
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.invconcount = d.readInt32();
 				}
-				else if (num == 16u)
+				else if (key == 16u)
 				{
 					this.binvconaward = d.readBool();
 				}
@@ -102,7 +102,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 					// Any key other than 0, 8 or 16 aborts the read.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

@@ -39,18 +39,18 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 10u)
+				else if (key == 10u)
 				{
 					// An enemy that is already set is reused and filled in place, not replaced.
 					if (this.enemy == null)
@@ -63,7 +63,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 				{
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

@@ -43,19 +43,19 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
 					// A leading zero key is skipped, and a zero after any key ends the read.
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.begot = d.readBool();
 				}
@@ -63,7 +63,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730
 				{
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}
