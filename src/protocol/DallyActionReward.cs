@@ -118,27 +118,27 @@ namespace MimeTec.Dragon.protocol
         {
             while (d.bytesAvailable > 0uL)
             {
-                uint num = d.readVarint32();
-                if (num == ((3u << 3) | WireType.VARINT))
+                uint tag = d.readVarint32();
+                if (tag == ((3u << 3) | WireType.VARINT))
                 {
                     this.state = (int)d.readVarint32();
                 }
-                else if (num == ((2u << 3) | WireType.VARINT))
+                else if (tag == ((2u << 3) | WireType.VARINT))
                 {
                     this.typeId = (int)d.readVarint32();
                 }
-                else if (num == ((1u << 3) | WireType.VARINT))
+                else if (tag == ((1u << 3) | WireType.VARINT))
                 {
                     this.ind = (int)d.readVarint32();
                 }
                 else
                 {
-                    if (num == 0u)
+                    if (tag == 0u)
                     {
                         return;
                     }
                     // Skips the field by its wire type, which is the low three bits of the tag.
-                    d.skipUnknownField(num & 7u);
+                    d.skipUnknownField(tag & 7u);
                 }
             }
         }

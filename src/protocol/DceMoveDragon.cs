@@ -79,19 +79,19 @@ namespace MimeTec.Dragon.protocol
         {
             while (input.bytesAvailable > 0L)
             {
-                int num = input.readInt();
-                if (num != 0)
+                int tag = input.readInt();
+                if (tag != 0)
                 {
                     // The habitat tag skips this branch and is read after the if/else below.
-                    if (num != 0x2f9250c)
+                    if (tag != 0x2f9250c)
                     {
-                        if (num == 0x2f9250f)
+                        if (tag == 0x2f9250f)
                         {
                             this.dragonId = input.readInt();
                             continue;
                         }
                         // An unknown tag aborts the read, but ids read before it stay set.
-                        throw new ParsingProtocolException("Bad tag in MimeTec.Habitat.Dragon.DceMoveDragon: " + num);
+                        throw new ParsingProtocolException("Bad tag in MimeTec.Habitat.Dragon.DceMoveDragon: " + tag);
                     }
                 }
                 else

@@ -46,20 +46,19 @@ namespace MimeTec.Dragon.protocol
 		{
 			while(true)
 			{
-				uint num = d.readTag();
-				uint num2 = num;
-				if (num2 == 0u)
+				uint tag = d.readTag();
+				if (tag == 0u)
 				{
 					break;
 				}
 				// Any tag other than 8 either ends the message or is an unknown field to skip.
-				if (num2 != 8u)
+				if (tag != 8u)
 				{
-					if(WireType.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(tag))
 					{
 						break;
 					}
-					if(!this.parseUnknownField(d, num))
+					if(!this.parseUnknownField(d, tag))
 					{
 						return;
 					}

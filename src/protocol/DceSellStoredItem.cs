@@ -84,8 +84,8 @@ namespace MimeTec.Dragon.protocol
 		{
 			while(true)
 			{
-				uint num = d.readTag();
-				switch (num)
+				uint tag = d.readTag();
+				switch (tag)
 				{
 				case 0u:
 					return;
@@ -98,11 +98,11 @@ namespace MimeTec.Dragon.protocol
 					this._hasCount = true;
 					break;
 				default:
-					if(WireType.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(tag))
 					{
 						return;
 					}
-					if(!this.parseUnknownField(d, num))
+					if(!this.parseUnknownField(d, tag))
 					{
 						return;
 					}

@@ -17,9 +17,8 @@ namespace MimeTec.Dragon.protocol
 		{
 			while(true)
 			{
-				uint num = d.readTag();
-				uint num2 = num;
-				if (num2 == 10u)
+				uint tag = d.readTag();
+				if (tag == 10u)
 				{
 					if(this.assistsinfo == null)
 					{
@@ -31,11 +30,11 @@ namespace MimeTec.Dragon.protocol
 				}
 				else
 				{
-					if(num2 == 0u || WireType.isEndGroupTag(num))
+					if(tag == 0u || WireType.isEndGroupTag(tag))
 					{
 						break;
 					}
-					if(!this.parseUnknownField(d, num))
+					if(!this.parseUnknownField(d, tag))
 					{
 						return;
 					}

@@ -272,8 +272,8 @@ namespace MimeTec.Dragon.protocol
 		{
 			while(true)
 			{
-				uint num = d.readTag();
-				switch (num)
+				uint tag = d.readTag();
+				switch (tag)
 				{
 				case 0u:
 					return;
@@ -371,13 +371,13 @@ namespace MimeTec.Dragon.protocol
 				}
 				default:
 				{
-					if(WireType.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(tag))
 					{
 						return;
 					}
 					// An unknown field that cannot be skipped ends parsing, leaving the fields
 					// read so far in place.
-					if(!this.parseUnknownField(d, num))
+					if(!this.parseUnknownField(d, tag))
 					{
 						return;
 					}

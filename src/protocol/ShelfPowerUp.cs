@@ -55,22 +55,22 @@ namespace MimeTec.Dragon.protocol
             this.items.Clear();
             while (d.bytesAvailable > 0uL)
             {
-                uint num = d.readVarint32();
-                if (num == ((2u << 3) | WireType.VARINT))
+                uint tag = d.readVarint32();
+                if (tag == ((2u << 3) | WireType.VARINT))
                 {
                     this.items.Add((int)d.readVarint32());
                 }
-                else if (num == ((1u << 3) | WireType.LENGTH_DELIMITED))
+                else if (tag == ((1u << 3) | WireType.LENGTH_DELIMITED))
                 {
                     this.id = d.readUTF();
                 }
                 else
                 {
-                    if (num == 0u)
+                    if (tag == 0u)
                     {
                         return;
                     }
-                    d.skipUnknownField(num & 7u);
+                    d.skipUnknownField(tag & 7u);
                 }
             }
         }

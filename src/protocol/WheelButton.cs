@@ -243,45 +243,45 @@ namespace MimeTec.Dragon.protocol
         {
             while (d.bytesAvailable > 0uL)
             {
-                uint num = d.readVarint32();
-                if (num == ((7u << 3) | WireType.VARINT))
+                uint tag = d.readVarint32();
+                if (tag == ((7u << 3) | WireType.VARINT))
                 {
                     this.remainTimes = (int)d.readVarint32();
                 }
-                else if (num == ((6u << 3) | WireType.VARINT))
+                else if (tag == ((6u << 3) | WireType.VARINT))
                 {
                     this.used = d.readBoolean();
                 }
-                else if (num == ((5u << 3) | WireType.VARINT))
+                else if (tag == ((5u << 3) | WireType.VARINT))
                 {
                     this.enable = d.readBoolean();
                 }
-                else if (num == ((4u << 3) | WireType.VARINT))
+                else if (tag == ((4u << 3) | WireType.VARINT))
                 {
                     this.rewardPos = (int)d.readVarint32();
                 }
-                else if (num == ((3u << 3) | WireType.VARINT))
+                else if (tag == ((3u << 3) | WireType.VARINT))
                 {
                     this.rewardNum = (int)d.readVarint32();
                 }
-                else if (num == ((2u << 3) | WireType.VARINT))
+                else if (tag == ((2u << 3) | WireType.VARINT))
                 {
                     this.rewardTypeid = (int)d.readVarint32();
                 }
-                else if (num == ((1u << 3) | WireType.VARINT))
+                else if (tag == ((1u << 3) | WireType.VARINT))
                 {
                     this.index = (int)d.readVarint32();
                 }
                 else
                 {
                     // Tag 0 cannot name a real field, so it ends the message early.
-                    if (num == 0u)
+                    if (tag == 0u)
                     {
                         return;
                     }
                     // Skips the field by its wire type, the low three bits of the tag, so fields
                     // this class does not know do not stop decoding.
-                    d.skipUnknownField(num & 7u);
+                    d.skipUnknownField(tag & 7u);
                 }
             }
         }
