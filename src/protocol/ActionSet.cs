@@ -435,10 +435,10 @@ namespace MimeTec.Dragon.protocol
         /// the last value wins.
         /// </summary>
         public void readExternal(IDataInput d) {
-            int flag = d.readShort();
+            int tag = d.readShort();
 
-            for (;flag >= 0; flag = d.readShort()) {
-                switch (flag)
+            for (;tag >= 0; tag = d.readShort()) {
+                switch (tag)
                 {
                     case 0 :
                                 _time = d.readShort();

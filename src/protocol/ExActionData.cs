@@ -62,10 +62,10 @@ namespace MimeTec.Dragon.protocol
         /// adds to it rather than replacing it.
         /// </summary>
         public void readExternal(IDataInput d) {
-            int flag = d.readShort();
+            int tag = d.readShort();
 
-            for (;flag >= 0; flag = d.readShort()) {
-                switch (flag)
+            for (;tag >= 0; tag = d.readShort()) {
+                switch (tag)
                 {
                     case 0 :
                                 _action = d.readShort();

@@ -50,10 +50,10 @@ namespace MimeTec.Dragon.protocol
         /// readObject so the stream stays aligned.
         /// </summary>
         public void readExternal(IDataInput d) {
-            int flag = d.readShort();
+            int tag = d.readShort();
 
-            for (;flag >= 0; flag = d.readShort()) {
-                switch (flag)
+            for (;tag >= 0; tag = d.readShort()) {
+                switch (tag)
                 {
                     case 0 :
                                 _traitid = d.readInt();

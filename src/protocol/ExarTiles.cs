@@ -112,10 +112,10 @@ namespace MimeTec.Dragon.protocol
         /// overwrites the earlier value.
         /// </summary>
         public void readExternal(IDataInput d) {
-            int flag = d.readShort();
+            int tag = d.readShort();
 
-            for (;flag >= 0; flag = d.readShort()) {
-                switch (flag)
+            for (;tag >= 0; tag = d.readShort()) {
+                switch (tag)
                 {
                     case 0 :
                                 _tx = d.readInt();

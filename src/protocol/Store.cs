@@ -40,9 +40,9 @@ namespace MimeTec.Dragon.protocol
         }
 
         public void readExternal(IDataInput d) {
-            int flag = d.readShort();
-            for (;flag >= 0; flag = d.readShort()) {
-                switch (flag)
+            int tag = d.readShort();
+            for (;tag >= 0; tag = d.readShort()) {
+                switch (tag)
                 {
                     case 0 :
                                 Props props_0 = new Props();
