@@ -22,11 +22,9 @@ namespace MimeTec.Dragon.protocol
         {
             while (true)
             {
-                // The out variable num hides the field num inside this loop, so the field is
-                // assigned through this.num.
-                if (d.readFieldId(out int num))
+                if (d.readFieldId(out int fieldId))
                 {
-                    switch (num)
+                    switch (fieldId)
                     {
                         case 0:
                             return;
@@ -41,7 +39,7 @@ namespace MimeTec.Dragon.protocol
 
                         // Numbers other than 2 and 4 are passed to skip.
                         default:
-                            d.skip(num);
+                            d.skip(fieldId);
                             break;
                     }
                     continue;

@@ -19,14 +19,14 @@ namespace MimeTec.Dragon.protocol
             // Every field found is passed to skip, until field 0 or the end of input.
             while (true)
             {
-                if (d.readFieldId(out int num))
+                if (d.readFieldId(out int fieldId))
                 {
-                    switch (num)
+                    switch (fieldId)
                     {
                         case 0:
                             return;
                     }
-                    d.skip(num);
+                    d.skip(fieldId);
                     continue;
                 }
                 return;

@@ -58,9 +58,9 @@ namespace MimeTec.Dragon.protocol
         {
             while (true)
             {
-                if (d.readFieldId(out int num))
+                if (d.readFieldId(out int fieldId))
                 {
-                    switch (num)
+                    switch (fieldId)
                     {
                         case 0:
                             return;
@@ -70,7 +70,7 @@ namespace MimeTec.Dragon.protocol
                             break;
 
                         default:
-                            d.skip(num);
+                            d.skip(fieldId);
                             break;
                     }
                     continue;

@@ -23,9 +23,9 @@ namespace MimeTec.Dragon.protocol
             // passed to skip.
             while (true)
             {
-                if (d.readFieldId(out int num))
+                if (d.readFieldId(out int fieldId))
                 {
-                    switch (num)
+                    switch (fieldId)
                     {
                         case 0:
                             return;
@@ -35,7 +35,7 @@ namespace MimeTec.Dragon.protocol
                             break;
 
                         default:
-                            d.skip(num);
+                            d.skip(fieldId);
                             break;
                     }
                     continue;

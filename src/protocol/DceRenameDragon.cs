@@ -25,9 +25,9 @@ namespace MimeTec.Dragon.protocol
             // false.
             while (true)
             {
-                if (d.readFieldId(out int num))
+                if (d.readFieldId(out int fieldId))
                 {
-                    switch (num)
+                    switch (fieldId)
                     {
                         case 0:
                             return;
@@ -43,7 +43,7 @@ namespace MimeTec.Dragon.protocol
                         // Any number other than 4 or 2 is handed to skip, and reading goes on with
                         // the next field.
                         default:
-                            d.skip(num);
+                            d.skip(fieldId);
                             break;
                     }
                     continue;

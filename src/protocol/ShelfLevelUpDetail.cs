@@ -47,9 +47,9 @@ namespace MimeTec.Dragon.protocol
             // later value.
             while (true)
             {
-                if (d.readFieldId(out int num))
+                if (d.readFieldId(out int fieldId))
                 {
-                    switch (num)
+                    switch (fieldId)
                     {
                         case 0:
                             return;
@@ -111,7 +111,7 @@ namespace MimeTec.Dragon.protocol
                         // Unknown numbers go to skip, so the known fields after them are still
                         // read.
                         default:
-                            d.skip(num);
+                            d.skip(fieldId);
                             break;
                     }
                     continue;
