@@ -140,27 +140,27 @@ namespace MimeTec.Dragon.protocol
 		{
 			if ((this.hasField & 1u) != 0u)
 			{
-				this.writeTag(d, 0u, 1u);
+				this.writeTag(d, WireType.VARINT, 1u);
 				d.writeInt32(this._maxValue);
 			}
 			if ((this.hasField & 2u) != 0u)
 			{
-				this.writeTag(d, 0u, 2u);
+				this.writeTag(d, WireType.VARINT, 2u);
 				d.writeInt32(this._type);
 			}
 			if ((this.hasField & 4u) != 0u)
 			{
-				this.writeTag(d, 0u, 3u);
+				this.writeTag(d, WireType.VARINT, 3u);
 				d.writeInt32(this._nowValue);
 			}
 			if ((this.hasField & 8u) != 0u)
 			{
-				this.writeTag(d, 0u, 4u);
+				this.writeTag(d, WireType.VARINT, 4u);
 				d.writeInt32(this._state);
 			}
 			if ((this.hasField & 16u) != 0u)
 			{
-				this.writeTag(d, 0u, 5u);
+				this.writeTag(d, WireType.VARINT, 5u);
 				d.writeInt32(this._id);
 			}
 		}

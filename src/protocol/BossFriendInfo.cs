@@ -143,39 +143,39 @@ namespace MimeTec.Dragon.protocol {
 		public override void writeToBuffer(WritingBuffer d) {
 			if(hasGuestId)
 			{
-				writeTag(d, 0u, 1u);
+				writeTag(d, WireType.VARINT, 1u);
 				d.writeString(guestId.ToString());
 			}
 			if(hasCurValue)
 			{
-				writeTag(d, 0u, 2u);
+				writeTag(d, WireType.VARINT, 2u);
 				d.writeString(curValue.ToString());
 			}
 			if(hasMaxValue)
 			{
-				writeTag(d, 0u, 3u);
+				writeTag(d, WireType.VARINT, 3u);
 				d.writeString(maxValue.ToString());
 			}
 			if(hasCurLvl)
 			{
-				writeTag(d, 0u, 4u);
+				writeTag(d, WireType.VARINT, 4u);
 				d.writeString(curLvl.ToString());
 			}
 			if(hasMaxLvl)
 			{
-				writeTag(d, 0u, 5u);
+				writeTag(d, WireType.VARINT, 5u);
 				d.writeString(maxLvl.ToString());
 			}
 			if(hasLevelUp)
 			{
 				// levelUp is the one field here written with writeBoolean rather than as text, and
 				// readExternal reads it back with readBoolean.
-				writeTag(d, 0u, 6u);
+				writeTag(d, WireType.VARINT, 6u);
 				d.writeBoolean(levelUp);
 			}
 			if(hasLastTime)
 			{
-				writeTag(d, 0u, 7u);
+				writeTag(d, WireType.VARINT, 7u);
 				d.writeString(lastTime.ToString());
 			}
 			// Each award entry is written under its own field 8, as wire type 2 where the scalar
@@ -183,12 +183,12 @@ namespace MimeTec.Dragon.protocol {
 			for (int i = 0; i < award.Count; ++i) 
 			{
 				BossRank val = (BossRank)award[i];
-				writeTag(d, 2u, 8u);
+				writeTag(d, WireType.LENGTH_DELIMITED, 8u);
 				d.writeMessage(val);
 			}
 			if(hasAwardTimes)
 			{
-				writeTag(d, 0u, 9u);
+				writeTag(d, WireType.VARINT, 9u);
 				d.writeString(awardTimes.ToString());
 			}
 		}

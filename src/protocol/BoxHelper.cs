@@ -99,22 +99,22 @@ namespace MimeTec.Dragon.protocol
         {
             if (this._helperNames != null)
             {
-                this.writeTag(d, 2u, 1u);
+                this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
                 d.writeString(this._helperNames);
             }
             if (this._helperUrls != null)
             {
-                this.writeTag(d, 2u, 2u);
+                this.writeTag(d, WireType.LENGTH_DELIMITED, 2u);
                 d.writeString(this._helperUrls);
             }
             if (this._helperUids != null)
             {
-                this.writeTag(d, 2u, 3u);
+                this.writeTag(d, WireType.LENGTH_DELIMITED, 3u);
                 d.writeString(this._helperUids);
             }
             if ((this.hasField & 1u) != 0u)
             {
-                this.writeTag(d, 0u, 4u);
+                this.writeTag(d, WireType.VARINT, 4u);
                 d.writeInt32(this._helperCnts);
             }
         }

@@ -40,12 +40,12 @@ namespace MimeTec.Dragon.protocol {
 		public override void writeToBuffer(WritingBuffer d) {
 			if(hasNeedId)
 			{
-				writeTag(d, 0u, 1u);
+				writeTag(d, WireType.VARINT, 1u);
 				d.writeString(needId.ToString());
 			}
 			if(hasNum)
 			{
-				writeTag(d, 0u, 2u);
+				writeTag(d, WireType.VARINT, 2u);
 				d.writeString(num.ToString());
 			}
 		}

@@ -22,7 +22,7 @@ public override void writeToBuffer(WritingBuffer output)
 {
 	if (this._uid != null)
 	{
-		this.writeTag(output, 2u, 1u);
+		this.writeTag(output, WireType.LENGTH_DELIMITED, 1u);
 		output.writeString(this._uid);
 	}
 }

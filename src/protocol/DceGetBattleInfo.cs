@@ -29,7 +29,7 @@ public override void writeToBuffer(WritingBuffer output)
 {
 	if ((this.hasField & 1u) != 0u)
 	{
-		this.writeTag(output, 0u, 1u);
+		this.writeTag(output, WireType.VARINT, 1u);
 		output.writeBool(this._bfreshboss);
 	}
 }

@@ -86,22 +86,22 @@ public override void writeToBuffer(WritingBuffer output)
 {
 	if ((this.hasField & 1u) != 0u)
 	{
-		this.writeTag(output, 0u, 1u);
+		this.writeTag(output, WireType.VARINT, 1u);
 		output.writeInt32(this._type);
 	}
 	if ((this.hasField & 2u) != 0u)
 	{
-		this.writeTag(output, 0u, 2u);
+		this.writeTag(output, WireType.VARINT, 2u);
 		output.writeInt32(this._id);
 	}
 	if ((this.hasField & 4u) != 0u)
 	{
-		this.writeTag(output, 0u, 3u);
+		this.writeTag(output, WireType.VARINT, 3u);
 		output.writeInt32(this._count);
 	}
 	if ((this.hasField & 8u) != 0u)
 	{
-		this.writeTag(output, 0u, 4u);
+		this.writeTag(output, WireType.VARINT, 4u);
 		output.writeBool(this._isAll);
 	}
 }

@@ -206,42 +206,42 @@ public class DseDailyRewardData : Message, IExternalizable
 	{
 		if (this.daily3366Set)
 		{
-			this.writeTag(d, 0u, 1u);
+			this.writeTag(d, WireType.VARINT, 1u);
 			d.writeBool(this.daily3366Value);
 		}
 		if (this.dailyBlueDmdSet)
 		{
-			this.writeTag(d, 0u, 2u);
+			this.writeTag(d, WireType.VARINT, 2u);
 			d.writeBool(this.dailyBlueDmdValue);
 		}
 		if (this.dailyblueDmdYearSet)
 		{
-			this.writeTag(d, 0u, 3u);
+			this.writeTag(d, WireType.VARINT, 3u);
 			d.writeBool(this.dailyblueDmdYearValue);
 		}
 		if (this.lv3366Set)
 		{
-			this.writeTag(d, 0u, 4u);
+			this.writeTag(d, WireType.VARINT, 4u);
 			d.writeInt32(this.lv3366Value);
 		}
 		if (this.blueDmdLvSet)
 		{
-			this.writeTag(d, 0u, 5u);
+			this.writeTag(d, WireType.VARINT, 5u);
 			d.writeInt32(this.blueDmdLvValue);
 		}
 		if (this.isBlueDmdYearSet)
 		{
-			this.writeTag(d, 0u, 6u);
+			this.writeTag(d, WireType.VARINT, 6u);
 			d.writeBool(this.isBlueDmdYearValue);
 		}
 		if (this.isBlueDmdSet)
 		{
-			this.writeTag(d, 0u, 7u);
+			this.writeTag(d, WireType.VARINT, 7u);
 			d.writeBool(this.isBlueDmdValue);
 		}
 		if (this.isBlueDmdNewPlayerSet)
 		{
-			this.writeTag(d, 0u, 8u);
+			this.writeTag(d, WireType.VARINT, 8u);
 			d.writeBool(this.isBlueDmdNewPlayerValue);
 		}
 	}

@@ -21,7 +21,7 @@ namespace MimeTec.Dragon.protocol
             {
                 foreach (ExDragonData item in this.dragons)
                 {
-                    this.writeTag(d, 2u, 1u);
+                    this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
                     this.writeMessage(d, item);
                 }
             }

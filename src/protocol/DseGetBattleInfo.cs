@@ -113,35 +113,35 @@ namespace MimeTec.Dragon.protocol
 		{
 			if (hasLastbossrefreshtime)
 			{
-				writeTag(d, 0u, 1u);
+				writeTag(d, WireType.VARINT, 1u);
 				d.writeString(lastbossrefreshtime.ToString());
 			}
 			if (hasLastbosscounttime)
 			{
-				writeTag(d, 0u, 2u);
+				writeTag(d, WireType.VARINT, 2u);
 				d.writeString(lastbosscounttime.ToString());
 			}
 			if (hasBosscount)
 			{
-				writeTag(d, 0u, 3u);
+				writeTag(d, WireType.VARINT, 3u);
 				d.writeString(bosscount.ToString());
 			}
 			if (hasBossadd)
 			{
-				writeTag(d, 0u, 4u);
+				writeTag(d, WireType.VARINT, 4u);
 				d.writeString(bossadd.ToString());
 			}
 			if (bosslist != null)
 			{
 				foreach (ExBossData val in bosslist)
 				{
-					writeTag(d, 2u, 5u);
+					writeTag(d, WireType.LENGTH_DELIMITED, 5u);
 					d.writeMessage(val);
 				}
 			}
 			if (hasPassboss)
 			{
-				writeTag(d, 0u, 6u);
+				writeTag(d, WireType.VARINT, 6u);
 				d.writeBoolean(passboss);
 			}
 		}

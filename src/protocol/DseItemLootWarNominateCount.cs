@@ -25,7 +25,7 @@ namespace MimeTec.Dragon.protocol {
 		public override void writeToBuffer(WritingBuffer d) {
 			if(hasCount)
 			{
-				writeTag(d, 0u, 1u);
+				writeTag(d, WireType.VARINT, 1u);
 				d.writeString(count.ToString());
 			}
 		}

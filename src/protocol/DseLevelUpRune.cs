@@ -31,7 +31,7 @@ public class DseLevelUpRune : Message, IExternalizable
 	{
 		if (this.resultSet)
 		{
-			this.writeTag(d, 0u, 1u);
+			this.writeTag(d, WireType.VARINT, 1u);
 			d.writeInt32(this.resultValue);
 		}
 	}

@@ -73,12 +73,12 @@ namespace MimeTec.Dragon.protocol
         {
             if (this.uidField != null)
             {
-                this.writeTag(d, 2u, 1u);
+                this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
                 d.writeString(this.uidField);
             }
             if (this.hasTimeField)
             {
-                this.writeTag(d, 0u, 2u);
+                this.writeTag(d, WireType.VARINT, 2u);
                 d.writeInt32(this.timeField);
             }
         }

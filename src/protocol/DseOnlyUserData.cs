@@ -51,12 +51,12 @@ public class DseOnlyUserData : Message, IExternalizable
 	{
 		if (hasRegion)
 		{
-			writeTag(d, 0u, 1u);
+			writeTag(d, WireType.VARINT, 1u);
 			d.writeString(region.ToString());
 		}
 		if (hasUserdata)
 		{
-			writeTag(d, 2u, 2u);
+			writeTag(d, WireType.LENGTH_DELIMITED, 2u);
 			d.writeMessage(userdata);
 		}
 	}

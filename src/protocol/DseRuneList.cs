@@ -38,12 +38,12 @@ namespace MimeTec.Dragon.protocol {
 			for (int i = 0; i < runelist.Count; ++i) 
 			{
 				ExRuneData val = runelist[i];
-				writeTag(d, 2u, 5u);
+				writeTag(d, WireType.LENGTH_DELIMITED, 5u);
 				d.writeMessage(val);
 			}
 			if(hasBself)
 			{
-				writeTag(d, 0u, 6u);
+				writeTag(d, WireType.VARINT, 6u);
 				d.writeBoolean(bself);
 			}
 		}

@@ -42,7 +42,7 @@ namespace MimeTec.Dragon.protocol
         {
             if (this.hasSharedragonimagedateField)
             {
-                this.writeTag(d, 0u, 1u);
+                this.writeTag(d, WireType.VARINT, 1u);
                 d.writeInt32(this.sharedragonimagedateField);
             }
         }

@@ -167,27 +167,27 @@ namespace MimeTec.Dragon.protocol
         {
             if (hasRegion)
             {
-                writeTag(d, 0u, 1u);
+                writeTag(d, WireType.VARINT, 1u);
                 d.writeString(region.ToString());
             }
             if (hasUserdata)
             {
-                writeTag(d, 2u, 2u);
+                writeTag(d, WireType.LENGTH_DELIMITED, 2u);
                 d.writeMessage(userdata);
             }
             if (hasMapdata)
             {
-                writeTag(d, 2u, 3u);
+                writeTag(d, WireType.LENGTH_DELIMITED, 3u);
                 d.writeMessage(mapdata);
             }
             if (hasStatedata)
             {
-                writeTag(d, 2u, 4u);
+                writeTag(d, WireType.LENGTH_DELIMITED, 4u);
                 d.writeMessage(statedata);
             }
             if (hasTimestamp)
             {
-                writeTag(d, 0u, 5u);
+                writeTag(d, WireType.VARINT, 5u);
                 d.writeString(timestamp);
             }
         }

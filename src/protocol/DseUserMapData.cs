@@ -72,17 +72,17 @@ namespace MimeTec.Dragon.protocol
 		{
 			if (hasRegion)
 			{
-				writeTag(d, 0u, 1u);
+				writeTag(d, WireType.VARINT, 1u);
 				d.writeString(region.ToString());
 			}
 			if (hasMapdata)
 			{
-				writeTag(d, 2u, 2u);
+				writeTag(d, WireType.LENGTH_DELIMITED, 2u);
 				d.writeMessage(mapdata);
 			}
 			if (hasTimestamp)
 			{
-				writeTag(d, 0u, 3u);
+				writeTag(d, WireType.VARINT, 3u);
 				d.writeString(timestamp);
 			}
 		}

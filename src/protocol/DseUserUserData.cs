@@ -53,19 +53,19 @@ namespace MimeTec.Dragon.protocol {
 		public override void writeToBuffer(WritingBuffer d) {
 			if(hasRegion)
 			{
-				writeTag(d, 0u, 1u);
+				writeTag(d, WireType.VARINT, 1u);
 				d.writeString(region.ToString());
 			}
 			if(hasUserdata)
 			{
 				// The nested UserData is sent as its serialized form after its length, as wire type 2
 				// rather than 0.
-				writeTag(d, 2u, 2u);
+				writeTag(d, WireType.LENGTH_DELIMITED, 2u);
 				d.writeMessage(userdata);
 			}
 			if(hasTimestamp)
 			{
-				writeTag(d, 0u, 3u);
+				writeTag(d, WireType.VARINT, 3u);
 				d.writeString(timestamp);
 			}
 		}

@@ -19,7 +19,7 @@ namespace MimeTec.Dragon.protocol
 			{
 				foreach (ExWarDragonData val in wardragonlist)
 				{
-					writeTag(d, 2u, 1u);
+					writeTag(d, WireType.LENGTH_DELIMITED, 1u);
 					d.writeMessage(val);
 				}
 			}

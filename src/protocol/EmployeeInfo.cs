@@ -437,67 +437,67 @@ namespace MimeTec.Dragon.protocol
 		{
 			if (this.idValue != null)
 			{
-				this.writeTag(d, 2u, 1u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
 				d.writeString(this.idValue);
 			}
 			if (this.levelSet)
 			{
-				this.writeTag(d, 0u, 2u);
+				this.writeTag(d, WireType.VARINT, 2u);
 				d.writeInt32(this.levelValue);
 			}
 			if (this.nameValue != null)
 			{
-				this.writeTag(d, 2u, 3u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 3u);
 				d.writeString(this.nameValue);
 			}
 			if (this.friendSet)
 			{
-				this.writeTag(d, 0u, 4u);
+				this.writeTag(d, WireType.VARINT, 4u);
 				d.writeBool(this.friendValue);
 			}
 			if (this.uidValue != null)
 			{
-				this.writeTag(d, 2u, 5u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 5u);
 				d.writeString(this.uidValue);
 			}
 			if (this.headUrlValue != null)
 			{
-				this.writeTag(d, 2u, 6u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 6u);
 				d.writeString(this.headUrlValue);
 			}
 			if (this.remainTimeSet)
 			{
-				this.writeTag(d, 0u, 7u);
+				this.writeTag(d, WireType.VARINT, 7u);
 				d.writeInt32(this.remainTimeValue);
 			}
 			if (this.actionTimeSet)
 			{
-				this.writeTag(d, 0u, 8u);
+				this.writeTag(d, WireType.VARINT, 8u);
 				d.writeInt32(this.actionTimeValue);
 			}
 			if (this.jobSet)
 			{
-				this.writeTag(d, 0u, 9u);
+				this.writeTag(d, WireType.VARINT, 9u);
 				d.writeInt32(this.jobValue);
 			}
 			if (this.startTimeValue != null)
 			{
-				this.writeTag(d, 2u, 10u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 10u);
 				d.writeString(this.startTimeValue);
 			}
 			if (this.indexSet)
 			{
-				this.writeTag(d, 0u, 11u);
+				this.writeTag(d, WireType.VARINT, 11u);
 				d.writeInt32(this.indexValue);
 			}
 			if (this.genderSet)
 			{
-				this.writeTag(d, 0u, 12u);
+				this.writeTag(d, WireType.VARINT, 12u);
 				d.writeInt32(this.genderValue);
 			}
 			if (this.stateSet)
 			{
-				this.writeTag(d, 0u, 13u);
+				this.writeTag(d, WireType.VARINT, 13u);
 				d.writeInt32(this.stateValue);
 			}
 		}

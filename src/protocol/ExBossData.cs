@@ -112,17 +112,17 @@ namespace MimeTec.Dragon.protocol
         {
             if (this.hasIdField)
             {
-                this.writeTag(d, 0u, 1u);
+                this.writeTag(d, WireType.VARINT, 1u);
                 d.writeInt32(this.idField);
             }
             if (this.hasBossidField)
             {
-                this.writeTag(d, 0u, 2u);
+                this.writeTag(d, WireType.VARINT, 2u);
                 d.writeInt32(this.bossidField);
             }
             if (this.hasMonsteridField)
             {
-                this.writeTag(d, 0u, 3u);
+                this.writeTag(d, WireType.VARINT, 3u);
                 d.writeInt32(this.monsteridField);
             }
         }

@@ -98,22 +98,22 @@ public class ExPVPRecordData : Message, IExternalizable
 	{
 		if (this.bactiveSet)
 		{
-			this.writeTag(d, 0u, 1u);
+			this.writeTag(d, WireType.VARINT, 1u);
 			d.writeBool(this.bactiveValue);
 		}
 		if (this.otheruidValue != null)
 		{
-			this.writeTag(d, 2u, 2u);
+			this.writeTag(d, WireType.LENGTH_DELIMITED, 2u);
 			d.writeString(this.otheruidValue);
 		}
 		if (this.othernameValue != null)
 		{
-			this.writeTag(d, 2u, 3u);
+			this.writeTag(d, WireType.LENGTH_DELIMITED, 3u);
 			d.writeString(this.othernameValue);
 		}
 		if (this.bwinSet)
 		{
-			this.writeTag(d, 0u, 4u);
+			this.writeTag(d, WireType.VARINT, 4u);
 			d.writeBool(this.bwinValue);
 		}
 	}

@@ -55,17 +55,17 @@ namespace MimeTec.Dragon.protocol {
 		public override void writeToBuffer(WritingBuffer d) {
 			if(hasId)
 			{
-				writeTag(d, 0u, 1u);
+				writeTag(d, WireType.VARINT, 1u);
 				d.writeString(id.ToString());
 			}
 			if(hasDragonid)
 			{
-				writeTag(d, 0u, 2u);
+				writeTag(d, WireType.VARINT, 2u);
 				d.writeString(dragonid.ToString());
 			}
 			if(hasWarpos)
 			{
-				writeTag(d, 0u, 3u);
+				writeTag(d, WireType.VARINT, 3u);
 				d.writeString(warpos.ToString());
 			}
 		}

@@ -41,13 +41,13 @@ namespace MimeTec.Dragon.protocol
             {
                 foreach (GuestInfo item in this.guestInfo)
                 {
-                    this.writeTag(d, 2u, 1u);
+                    this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
                     this.writeMessage(d, item);
                 }
             }
             if ((this.hasField & 1u) != 0u)
             {
-                this.writeTag(d, 0u, 2u);
+                this.writeTag(d, WireType.VARINT, 2u);
                 d.writeInt32(this._mapId);
             }
         }

@@ -224,50 +224,50 @@ namespace MimeTec.Dragon.protocol
 		{
 			if (this._id != null)
 			{
-				this.writeTag(d, 2u, 1u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
 				d.writeString(this._id);
 			}
 			if ((this.hasField & 1u) != 0u)
 			{
-				this.writeTag(d, 0u, 2u);
+				this.writeTag(d, WireType.VARINT, 2u);
 				d.writeInt32(this._guestIndex);
 			}
 			if ((this.hasField & 2u) != 0u)
 			{
-				this.writeTag(d, 0u, 3u);
+				this.writeTag(d, WireType.VARINT, 3u);
 				d.writeInt32(this._nextTime);
 			}
 			if ((this.hasField & 4u) != 0u)
 			{
-				this.writeTag(d, 0u, 4u);
+				this.writeTag(d, WireType.VARINT, 4u);
 				d.writeInt32(this._lastTime);
 			}
 			if (this.awardCur != null)
 			{
 				foreach (AwardItem item in this.awardCur)
 				{
-					this.writeTag(d, 2u, 5u);
+					this.writeTag(d, WireType.LENGTH_DELIMITED, 5u);
 					this.writeMessage(d, item);
 				}
 			}
 			if ((this.hasField & 8u) != 0u)
 			{
-				this.writeTag(d, 0u, 6u);
+				this.writeTag(d, WireType.VARINT, 6u);
 				d.writeInt32(this._intervalTime);
 			}
 			if ((this.hasField & 16u) != 0u)
 			{
-				this.writeTag(d, 0u, 7u);
+				this.writeTag(d, WireType.VARINT, 7u);
 				d.writeInt32(this._cnt);
 			}
 			if ((this.hasField & 32u) != 0u)
 			{
-				this.writeTag(d, 0u, 8u);
+				this.writeTag(d, WireType.VARINT, 8u);
 				d.writeInt32(this._maxCnt);
 			}
 			if ((this.hasField & 64u) != 0u)
 			{
-				this.writeTag(d, 0u, 9u);
+				this.writeTag(d, WireType.VARINT, 9u);
 				d.writeInt32(this._allTime);
 			}
 		}

@@ -93,17 +93,17 @@ namespace MimeTec.Dragon.protocol
         {
             if (this.hasWaitTimeField)
             {
-                this.writeTag(d, 0u, 1u);
+                this.writeTag(d, WireType.VARINT, 1u);
                 d.writeInt32(this.waitTimeField);
             }
             if (this.hasLevelUpToField)
             {
-                this.writeTag(d, 0u, 2u);
+                this.writeTag(d, WireType.VARINT, 2u);
                 d.writeInt32(this.levelUpToField);
             }
             if (this.idField != null)
             {
-                this.writeTag(d, 2u, 3u);
+                this.writeTag(d, WireType.LENGTH_DELIMITED, 3u);
                 d.writeString(this.idField);
             }
         }

@@ -16,7 +16,7 @@ public class DseGetLeaveMessage : Message, IExternalizable
 		{
 			foreach (InfoData item in this.infolist)
 			{
-				this.writeTag(d, 2u, 1u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 1u);
 				this.writeMessage(d, item);
 			}
 		}
@@ -239,12 +239,12 @@ public class DseGetRandAward : Message, IExternalizable
 	{
 		if (this.typeSet)
 		{
-			this.writeTag(d, 0u, 1u);
+			this.writeTag(d, WireType.VARINT, 1u);
 			d.writeInt32(this.typeValue);
 		}
 		if (this.resultSet)
 		{
-			this.writeTag(d, 0u, 2u);
+			this.writeTag(d, WireType.VARINT, 2u);
 			d.writeInt32(this.resultValue);
 		}
 		if (this.randlist != null && this.randlist.Count > 0)
@@ -255,7 +255,7 @@ public class DseGetRandAward : Message, IExternalizable
 			{
 				packed.writeInt32(value);
 			}
-			this.writeTag(d, 2u, 3u);
+			this.writeTag(d, WireType.LENGTH_DELIMITED, 3u);
 			d.writeRawVarint32(packed.length);
 			d.writeBytes(packed);
 		}
@@ -263,33 +263,33 @@ public class DseGetRandAward : Message, IExternalizable
 		{
 			foreach (ExRandInfo item in this.randinfolist)
 			{
-				this.writeTag(d, 2u, 4u);
+				this.writeTag(d, WireType.LENGTH_DELIMITED, 4u);
 				this.writeMessage(d, item);
 			}
 		}
 		if (this.randcountSet)
 		{
-			this.writeTag(d, 0u, 5u);
+			this.writeTag(d, WireType.VARINT, 5u);
 			d.writeInt32(this.randcountValue);
 		}
 		if (this.firstrandSet)
 		{
-			this.writeTag(d, 0u, 6u);
+			this.writeTag(d, WireType.VARINT, 6u);
 			d.writeInt32(this.firstrandValue);
 		}
 		if (this.chuanqirandcountSet)
 		{
-			this.writeTag(d, 0u, 7u);
+			this.writeTag(d, WireType.VARINT, 7u);
 			d.writeInt32(this.chuanqirandcountValue);
 		}
 		if (this.xiaolongrandcountSet)
 		{
-			this.writeTag(d, 0u, 8u);
+			this.writeTag(d, WireType.VARINT, 8u);
 			d.writeInt32(this.xiaolongrandcountValue);
 		}
 		if (this.lixiaolongfirstrandSet)
 		{
-			this.writeTag(d, 0u, 9u);
+			this.writeTag(d, WireType.VARINT, 9u);
 			d.writeInt32(this.lixiaolongfirstrandValue);
 		}
 	}

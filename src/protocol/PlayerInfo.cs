@@ -50,11 +50,11 @@ namespace MimeTec.Dragon.protocol{
       if (this.hasUserid){
         // The arguments are wire type then field number. Field 1 with wire type 2
         // (length-delimited) matches readExternal's split of the tag: (1 << 3) | 2 = 10.
-        this.writeTag(buffer, 2u, 1u);
+        this.writeTag(buffer, WireType.LENGTH_DELIMITED, 1u);
         this.writeString(buffer, this._userid);
       }
       if (this.hasGid){
-        this.writeTag(buffer, 2u, 2u);
+        this.writeTag(buffer, WireType.LENGTH_DELIMITED, 2u);
         this.writeString(buffer, this._gid);
       }
     }

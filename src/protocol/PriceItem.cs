@@ -248,37 +248,37 @@ namespace MimeTec.Dragon.protocol
 		{
 			if (this.pricetypeSet)
 			{
-				this.writeTag(d, 0u, 1u);
+				this.writeTag(d, WireType.VARINT, 1u);
 				d.writeInt32(this.pricetypeValue);
 			}
 			if (this.sellpriceSet)
 			{
-				this.writeTag(d, 0u, 2u);
+				this.writeTag(d, WireType.VARINT, 2u);
 				d.writeInt32(this.sellpriceValue);
 			}
 			if (this.systemsellpriceSet)
 			{
-				this.writeTag(d, 0u, 3u);
+				this.writeTag(d, WireType.VARINT, 3u);
 				d.writeInt32(this.systemsellpriceValue);
 			}
 			if (this.roseSet)
 			{
-				this.writeTag(d, 0u, 4u);
+				this.writeTag(d, WireType.VARINT, 4u);
 				d.writeInt32(this.roseValue);
 			}
 			if (this.timeSecondSet)
 			{
-				this.writeTag(d, 0u, 5u);
+				this.writeTag(d, WireType.VARINT, 5u);
 				d.writeInt32(this.timeSecondValue);
 			}
 			if (this.islockSet)
 			{
-				this.writeTag(d, 0u, 6u);
+				this.writeTag(d, WireType.VARINT, 6u);
 				d.writeBool(this.islockValue);
 			}
 			if (this.guestSet)
 			{
-				this.writeTag(d, 0u, 7u);
+				this.writeTag(d, WireType.VARINT, 7u);
 				d.writeInt32(this.guestValue);
 			}
 		}

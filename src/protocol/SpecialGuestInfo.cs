@@ -183,27 +183,27 @@ namespace MimeTec.Dragon.protocol
 		{
 			if (this.indexSet)
 			{
-				this.writeTag(d, 0u, 1u);
+				this.writeTag(d, WireType.VARINT, 1u);
 				d.writeInt32(this.indexValue);
 			}
 			if (this.styleSet)
 			{
-				this.writeTag(d, 0u, 2u);
+				this.writeTag(d, WireType.VARINT, 2u);
 				d.writeInt32(this.styleValue);
 			}
 			if (this.mapIdSet)
 			{
-				this.writeTag(d, 0u, 3u);
+				this.writeTag(d, WireType.VARINT, 3u);
 				d.writeInt32(this.mapIdValue);
 			}
 			if (this.starLvlSet)
 			{
-				this.writeTag(d, 0u, 4u);
+				this.writeTag(d, WireType.VARINT, 4u);
 				d.writeInt32(this.starLvlValue);
 			}
 			if (this.stateSet)
 			{
-				this.writeTag(d, 0u, 5u);
+				this.writeTag(d, WireType.VARINT, 5u);
 				d.writeInt32(this.stateValue);
 			}
 		}

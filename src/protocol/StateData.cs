@@ -265,53 +265,53 @@ namespace MimeTec.Dragon.protocol{
     }
     public override void writeToBuffer(WritingBuffer buffer){
       if (this.hasGifts){
-        this.writeTag(buffer, 2u, 1u);
+        this.writeTag(buffer, WireType.LENGTH_DELIMITED, 1u);
         this.writeMessage(buffer, this._gifts);
       }
       if (this.hasBonusNextId){
         // Wire type 0 is the varint encoding used for the int32 fields. Only field 1 is
         // length-delimited.
-        this.writeTag(buffer, 0u, 2u);
+        this.writeTag(buffer, WireType.VARINT, 2u);
         this.writeInt32(buffer, this._bonusNextId);
       }
       if (this.hasTimestampLastBonus){
-        this.writeTag(buffer, 0u, 3u);
+        this.writeTag(buffer, WireType.VARINT, 3u);
         this.writeInt32(buffer, this._timestampLastBonus);
       }
       if (this.hasTimeStampMondayBonus){
-        this.writeTag(buffer, 0u, 4u);
+        this.writeTag(buffer, WireType.VARINT, 4u);
         this.writeInt32(buffer, this._timeStampMondayBonus);
       }
       if (this.hasTimestampVipFirstBonus){
-        this.writeTag(buffer, 0u, 5u);
+        this.writeTag(buffer, WireType.VARINT, 5u);
         this.writeInt32(buffer, this._timestampVipFirstBonus);
       }
       if (this.hasTimestampVipLastBonus){
-        this.writeTag(buffer, 0u, 6u);
+        this.writeTag(buffer, WireType.VARINT, 6u);
         this.writeInt32(buffer, this._timestampVipLastBonus);
       }
       if (this.hasBeginTournamentTs){
-        this.writeTag(buffer, 0u, 7u);
+        this.writeTag(buffer, WireType.VARINT, 7u);
         this.writeInt32(buffer, this._beginTournamentTs);
       }
       if (this.hasEndTournamentTs){
-        this.writeTag(buffer, 0u, 8u);
+        this.writeTag(buffer, WireType.VARINT, 8u);
         this.writeInt32(buffer, this._endTournamentTs);
       }
       if (this.hasCurrentTournament){
-        this.writeTag(buffer, 0u, 9u);
+        this.writeTag(buffer, WireType.VARINT, 9u);
         this.writeInt32(buffer, this._currentTournament);
       }
       if (this.hasTsLastAttack){
-        this.writeTag(buffer, 0u, 11u);
+        this.writeTag(buffer, WireType.VARINT, 11u);
         this.writeInt32(buffer, this._tsLastAttack);
       }
       if (this.hasAttacksWon){
-        this.writeTag(buffer, 0u, 12u);
+        this.writeTag(buffer, WireType.VARINT, 12u);
         this.writeInt32(buffer, this._attacksWon);
       }
       if (this.hasAttacksLost){
-        this.writeTag(buffer, 0u, 13u);
+        this.writeTag(buffer, WireType.VARINT, 13u);
         this.writeInt32(buffer, this._attacksLost);
       }
     }

@@ -62,12 +62,12 @@ namespace MimeTec.Dragon.protocol
 		{
 			if ((this.hasField & 1u) != 0u)
 			{
-				this.writeTag(d, 0u, 1u);
+				this.writeTag(d, WireType.VARINT, 1u);
 				d.writeInt32(this._index);
 			}
 			if ((this.hasField & 2u) != 0u)
 			{
-				this.writeTag(d, 0u, 2u);
+				this.writeTag(d, WireType.VARINT, 2u);
 				d.writeInt32(this._number);
 			}
 		}
