@@ -463,7 +463,7 @@ namespace MimeTec.Dragon.protocol
                     // There is no flag to set here, because a non-null result is what marks
                     // objectId as present.
                     case 5 :
-                                _objectId = (string)d.readString();
+                                _objectId = d.readString();
                                 break;
                     case 6 :
                                 _goodsType = d.readShort();
@@ -490,7 +490,7 @@ namespace MimeTec.Dragon.protocol
                                 _hasactionDirection = true;
                                 break;
                     case 12 :
-                                _goodsFrom = (string)d.readString();
+                                _goodsFrom = d.readString();
                                 break;
                     case 13 :
                                 _actionIndex = d.readShort();

@@ -6,7 +6,7 @@ namespace MimeTec.Dragon.protocol{
 			for(int i=0;i<this.reward.Count;i++){
 				// Each reward is nested under tag 10 (1<<3|2) with its own length prefix.
 				WritingBuffer sub=this.reward[i].makeSubBuffer();
-				d.writeUInt(10,(uint)sub.length);
+				d.writeUInt(10,sub.length);
 				d.writeBytes(sub.Buffer);
 			}
 		}
@@ -27,7 +27,7 @@ namespace MimeTec.Dragon.protocol{
 						// added to any rewards already in the list.
 						ItemLootWarReward item=new ItemLootWarReward();
 						uint len=d.readUInt();
-						if(len>0)d.readBytes(item.buffer,(uint)item.length,len);
+						if(len>0)d.readBytes(item.buffer,item.length,len);
 						item.length+=len;
 						this.reward.Add(item);
 						continue;

@@ -25,7 +25,7 @@ namespace MimeTec.Dragon.protocol{
 		public override void writeToBuffer(WritingBuffer d){
 			if(this.hasDragondata){
 				WritingBuffer sub=this._dragondata.makeSubBuffer();
-				d.writeUInt(10,(uint)sub.length);
+				d.writeUInt(10,sub.length);
 				d.writeBytes(sub.Buffer);
 			}
 		}
@@ -46,7 +46,7 @@ namespace MimeTec.Dragon.protocol{
 						// Bytes are appended after the existing length, so a repeated field 1
 						// concatenates. A zero length still creates an empty ExDragonData.
 						if(this._dragondata==null)this.dragondata=new ExDragonData();
-						if(len>0)d.readBytes(this.dragondata.buffer,(uint)this.dragondata.length,len);
+						if(len>0)d.readBytes(this.dragondata.buffer,this.dragondata.length,len);
 						this.dragondata.length+=len;
 						continue;
 					}
