@@ -111,7 +111,6 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('hasOpenid')
         public bool hasOpenid
         {
             // String presence is just a non-null check, so setting a string to null through its
@@ -119,7 +118,6 @@ namespace MimeTec.Dragon.protocol
             get { return _openid != null; }
         }
 
-        //[l] Accessor ('goldAdd')
         public int goldAdd
         {
             get { return _goldAdd; }
@@ -130,7 +128,6 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('count')
         public int count
         {
             get { return _count; }
@@ -141,13 +138,11 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('hasGoldAdd')
         public bool hasGoldAdd
         {
             get { return _hasGoldAdd; }
         }
 
-        //[l] Accessor ('hasValueB')
         public bool hasValueB
         {
             get { return _hasValueB; }
@@ -163,25 +158,21 @@ namespace MimeTec.Dragon.protocol
             _name = null;
         }
 
-        //[l] Accessor ('hasValueA')
         public bool hasValueA
         {
             get { return _hasValueA; }
         }
 
-        //[l] Accessor ('hasDealstate')
         public bool hasDealstate
         {
             get { return _hasDealstate; }
         }
 
-        //[l] Accessor ('hasName')
         public bool hasName
         {
             get { return _name != null; }
         }
 
-        //[l] Accessor ('dealstate')
         public int dealstate
         {
             get { return _dealstate; }
@@ -197,7 +188,6 @@ namespace MimeTec.Dragon.protocol
             _headUrl = null;
         }
 
-        //[l] Accessor ('hasDealed')
         public bool hasDealed
         {
             get { return _hasDealed; }
@@ -217,7 +207,6 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('guestAdd')
         public int guestAdd
         {
             get { return _guestAdd; }
@@ -228,19 +217,16 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('hasId')
         public bool hasId
         {
             get { return _id != null; }
         }
 
-        //[l] Accessor ('hasUid')
         public bool hasUid
         {
             get { return _uid != null; }
         }
 
-        //[l] Accessor ('context')
         public string context
         {
             get { return _context; }
@@ -250,13 +236,11 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('hasGuestAdd')
         public bool hasGuestAdd
         {
             get { return _hasGuestAdd; }
         }
 
-        //[l] Accessor ('headUrl')
         public string headUrl
         {
             get { return _headUrl; }
@@ -266,7 +250,6 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('actiontype')
         public int actiontype
         {
             get { return _actiontype; }
@@ -282,7 +265,6 @@ namespace MimeTec.Dragon.protocol
             _time = null;
         }
 
-        //[l] Accessor ('hasHeadUrl')
         public bool hasHeadUrl
         {
             get { return _headUrl != null; }
@@ -293,7 +275,6 @@ namespace MimeTec.Dragon.protocol
             _hasDealstate = false;
         }
 
-        //[l] Accessor ('hasTime')
         public bool hasTime
         {
             get { return _time != null; }
@@ -442,7 +423,6 @@ namespace MimeTec.Dragon.protocol
             _hasValueA = false;
         }
 
-        //[l] Accessor ('hasCount')
         public bool hasCount
         {
             get { return _hasCount; }
@@ -462,7 +442,6 @@ namespace MimeTec.Dragon.protocol
             _hasValueB = false;
         }
 
-        //[l] Accessor ('hasFromtype')
         public bool hasFromtype
         {
             get { return _hasFromtype; }
@@ -603,7 +582,6 @@ namespace MimeTec.Dragon.protocol
             d.writeUnsignedInt_At(flag, sizePos0 - 4);
         }
 
-        //[l] Accessor ('hasActiontype')
         public bool hasActiontype
         {
             get { return _hasActiontype; }
@@ -614,7 +592,6 @@ namespace MimeTec.Dragon.protocol
             _hasDealed = false;
         }
 
-        //[l] Accessor ('hasContext')
         public bool hasContext
         {
             get { return _context != null; }
@@ -625,7 +602,6 @@ namespace MimeTec.Dragon.protocol
             _id = null;
         }
 
-        //[l] Accessor ('fromtype')
         public int fromtype
         {
             get { return _fromtype; }
@@ -645,7 +621,6 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('valueA')
         public int valueA
         {
             get { return _valueA; }
@@ -656,7 +631,6 @@ namespace MimeTec.Dragon.protocol
             }
         }
 
-        //[l] Accessor ('valueB')
         public int valueB
         {
             get { return _valueB; }

@@ -28,13 +28,11 @@ namespace MimeTec.Dragon.protocol
             _hasRound = false;
         }
 
-        //[l] Accessor ('hasRound')
         public bool hasRound
         {
             get { return _hasRound; }
         }
 
-        //[l] Accessor ('round')
         public int round
         {
             get { return _round; }
