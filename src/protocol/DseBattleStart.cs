@@ -268,27 +268,27 @@ namespace MimeTec.Dragon.protocol {
 						continue;
 					}
 				case 34u: {
-						ExTacticInfo exTacticInfo = new ExTacticInfo();
-						d.readMessage(exTacticInfo);
-						this.attacktacticinfo = exTacticInfo;
+						ExTacticInfo attackTactic = new ExTacticInfo();
+						d.readMessage(attackTactic);
+						this.attacktacticinfo = attackTactic;
 						continue;
 					}
 				case 42u: {
-						ExTacticInfo exTacticInfo2 = new ExTacticInfo();
-						d.readMessage(exTacticInfo2);
-						this.defendtacticinfo = exTacticInfo2;
+						ExTacticInfo defendTactic = new ExTacticInfo();
+						d.readMessage(defendTactic);
+						this.defendtacticinfo = defendTactic;
 						continue;
 					}
 				case 50u: {
-						ExBattlePlayer exBattlePlayer = new ExBattlePlayer();
-						d.readMessage(exBattlePlayer);
-						this.attackPlayer = exBattlePlayer;
+						ExBattlePlayer attacker = new ExBattlePlayer();
+						d.readMessage(attacker);
+						this.attackPlayer = attacker;
 						continue;
 					}
 				case 58u: {
-						ExBattlePlayer exBattlePlayer2 = new ExBattlePlayer();
-						d.readMessage(exBattlePlayer2);
-						this.defendPlayer = exBattlePlayer2;
+						ExBattlePlayer defender = new ExBattlePlayer();
+						d.readMessage(defender);
+						this.defendPlayer = defender;
 						continue;
 					}
 				case 64u:

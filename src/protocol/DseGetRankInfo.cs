@@ -407,9 +407,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.pvprecordlist = new List<ExPVPRecordData>();
 					}
-					ExPVPRecordData builder2 = new ExPVPRecordData();
-					d.readMessage(builder2);
-					this.pvprecordlist.Add(builder2);
+					ExPVPRecordData record = new ExPVPRecordData();
+					d.readMessage(record);
+					this.pvprecordlist.Add(record);
 					break;
 				}
 				// 90 = (11 << 3) | 2. userrank stays null when no entries are received, so readers

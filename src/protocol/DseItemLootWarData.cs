@@ -342,9 +342,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.warlog = new List<ItemLootWarLog>();
 					}
-					ItemLootWarLog builder3 = new ItemLootWarLog();
-					d.readMessage(builder3);
-					this.warlog.Add(builder3);
+					ItemLootWarLog log = new ItemLootWarLog();
+					d.readMessage(log);
+					this.warlog.Add(log);
 					break;
 				}
 				case 106u:
@@ -353,9 +353,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.nominate = new List<ItemLootWarEnemy>();
 					}
-					ItemLootWarEnemy builder2 = new ItemLootWarEnemy();
-					d.readMessage(builder2);
-					this.nominate.Add(builder2);
+					ItemLootWarEnemy enemy = new ItemLootWarEnemy();
+					d.readMessage(enemy);
+					this.nominate.Add(enemy);
 					break;
 				}
 				case 114u:
