@@ -107,14 +107,14 @@ namespace MimeTec.Dragon.protocol
 		
 		public void readExternal(IDataInput d)
 		{
-			int j;
+			int fieldNumber;
 			while(d.bytesAvailable > 0u)
 			{
-				long l2 = d.readInt32();
+				long tag = d.readInt32();
 				// Only the field number picks the case. The low three bits hold the wire type, and
-				// they are kept in l2 for the fallback parser.
-				j = (int) (l2 >> 3);
-				switch(j)
+				// they are kept in tag for the fallback parser.
+				fieldNumber = (int) (tag >> 3);
+				switch(fieldNumber)
 				{
 					// Field number 0 consumes only its tag word and reads no value.
 					case 0:
@@ -131,7 +131,7 @@ namespace MimeTec.Dragon.protocol
 						break;
 					default:
 						// The full tag is passed on so the shared parser can use the wire type.
-						this.parseUnknownField(d, (uint)l2);
+						this.parseUnknownField(d, (uint)tag);
 						break;
 				}
 			}
