@@ -30,7 +30,7 @@ namespace MimeTec.Dragon.protocol
 				
 				switch (t >> 3) {
 					default:
-						if ((t & 7) == 4 || (t & 7) == 3) throw new Exception("Groups are not allowed.");
+						if ((t & 7) == WireType.END_GROUP || (t & 7) == WireType.START_GROUP) throw new Exception("Groups are not allowed.");
 						d.skipField((int)t);
 						break;
 				}

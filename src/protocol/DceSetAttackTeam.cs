@@ -91,7 +91,7 @@ namespace MimeTec.Dragon.protocol
 						team.Add((int)d.readUnsignedInt());
 						break;
 					default:
-						if ((t & 7) == 4 || (t & 7) == 3) throw new Exception("Groups are not allowed.");
+						if ((t & 7) == WireType.END_GROUP || (t & 7) == WireType.START_GROUP) throw new Exception("Groups are not allowed.");
 						break;
 				}
 			}

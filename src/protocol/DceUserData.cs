@@ -101,7 +101,7 @@ namespace MimeTec.Dragon.protocol
 					default:
 						// Wire types 3 and 4 are protobuf group start and end markers, which this
 						// message rejects.
-						if ((t & 7) == 4 || (t & 7) == 3) throw new Exception("Groups are not allowed.");
+						if ((t & 7) == WireType.END_GROUP || (t & 7) == WireType.START_GROUP) throw new Exception("Groups are not allowed.");
 						break;
 				}
 			}
