@@ -2,82 +2,82 @@ using System;
 
 namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExternalizable
 	{
-		private int dqm = 0;
-		private bool dqn;
-		private int dqo = 0;
-		private bool dqp;
-		private int dqq = 0;
-		private bool dqr;
+		private int _x = 0;
+		private bool _hasX;
+		private int _y = 0;
+		private bool _hasY;
+		private int _id = 0;
+		private bool _hasId;
 		public void removeX()
 		{
-			this.dqn = false;
-			this.dqm = 0;
+			this._hasX = false;
+			this._x = 0;
 		}
 		public bool hasX
 		{
 			get
 			{
-				return this.dqn;
+				return this._hasX;
 			}
 		}
 		public int x
 		{
 			get
 			{
-				return this.dqm;
+				return this._x;
 			}
 			set
 			{
-				this.dqm = value;
-				this.dqn = true;
+				this._x = value;
+				this._hasX = true;
 			}
 		}
 		public void removeY()
 		{
-			this.dqp = false;
-			this.dqo = 0;
+			this._hasY = false;
+			this._y = 0;
 		}
 		public bool hasY
 		{
 			get
 			{
-				return this.dqp;
+				return this._hasY;
 			}
 		}
 		public int y
 		{
 			get
 			{
-				return this.dqo;
+				return this._y;
 			}
 			set
 			{
-				this.dqo = value;
-				this.dqp = true;
+				this._y = value;
+				this._hasY = true;
 			}
 		}
 		public void removeId()
 		{
-			this.dqr = false;
-			this.dqq = 0;
+			this._hasId = false;
+			this._id = 0;
 		}
 		public bool hasId
 		{
 			get
 			{
-				return this.dqr;
+				return this._hasId;
 			}
 		}
 		public int id
 		{
 			get
 			{
-				return this.dqq;
+				return this._id;
 			}
 			set
 			{
-				this.dqq = value;
-				this.dqr = true;
+				this._id = value;
+				this._hasId = true;
 			}
 		}
 		/// <summary>
@@ -86,19 +86,16 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasX = this.hasX;
 			if (hasX)
 			{
 				d.writeUInt32(8u);
 				d.writeInt32(this.x);
 			}
-			bool hasY = this.hasY;
 			if (hasY)
 			{
 				d.writeUInt32(16u);
 				d.writeInt32(this.y);
 			}
-			bool hasId = this.hasId;
 			if (hasId)
 			{
 				d.writeUInt32(24u);
@@ -107,28 +104,28 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
+				uint key = d.readUInt32();
 				// A first key of zero is skipped. A zero after any field stops the read before
 				// eof.
-				if (num == 0u)
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.x = d.readInt32();
 				}
-				else if (num == 16u)
+				else if (key == 16u)
 				{
 					this.y = d.readInt32();
 				}
-				else if (num == 24u)
+				else if (key == 24u)
 				{
 					this.id = d.readInt32();
 				}
@@ -137,7 +134,7 @@ namespace MimeTec.Dragon.protocol {	public class AssistArray : Message, IExterna
 					// A key outside 8, 16 and 24 throws.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

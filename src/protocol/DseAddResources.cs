@@ -7,212 +7,212 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		/// Each int pairs with a bool presence flag that only its setter turns on. The int alone
 		/// cannot tell zero from absent.
 		/// </summary>
-		private int dqz = 0;
-		private bool dra;
-		private int drb = 0;
-		private bool drc;
-		private int drd = 0;
-		private bool dre;
-		private int drf = 0;
-		private bool drg;
-		private int drh = 0;
-		private bool dri;
-		private int drj = 0;
-		private bool drk;
-		private int drl = 0;
-		private bool drm;
-		private int drn = 0;
-		private bool dro;
+		private int _exp = 0;
+		private bool _hasExp;
+		private int _gold = 0;
+		private bool _hasGold;
+		private int _cash = 0;
+		private bool _hasCash;
+		private int _food = 0;
+		private bool _hasFood;
+		private int _longhun = 0;
+		private bool _hasLonghun;
+		private int _couragenum = 0;
+		private bool _hasCouragenum;
+		private int _conquestnum = 0;
+		private bool _hasConquestnum;
+		private int _heronum = 0;
+		private bool _hasHeronum;
 		public void removeExp()
 		{
-			this.dra = false;
-			this.dqz = 0;
+			this._hasExp = false;
+			this._exp = 0;
 		}
 		public bool hasExp
 		{
 			get
 			{
-				return this.dra;
+				return this._hasExp;
 			}
 		}
 		public int exp
 		{
 			get
 			{
-				return this.dqz;
+				return this._exp;
 			}
 			set
 			{
-				this.dqz = value;
-				this.dra = true;
+				this._exp = value;
+				this._hasExp = true;
 			}
 		}
 		public void removeGold()
 		{
-			this.drc = false;
-			this.drb = 0;
+			this._hasGold = false;
+			this._gold = 0;
 		}
 		public bool hasGold
 		{
 			get
 			{
-				return this.drc;
+				return this._hasGold;
 			}
 		}
 		public int gold
 		{
 			get
 			{
-				return this.drb;
+				return this._gold;
 			}
 			set
 			{
-				this.drb = value;
-				this.drc = true;
+				this._gold = value;
+				this._hasGold = true;
 			}
 		}
 		public void removeCash()
 		{
-			this.dre = false;
-			this.drd = 0;
+			this._hasCash = false;
+			this._cash = 0;
 		}
 		public bool hasCash
 		{
 			get
 			{
-				return this.dre;
+				return this._hasCash;
 			}
 		}
 		public int cash
 		{
 			get
 			{
-				return this.drd;
+				return this._cash;
 			}
 			set
 			{
-				this.drd = value;
-				this.dre = true;
+				this._cash = value;
+				this._hasCash = true;
 			}
 		}
 		public void removeFood()
 		{
-			this.drg = false;
-			this.drf = 0;
+			this._hasFood = false;
+			this._food = 0;
 		}
 		public bool hasFood
 		{
 			get
 			{
-				return this.drg;
+				return this._hasFood;
 			}
 		}
 		public int food
 		{
 			get
 			{
-				return this.drf;
+				return this._food;
 			}
 			set
 			{
-				this.drf = value;
-				this.drg = true;
+				this._food = value;
+				this._hasFood = true;
 			}
 		}
 		public void removeLonghun()
 		{
-			this.dri = false;
-			this.drh = 0;
+			this._hasLonghun = false;
+			this._longhun = 0;
 		}
 		public bool hasLonghun
 		{
 			get
 			{
-				return this.dri;
+				return this._hasLonghun;
 			}
 		}
 		public int longhun
 		{
 			get
 			{
-				return this.drh;
+				return this._longhun;
 			}
 			set
 			{
-				this.drh = value;
-				this.dri = true;
+				this._longhun = value;
+				this._hasLonghun = true;
 			}
 		}
 		public void removeCouragenum()
 		{
-			this.drk = false;
-			this.drj = 0;
+			this._hasCouragenum = false;
+			this._couragenum = 0;
 		}
 		public bool hasCouragenum
 		{
 			get
 			{
-				return this.drk;
+				return this._hasCouragenum;
 			}
 		}
 		public int couragenum
 		{
 			get
 			{
-				return this.drj;
+				return this._couragenum;
 			}
 			set
 			{
-				this.drj = value;
-				this.drk = true;
+				this._couragenum = value;
+				this._hasCouragenum = true;
 			}
 		}
 		public void removeConquestnum()
 		{
-			this.drm = false;
-			this.drl = 0;
+			this._hasConquestnum = false;
+			this._conquestnum = 0;
 		}
 		public bool hasConquestnum
 		{
 			get
 			{
-				return this.drm;
+				return this._hasConquestnum;
 			}
 		}
 		public int conquestnum
 		{
 			get
 			{
-				return this.drl;
+				return this._conquestnum;
 			}
 			set
 			{
-				this.drl = value;
-				this.drm = true;
+				this._conquestnum = value;
+				this._hasConquestnum = true;
 			}
 		}
 		public void removeHeronum()
 		{
-			this.dro = false;
-			this.drn = 0;
+			this._hasHeronum = false;
+			this._heronum = 0;
 		}
 		public bool hasHeronum
 		{
 			get
 			{
-				return this.dro;
+				return this._hasHeronum;
 			}
 		}
 		public int heronum
 		{
 			get
 			{
-				return this.drn;
+				return this._heronum;
 			}
 			set
 			{
-				this.drn = value;
-				this.dro = true;
+				this._heronum = value;
+				this._hasHeronum = true;
 			}
 		}
 		/// <summary>
@@ -222,49 +222,41 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasExp = this.hasExp;
 			if (hasExp)
 			{
 				d.writeUInt32(8u);
 				d.writeInt32(this.exp);
 			}
-			bool hasGold = this.hasGold;
 			if (hasGold)
 			{
 				d.writeUInt32(16u);
 				d.writeInt32(this.gold);
 			}
-			bool hasCash = this.hasCash;
 			if (hasCash)
 			{
 				d.writeUInt32(24u);
 				d.writeInt32(this.cash);
 			}
-			bool hasFood = this.hasFood;
 			if (hasFood)
 			{
 				d.writeUInt32(32u);
 				d.writeInt32(this.food);
 			}
-			bool hasLonghun = this.hasLonghun;
 			if (hasLonghun)
 			{
 				d.writeUInt32(40u);
 				d.writeInt32(this.longhun);
 			}
-			bool hasCouragenum = this.hasCouragenum;
 			if (hasCouragenum)
 			{
 				d.writeUInt32(48u);
 				d.writeInt32(this.couragenum);
 			}
-			bool hasConquestnum = this.hasConquestnum;
 			if (hasConquestnum)
 			{
 				d.writeUInt32(56u);
 				d.writeInt32(this.conquestnum);
 			}
-			bool hasHeronum = this.hasHeronum;
 			if (hasHeronum)
 			{
 				d.writeUInt32(64u);
@@ -277,48 +269,48 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 		/// </summary>
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
+				uint key = d.readUInt32();
 				// A zero key at the start is consumed and skipped. Any later zero returns and
 				// leaves the rest of the input unread.
-				if (num == 0u)
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.exp = d.readInt32();
 				}
-				else if (num == 16u)
+				else if (key == 16u)
 				{
 					this.gold = d.readInt32();
 				}
-				else if (num == 24u)
+				else if (key == 24u)
 				{
 					this.cash = d.readInt32();
 				}
-				else if (num == 32u)
+				else if (key == 32u)
 				{
 					this.food = d.readInt32();
 				}
-				else if (num == 40u)
+				else if (key == 40u)
 				{
 					this.longhun = d.readInt32();
 				}
-				else if (num == 48u)
+				else if (key == 48u)
 				{
 					this.couragenum = d.readInt32();
 				}
-				else if (num == 56u)
+				else if (key == 56u)
 				{
 					this.conquestnum = d.readInt32();
 				}
-				else if (num == 64u)
+				else if (key == 64u)
 				{
 					this.heronum = d.readInt32();
 				}
@@ -327,7 +319,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2041538, false, false, 2041
 					// Keys that are not a multiple of 8 from 8 to 64 abort the whole read.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

@@ -3,32 +3,31 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867314)]
 	public class DseAddRune : Message, IExternalizable
 	{
-		private ExRuneData dqv = null;
+		private ExRuneData _runedata = null;
 		public void removeRunedata()
 		{
-			this.dqv = null;
+			this._runedata = null;
 		}
 		public bool hasRunedata
 		{
 			get
 			{
-				return this.dqv != null;
+				return this._runedata != null;
 			}
 		}
 		public ExRuneData runedata
 		{
 			get
 			{
-				return this.dqv;
+				return this._runedata;
 			}
 			set
 			{
-				this.dqv = value;
+				this._runedata = value;
 			}
 		}
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasRunedata = this.hasRunedata;
 			if (hasRunedata)
 			{
 				d.writeUInt32(10u);
@@ -40,23 +39,22 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 10u)
+				else if (key == 10u)
 				{
 					// Existing rune data is filled in place. A new ExRuneData is made only when
 					// none is set.
-					bool flag6 = this.runedata == null;
-					if (flag6)
+					if (this.runedata == null)
 					{
 						this.runedata = new ExRuneData();
 					}
@@ -66,7 +64,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2867314, false, false, 2867
 				{
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

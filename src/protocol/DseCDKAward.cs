@@ -3,30 +3,30 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342850)]
 	public class DseCDKAward : Message, IExternalizable
 	{
-		private bool dqh = false;
-		private bool dqi;
+		private bool _begot = false;
+		private bool _hasBegot;
 		public void removeBegot()
 		{
-			this.dqi = false;
-			this.dqh = false;
+			this._hasBegot = false;
+			this._begot = false;
 		}
 		public bool hasBegot
 		{
 			get
 			{
-				return this.dqi;
+				return this._hasBegot;
 			}
 		}
 		public bool begot
 		{
 			get
 			{
-				return this.dqh;
+				return this._begot;
 			}
 			set
 			{
-				this.dqh = value;
-				this.dqi = true;
+				this._begot = value;
+				this._hasBegot = true;
 			}
 		}
 		/// <summary>
@@ -35,7 +35,6 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasBegot = this.hasBegot;
 			if (hasBegot)
 			{
 				d.writeUInt32(8u);
@@ -44,18 +43,18 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.begot = d.readBool();
 				}
@@ -65,7 +64,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(3342850, false, false, 3342
 					// skipped.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

@@ -333,8 +333,8 @@ namespace MimeTec.Dragon.protocol
 		{
 			while(true)
 			{
-				uint num = d.readTag();
-				switch (num)
+				uint tag = d.readTag();
+				switch (tag)
 				{
 				case 0u:
 					return;
@@ -407,9 +407,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.pvprecordlist = new List<ExPVPRecordData>();
 					}
-					ExPVPRecordData builder2 = new ExPVPRecordData();
-					d.readMessage(builder2);
-					this.pvprecordlist.Add(builder2);
+					ExPVPRecordData record = new ExPVPRecordData();
+					d.readMessage(record);
+					this.pvprecordlist.Add(record);
 					break;
 				}
 				// 90 = (11 << 3) | 2. userrank stays null when no entries are received, so readers
@@ -427,11 +427,11 @@ namespace MimeTec.Dragon.protocol
 				}
 				default:
 				{
-					if(WireType.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(tag))
 					{
 						return;
 					}
-					if(!this.parseUnknownField(d, num))
+					if(!this.parseUnknownField(d, tag))
 					{
 						return;
 					}

@@ -3,56 +3,56 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 53786194)]
 	public class DseInvconNum : Message, IExternalizable
 	{
-		private int dqa = 0;
-		private bool dqb;
-		private bool dqc = false;
-		private bool dqd;
+		private int _invconcount = 0;
+		private bool _hasInvconcount;
+		private bool _binvconaward = false;
+		private bool _hasBinvconaward;
 		public void removeInvconcount()
 		{
-			this.dqb = false;
-			this.dqa = 0;
+			this._hasInvconcount = false;
+			this._invconcount = 0;
 		}
 		public bool hasInvconcount
 		{
 			get
 			{
-				return this.dqb;
+				return this._hasInvconcount;
 			}
 		}
 		public int invconcount
 		{
 			get
 			{
-				return this.dqa;
+				return this._invconcount;
 			}
 			set
 			{
-				this.dqa = value;
-				this.dqb = true;
+				this._invconcount = value;
+				this._hasInvconcount = true;
 			}
 		}
 		public void removeBinvconaward()
 		{
-			this.dqd = false;
-			this.dqc = false;
+			this._hasBinvconaward = false;
+			this._binvconaward = false;
 		}
 		public bool hasBinvconaward
 		{
 			get
 			{
-				return this.dqd;
+				return this._hasBinvconaward;
 			}
 		}
 		public bool binvconaward
 		{
 			get
 			{
-				return this.dqc;
+				return this._binvconaward;
 			}
 			set
 			{
-				this.dqc = value;
-				this.dqd = true;
+				this._binvconaward = value;
+				this._hasBinvconaward = true;
 			}
 		}
 		/// <summary>
@@ -61,13 +61,11 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasInvconcount = this.hasInvconcount;
 			if (hasInvconcount)
 			{
 				d.writeUInt32(8u);
 				d.writeInt32(this.invconcount);
 			}
-			bool hasBinvconaward = this.hasBinvconaward;
 			if (hasBinvconaward)
 			{
 				d.writeUInt32(16u);
@@ -80,22 +78,22 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 		/// </summary>
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.invconcount = d.readInt32();
 				}
-				else if (num == 16u)
+				else if (key == 16u)
 				{
 					this.binvconaward = d.readBool();
 				}
@@ -104,7 +102,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(53786194, false, false, 537
 					// Any key other than 0, 8 or 16 aborts the read.
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

@@ -3,32 +3,31 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730206)]
 	public class DseItemLootWarAddEnemy : Message, IExternalizable
 	{
-		private ItemLootWarEnemy dpw = null;
+		private ItemLootWarEnemy _enemy = null;
 		public void removeEnemy()
 		{
-			this.dpw = null;
+			this._enemy = null;
 		}
 		public bool hasEnemy
 		{
 			get
 			{
-				return this.dpw != null;
+				return this._enemy != null;
 			}
 		}
 		public ItemLootWarEnemy enemy
 		{
 			get
 			{
-				return this.dpw;
+				return this._enemy;
 			}
 			set
 			{
-				this.dpw = value;
+				this._enemy = value;
 			}
 		}
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasEnemy = this.hasEnemy;
 			if (hasEnemy)
 			{
 				d.writeUInt32(10u);
@@ -40,22 +39,21 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 10u)
+				else if (key == 10u)
 				{
 					// An enemy that is already set is reused and filled in place, not replaced.
-					bool flag3 = this.enemy == null;
-					if (flag3)
+					if (this.enemy == null)
 					{
 						this.enemy = new ItemLootWarEnemy();
 					}
@@ -65,7 +63,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730206, false, false, 2730
 				{
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

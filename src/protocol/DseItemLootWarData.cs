@@ -272,8 +272,8 @@ namespace MimeTec.Dragon.protocol
 		{
 			while(true)
 			{
-				uint num = d.readTag();
-				switch (num)
+				uint tag = d.readTag();
+				switch (tag)
 				{
 				case 0u:
 					return;
@@ -342,9 +342,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.warlog = new List<ItemLootWarLog>();
 					}
-					ItemLootWarLog builder3 = new ItemLootWarLog();
-					d.readMessage(builder3);
-					this.warlog.Add(builder3);
+					ItemLootWarLog log = new ItemLootWarLog();
+					d.readMessage(log);
+					this.warlog.Add(log);
 					break;
 				}
 				case 106u:
@@ -353,9 +353,9 @@ namespace MimeTec.Dragon.protocol
 					{
 						this.nominate = new List<ItemLootWarEnemy>();
 					}
-					ItemLootWarEnemy builder2 = new ItemLootWarEnemy();
-					d.readMessage(builder2);
-					this.nominate.Add(builder2);
+					ItemLootWarEnemy enemy = new ItemLootWarEnemy();
+					d.readMessage(enemy);
+					this.nominate.Add(enemy);
 					break;
 				}
 				case 114u:
@@ -371,13 +371,13 @@ namespace MimeTec.Dragon.protocol
 				}
 				default:
 				{
-					if(WireType.isEndGroupTag(num))
+					if(WireType.isEndGroupTag(tag))
 					{
 						return;
 					}
 					// An unknown field that cannot be skipped ends parsing, leaving the fields
 					// read so far in place.
-					if(!this.parseUnknownField(d, num))
+					if(!this.parseUnknownField(d, tag))
 					{
 						return;
 					}

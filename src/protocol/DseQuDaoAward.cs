@@ -3,30 +3,30 @@ using System;
 namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730803)]
 	public class DseQuDaoAward : Message, IExternalizable
 	{
-		private bool dpr = false;
-		private bool dps;
+		private bool _begot = false;
+		private bool _hasBegot;
 		public void removeBegot()
 		{
-			this.dps = false;
-			this.dpr = false;
+			this._hasBegot = false;
+			this._begot = false;
 		}
 		public bool hasBegot
 		{
 			get
 			{
-				return this.dps;
+				return this._hasBegot;
 			}
 		}
 		public bool begot
 		{
 			get
 			{
-				return this.dpr;
+				return this._begot;
 			}
 			set
 			{
-				this.dpr = value;
-				this.dps = true;
+				this._begot = value;
+				this._hasBegot = true;
 			}
 		}
 		/// <summary>
@@ -35,7 +35,6 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730
 		/// </summary>
 		public override void writeToBuffer(WritingBuffer d)
 		{
-			bool hasBegot = this.hasBegot;
 			if (hasBegot)
 			{
 				d.writeUInt32(8u);
@@ -44,19 +43,19 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730
 		}
 		public void readExternal(IDataInput d)
 		{
-			bool flag = false;
+			bool keyRead = false;
 			while (!d.eof)
 			{
-				uint num = d.readUInt32();
-				if (num == 0u)
+				uint key = d.readUInt32();
+				if (key == 0u)
 				{
 					// A leading zero key is skipped, and a zero after any key ends the read.
-					if (flag)
+					if (keyRead)
 					{
 						return;
 					}
 				}
-				else if (num == 8u)
+				else if (key == 8u)
 				{
 					this.begot = d.readBool();
 				}
@@ -64,7 +63,7 @@ namespace MimeTec.Dragon.protocol {	[CMessageHandler(2730803, false, false, 2730
 				{
 					throw new Exception("error read key");
 				}
-				flag = true;
+				keyRead = true;
 			}
 		}
 	}

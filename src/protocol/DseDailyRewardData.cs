@@ -1,296 +1,5 @@
 namespace MimeTec.Dragon.protocol;
 
-public class ExPVPRecordData : Message, IExternalizable
-{
-	private bool bactiveValue;
-
-	private bool bactiveSet;
-
-	private string otheruidValue;
-
-	private string othernameValue;
-
-	private bool bwinValue;
-
-	private bool bwinSet;
-
-	public void removeBactive()
-	{
-		this.bactiveSet = false;
-		this.bactiveValue = false;
-	}
-
-	public bool hasBactive => this.bactiveSet;
-
-	public bool bactive
-	{
-		get
-		{
-			return this.bactiveValue;
-		}
-		set
-		{
-			this.bactiveValue = value;
-			this.bactiveSet = true;
-		}
-	}
-
-	public void removeOtheruid()
-	{
-		this.otheruidValue = null;
-	}
-
-	public bool hasOtheruid => this.otheruidValue != null;
-
-	public string otheruid
-	{
-		get
-		{
-			return this.otheruidValue;
-		}
-		set
-		{
-			this.otheruidValue = value;
-		}
-	}
-
-	public void removeOthername()
-	{
-		this.othernameValue = null;
-	}
-
-	public bool hasOthername => this.othernameValue != null;
-
-	public string othername
-	{
-		get
-		{
-			return this.othernameValue;
-		}
-		set
-		{
-			this.othernameValue = value;
-		}
-	}
-
-	public void removeBwin()
-	{
-		this.bwinSet = false;
-		this.bwinValue = false;
-	}
-
-	public bool hasBwin => this.bwinSet;
-
-	public bool bwin
-	{
-		get
-		{
-			return this.bwinValue;
-		}
-		set
-		{
-			this.bwinValue = value;
-			this.bwinSet = true;
-		}
-	}
-
-	public override void writeToBuffer(WritingBuffer d)
-	{
-		if (this.bactiveSet)
-		{
-			this.writeTag(d, 0u, 1u);
-			d.writeBool(this.bactiveValue);
-		}
-		if (this.otheruidValue != null)
-		{
-			this.writeTag(d, 2u, 2u);
-			d.writeString(this.otheruidValue);
-		}
-		if (this.othernameValue != null)
-		{
-			this.writeTag(d, 2u, 3u);
-			d.writeString(this.othernameValue);
-		}
-		if (this.bwinSet)
-		{
-			this.writeTag(d, 0u, 4u);
-			d.writeBool(this.bwinValue);
-		}
-	}
-
-	public void readExternal(IDataInput d)
-	{
-		while (true)
-		{
-			uint tag = this.readTag(d);
-			if (tag == 0u)
-			{
-				break;
-			}
-			switch (tag >> 3)
-			{
-				case 1:
-					this.bactive = d.readBool();
-					break;
-				case 2:
-					this.otheruid = this.readString(d);
-					break;
-				case 3:
-					this.othername = this.readString(d);
-					break;
-				case 4:
-					this.bwin = d.readBool();
-					break;
-				default:
-					this.skipField(d, tag & 7u);
-					break;
-			}
-		}
-	}
-}
-
-public class DseOnlyUserData : Message, IExternalizable
-{
-	private int regionValue;
-
-	private bool regionSet;
-
-	private UserData userdataValue;
-
-	public void removeRegion()
-	{
-		regionSet = false;
-	}
-
-	public bool hasRegion => regionSet;
-
-	public int region
-	{
-		get
-		{
-			return regionValue;
-		}
-		set
-		{
-			regionValue = value;
-			regionSet = true;
-		}
-	}
-
-	public void removeUserdata()
-	{
-		userdataValue = null;
-	}
-
-	public bool hasUserdata => userdataValue != null;
-
-	public UserData userdata
-	{
-		get
-		{
-			return userdataValue;
-		}
-		set
-		{
-			userdataValue = value;
-		}
-	}
-
-	public override void writeToBuffer(WritingBuffer d)
-	{
-		if (hasRegion)
-		{
-			writeTag(d, 0u, 1u);
-			d.writeString(region.ToString());
-		}
-		if (hasUserdata)
-		{
-			writeTag(d, 2u, 2u);
-			d.writeMessage(userdata);
-		}
-	}
-
-	public void readExternal(IDataInput d)
-	{
-		while (d.position < d.length)
-		{
-			switch (d.readTag() >> 3)
-			{
-			case 1u:
-				region = int.Parse(d.readString());
-				break;
-			case 2u:
-			{
-				UserData val = new UserData();
-				d.readMessage(val);
-				userdata = val;
-				break;
-			}
-			default:
-				return;
-			}
-		}
-	}
-}
-
-public class DseLevelUpRune : Message, IExternalizable
-{
-	private int resultValue;
-
-	private bool resultSet;
-
-	public void removeResult()
-	{
-		this.resultSet = false;
-		this.resultValue = 0;
-	}
-
-	public bool hasResult => this.resultSet;
-
-	public int result
-	{
-		get
-		{
-			return this.resultValue;
-		}
-		set
-		{
-			this.resultValue = value;
-			this.resultSet = true;
-		}
-	}
-
-	public override void writeToBuffer(WritingBuffer d)
-	{
-		if (this.resultSet)
-		{
-			this.writeTag(d, 0u, 1u);
-			d.writeInt32(this.resultValue);
-		}
-	}
-
-	public void readExternal(IDataInput d)
-	{
-		while (true)
-		{
-			uint tag = this.readTag(d);
-			if (tag == 0u)
-			{
-				break;
-			}
-			switch (tag >> 3)
-			{
-				case 1:
-					this.result = d.readInt32();
-					break;
-				default:
-					this.skipField(d, tag & 7u);
-					break;
-			}
-		}
-	}
-}
-
 public class DseDailyRewardData : Message, IExternalizable
 {
 	private bool daily3366Value;
@@ -497,42 +206,42 @@ public class DseDailyRewardData : Message, IExternalizable
 	{
 		if (this.daily3366Set)
 		{
-			this.writeTag(d, 0u, 1u);
+			this.writeTag(d, WireType.VARINT, 1u);
 			d.writeBool(this.daily3366Value);
 		}
 		if (this.dailyBlueDmdSet)
 		{
-			this.writeTag(d, 0u, 2u);
+			this.writeTag(d, WireType.VARINT, 2u);
 			d.writeBool(this.dailyBlueDmdValue);
 		}
 		if (this.dailyblueDmdYearSet)
 		{
-			this.writeTag(d, 0u, 3u);
+			this.writeTag(d, WireType.VARINT, 3u);
 			d.writeBool(this.dailyblueDmdYearValue);
 		}
 		if (this.lv3366Set)
 		{
-			this.writeTag(d, 0u, 4u);
+			this.writeTag(d, WireType.VARINT, 4u);
 			d.writeInt32(this.lv3366Value);
 		}
 		if (this.blueDmdLvSet)
 		{
-			this.writeTag(d, 0u, 5u);
+			this.writeTag(d, WireType.VARINT, 5u);
 			d.writeInt32(this.blueDmdLvValue);
 		}
 		if (this.isBlueDmdYearSet)
 		{
-			this.writeTag(d, 0u, 6u);
+			this.writeTag(d, WireType.VARINT, 6u);
 			d.writeBool(this.isBlueDmdYearValue);
 		}
 		if (this.isBlueDmdSet)
 		{
-			this.writeTag(d, 0u, 7u);
+			this.writeTag(d, WireType.VARINT, 7u);
 			d.writeBool(this.isBlueDmdValue);
 		}
 		if (this.isBlueDmdNewPlayerSet)
 		{
-			this.writeTag(d, 0u, 8u);
+			this.writeTag(d, WireType.VARINT, 8u);
 			d.writeBool(this.isBlueDmdNewPlayerValue);
 		}
 	}
